@@ -12,8 +12,8 @@ namespace GARLETOR
 {
     static class Program
     {
-        private static Frame.frmMain mainForm = null;
-        private static Frame.frmMainXm mainFormxh = null;
+        private static Frame.frmMainUser mainForm = null;
+        private static Frame.frmMainUser mainFormxh = null;
         private static Frame.frmMainUser mainFormuser = null;
         /// <summary>
         /// 检测当前系统是32位还是64位
@@ -216,21 +216,21 @@ namespace GARLETOR
                     case "SDLP03":
                     case "SDLP04":
                     case "SDLP06":
-                        // Administrators get frmMainUser and all other users get frmMain. The same
+                        // Administrators get frmMainUser in mainFormuser and all other users in mainForm. The same
                         // test picks which form Application.Run receives, so both checks must stay
                         // in step.
-                        if (App.Config.right == Config.Right.Administrator)
+                        if (App.Config.right == Config.Right.Admin)
                         {
                             mainFormuser = new Frame.frmMainUser();
                         }
                         else
                         {
-                            mainForm = new Frame.frmMain();
+                            mainForm = new Frame.frmMainUser();
                         }
                         // The tray handler is attached before Application.Run because Run blocks
                         // until the main window closes.
                         App.Config.systemtrayEvnet += new App.Config.SystemTrayEvent(systemtrayEvnet);
-                        if (App.Config.right == Config.Right.Administrator)
+                        if (App.Config.right == Config.Right.Admin)
                             Application.Run(mainFormuser);
                         else
                             Application.Run(mainForm);
@@ -239,17 +239,17 @@ namespace GARLETOR
                     case "SDLE05":
                     case "SDLT05":
                     case "SDLP05":
-                        if (App.Config.right == Config.Right.Administrator)
+                        if (App.Config.right == Config.Right.Admin)
                             mainFormuser = new Frame.frmMainUser();
                         else
                         {
-                            mainFormxh = new Frame.frmMainXm();
+                            mainFormxh = new Frame.frmMainUser();
                             // Price precision becomes 5 only for non-administrators in the 05
                             // editions. The Save after the window closes writes this value out.
                             App.Config.GARLETORSettingsBase["priceDecimal"] = 5;
                         }
                         App.Config.systemtrayEvnet += new App.Config.SystemTrayEvent(systemtrayEvnet);
-                        if (App.Config.right == Config.Right.Administrator)
+                        if (App.Config.right == Config.Right.Admin)
                             Application.Run(mainFormuser);
                         else
                             Application.Run(mainFormxh);

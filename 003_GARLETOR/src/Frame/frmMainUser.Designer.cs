@@ -152,6 +152,7 @@ namespace GARLETOR.Frame
             this.nNetForm2.Image = global::GARLETOR.Frame.Properties.Resources.NKSADS;
             this.nNetForm2.Name = "nNetForm2";
             this.nNetForm2.UseVisualStyleBackColor = false;
+            this.nNetForm2.Click += new System.EventHandler(this.nNetForm_Click);
             // 
             // nPasswordForm2
             // 
@@ -255,7 +256,7 @@ namespace GARLETOR.Frame
         private GARLETOR.App.ExcelForm formExcelForm = null;
         private GARLETOR.App.NetForm formNetForm = null;
         private GARLETOR.App.ReportFormSap formReportForm = null;
-        private GARLETOR.App.ReportFormSapNds formReportndsForm = null;
+        private GARLETOR.App.ReportFormSap formReportndsForm = null;
         private GARLETOR.App.PasswordForm formPasswordForm = null;
         private GARLETOR.App.StringForm formStringForm = null;
         private GARLETOR.App.SpecForm formSpecForm = null;
@@ -263,7 +264,7 @@ namespace GARLETOR.Frame
         private GARLETOR.App.DeptForm formDeptForm = null;
         private GARLETOR.App.ClassForm formClassForm = null;
         private GARLETOR.App.PluFormNDS formPluNDSForm = null;
-        private GARLETOR.App.PluForm formPluForm = null;
+        private GARLETOR.App.PluFormNDS formPluForm = null;
         private GARLETOR.App.LabelFormTwo formLabelForm = null;
         private GARLETOR.App.UnitForm formUnitForm = null;
         private GARLETOR.App.BarcodeForm formBarcodeForm = null;
@@ -271,7 +272,7 @@ namespace GARLETOR.Frame
         private System.Windows.Forms.NotifyIcon notifyIcon;
         private GARLETOR.App.NetFormSap txtfrm = null;
         private GARLETOR.App.VIPForm vipfrm = new GARLETOR.App.VIPForm();
-        private GARLETOR.App.StoreForm storefrm = new GARLETOR.App.StoreForm();
+        private GARLETOR.App.StorePluConfigForm storefrm = new GARLETOR.App.StorePluConfigForm();
         Nevron.UI.WinForm.Controls.NButton nSalesmanForm2;
         Nevron.UI.WinForm.Controls.NButton vipManager;
         Nevron.UI.WinForm.Controls.NButton nSpecForm;

@@ -322,12 +322,12 @@ namespace GARLETOR.Frame
             {
                 if (formReportndsForm.IsDisposed)
                 {
-                    this.formReportndsForm = new GARLETOR.App.ReportFormSapNds();
+                    this.formReportndsForm = new GARLETOR.App.ReportFormSap();
                 }
             }
             else
             {
-                this.formReportndsForm = new GARLETOR.App.ReportFormSapNds();
+                this.formReportndsForm = new GARLETOR.App.ReportFormSap();
             }
 
             this.formReportndsForm.TopMost = true;
@@ -491,12 +491,12 @@ namespace GARLETOR.Frame
             {
                 if (formPluForm.IsDisposed)
                 {
-                    formPluForm = new GARLETOR.App.PluForm();
+                    formPluForm = new GARLETOR.App.PluFormNDS();
                 }
             }
             else
             {
-                formPluForm = new GARLETOR.App.PluForm();
+                formPluForm = new GARLETOR.App.PluFormNDS();
             }
             formPluForm.Save();
             formPluForm.TopMost = true;
@@ -734,7 +734,7 @@ namespace GARLETOR.Frame
             {
                 if (storefrm.IsDisposed)
                 {
-                    storefrm = new GARLETOR.App.StoreForm();
+                    storefrm = new GARLETOR.App.StorePluConfigForm();
                     storefrm.TopMost = true;
                     storefrm.Show();
                     storefrm.Focus();
@@ -750,7 +750,7 @@ namespace GARLETOR.Frame
             }
             else
             {
-                storefrm = new GARLETOR.App.StoreForm();
+                storefrm = new GARLETOR.App.StorePluConfigForm();
                 storefrm.TopMost = true;
                 storefrm.Show();
                 storefrm.Focus();
