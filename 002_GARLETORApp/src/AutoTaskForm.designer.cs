@@ -77,10 +77,8 @@ namespace GARLETOR.App
             this.splitContainer.Panel2.SuspendLayout();
             this.splitContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.network_AutoDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.network_TaskBindingSource)).BeginInit();
+            // The binding sources get no BeginInit: Mono's BindingSource rejects Sort while it initialises.
             ((System.ComponentModel.ISupportInitialize)(this.uiDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.network_DueBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.network_AutoBindingSource)).BeginInit();
             this.uriGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.secondNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dayNumericUpDown)).BeginInit();

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Reflection;
 using System.Net;
 using System.Windows.Forms;
 using GARLETOR.App;
@@ -18,6 +20,57 @@ namespace GARLETOR.Tests
         static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        // Under the test host Application.StartupPath is the host's folder, so Load cannot reach
+        // Include\ there: the lists are read from the copy next to the test assembly, and the
+        // form is bound without being shown, so that Load does not run and nothing is saved there.
+        // Saving to AutoTask.xml is seen in the program folder under Xvfb.
+        static AutoTaskForm OpenAutoTaskForm()
+        {
+            var form = new AutoTaskForm();
+            string combo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Include", "GARLETOR901", "Combo.xml");
+            UIDataSet data = Field<UIDataSet>(form, "uiDataSet");
+            data.Network_Due.ReadXml(combo);
+            data.Network_Task.ReadXml(combo);
+            form.BindingContext = new BindingContext();
+            form.CreateControl();
+            return form;
+        }
+
+        [Fact]
+        public void AutoTaskForm_UpdateUIEnablesByDueAndTask()
+        {
+            using (AutoTaskForm form = OpenAutoTaskForm())
+            {
+                Field<BindingSource>(form, "network_AutoBindingSource").AddNew();
+                ComboBox task = Field<ComboBox>(form, "taskComboBox");
+                ComboBox due = Field<ComboBox>(form, "dueComboBox");
+                CheckBox repeat = Field<CheckBox>(form, "repeatCheckBox");
+                GroupBox uri = Field<GroupBox>(form, "uriGroupBox");
+
+                task.SelectedValue = 8;
+                Assert.True(uri.Enabled);
+                task.SelectedValue = 1;
+                Assert.False(uri.Enabled);
+                task.SelectedValue = 9;
+                Assert.True(uri.Enabled);
+
+                due.SelectedValue = 1;
+                Assert.True(Field<DateTimePicker>(form, "dueDatePicker").Enabled);
+                repeat.Checked = true;
+                Assert.True(Field<NumericUpDown>(form, "dayNumericUpDown").Enabled);
+                due.SelectedValue = 2;
+                Assert.False(Field<DateTimePicker>(form, "dueTimePicker").Enabled);
+                Assert.False(repeat.Checked);
+                Assert.False(repeat.Enabled);
+
+            }
         }
 
         [Fact]
