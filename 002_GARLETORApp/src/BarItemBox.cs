@@ -103,10 +103,8 @@ namespace GARLETOR.App
             this.T2_TextBox = new System.Windows.Forms.TextBox();
             this.Result_Label = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.N3_NumericUpDown)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barcodeSourceBindingSource1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.N2_NumericUpDown)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barcodeOverBindingSource1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.S2_NumericUpDown)).BeginInit();
             this.SuspendLayout();
             // 
@@ -267,10 +265,8 @@ namespace GARLETOR.App
             this.Name = "BarItemBox";
             this.Load += new System.EventHandler(this.BarItemBox_Load);
             ((System.ComponentModel.ISupportInitialize)(this.N3_NumericUpDown)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barcodeSourceBindingSource1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.N2_NumericUpDown)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barcodeOverBindingSource1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.S2_NumericUpDown)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

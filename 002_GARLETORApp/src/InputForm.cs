@@ -29,7 +29,7 @@ namespace GARLETOR.App
             this.SuspendLayout();
             this.inputLabel.Location = new System.Drawing.Point(12, 12);
             this.inputLabel.Size = new System.Drawing.Size(276, 20);
-            this.inputLabel.Text = "Name:";
+            this.inputLabel.Text = "Name of the new data file:";
             this.inputTextBox.Location = new System.Drawing.Point(12, 36);
             this.inputTextBox.Size = new System.Drawing.Size(276, 22);
             this.inputTextBox.Name = "inputTextBox";
