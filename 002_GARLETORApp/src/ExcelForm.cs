@@ -34,7 +34,7 @@ namespace GARLETOR.App
         {
             GARLETORDataSet data = new GARLETORDataSet();
             new PLUTableAdapter().Fill(data.PLU);
-            File.WriteAllText(fileName, string.Join("\r\n", TransferData.Lines(data.PLU, true).ToArray()) + "\r\n", Config.GetEncoding());
+            File.WriteAllText(fileName, TransferData.Text(TransferData.Lines(data.PLU, true)), Config.GetEncoding());
         }
 
         public void Import(string fileName)

@@ -89,7 +89,7 @@ namespace GARLETOR.App
         /// <summary>Sends the lines to every scale in the list and shows how each one went.</summary>
         protected void Send(List<string> lines)
         {
-            byte[] data = Config.GetEncoding().GetBytes(string.Join("\r\n", lines.ToArray()) + "\r\n");
+            byte[] data = Config.GetEncoding().GetBytes(TransferData.Text(lines));
             foreach (ListViewItem item in addressListView.Items)
             {
                 item.SubItems[1].Text = Send(item.Text, data);
@@ -141,11 +141,11 @@ namespace GARLETOR.App
             this.SuspendLayout();
             this.addressListView.Name = "addressListView";
             this.addressListView.Location = new System.Drawing.Point(220, 12);
-            this.addressListView.Size = new System.Drawing.Size(300, 126);
+            this.addressListView.Size = new System.Drawing.Size(360, 126);
             this.addressListView.View = View.Details;
             this.addressListView.FullRowSelect = true;
             this.addressListView.Columns.Add("Scale", 150);
-            this.addressListView.Columns.Add("Status", 140);
+            this.addressListView.Columns.Add("Status", 200);
             this.addButton.Name = "addButton";
             this.addButton.Location = new System.Drawing.Point(220, 146);
             this.addButton.Size = new System.Drawing.Size(90, 26);
@@ -157,18 +157,18 @@ namespace GARLETOR.App
             this.removeButton.Text = "Remove";
             this.removeButton.Click += new EventHandler(this.removeButton_Click);
             this.sendButton.Name = "sendButton";
-            this.sendButton.Location = new System.Drawing.Point(334, 186);
+            this.sendButton.Location = new System.Drawing.Point(394, 186);
             this.sendButton.Size = new System.Drawing.Size(90, 26);
             this.sendButton.Text = "Send";
             this.sendButton.Click += new EventHandler(this.sendButton_Click);
             this.closeButton.Name = "closeButton";
             this.closeButton.DialogResult = DialogResult.Cancel;
-            this.closeButton.Location = new System.Drawing.Point(430, 186);
+            this.closeButton.Location = new System.Drawing.Point(490, 186);
             this.closeButton.Size = new System.Drawing.Size(90, 26);
             this.closeButton.Text = "Close";
             this.closeButton.Click += delegate { this.Close(); };
             this.CancelButton = this.closeButton;
-            this.ClientSize = new System.Drawing.Size(532, 224);
+            this.ClientSize = new System.Drawing.Size(592, 224);
             this.Controls.AddRange(this.checkBoxes);
             this.Controls.AddRange(new Control[] { this.addressListView, this.addButton, this.removeButton, this.sendButton, this.closeButton });
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -203,18 +203,18 @@ namespace GARLETOR.App
                 this.txtWatchCheckBox = new CheckBox();
                 this.txtFolderTextBox.Name = "txtFolderTextBox";
                 this.txtFolderTextBox.Location = new System.Drawing.Point(12, 226);
-                this.txtFolderTextBox.Size = new System.Drawing.Size(412, 24);
-                this.txtBrowseButton.Location = new System.Drawing.Point(430, 225);
+                this.txtFolderTextBox.Size = new System.Drawing.Size(472, 24);
+                this.txtBrowseButton.Location = new System.Drawing.Point(490, 225);
                 this.txtBrowseButton.Size = new System.Drawing.Size(90, 26);
                 this.txtBrowseButton.Text = "Folder...";
                 this.txtBrowseButton.Click += new EventHandler(this.txtBrowseButton_Click);
                 this.txtWatchCheckBox.Name = "txtWatchCheckBox";
                 this.txtWatchCheckBox.Location = new System.Drawing.Point(12, 256);
-                this.txtWatchCheckBox.Size = new System.Drawing.Size(412, 24);
+                this.txtWatchCheckBox.Size = new System.Drawing.Size(472, 24);
                 this.txtWatchCheckBox.Text = "Send every new .txt file of this folder";
                 this.txtWatchCheckBox.CheckedChanged += new EventHandler(this.txtWatchCheckBox_CheckedChanged);
                 this.Controls.AddRange(new Control[] { this.txtFolderTextBox, this.txtBrowseButton, this.txtWatchCheckBox });
-                this.ClientSize = new System.Drawing.Size(532, 292);
+                this.ClientSize = new System.Drawing.Size(592, 292);
             }
         }
 

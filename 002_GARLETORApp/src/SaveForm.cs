@@ -53,7 +53,7 @@ namespace GARLETOR.App
                         List<string> lines = new List<string>();
                         foreach (DataTable table in tables)
                             lines.AddRange(TransferData.Lines(table, false));
-                        File.WriteAllText(Path.Combine(folderTextBox.Text, tables[0].TableName + ".txt"), string.Join("\r\n", lines.ToArray()) + "\r\n", Config.GetEncoding());
+                        File.WriteAllBytes(Path.Combine(folderTextBox.Text, tables[0].TableName + ".txt"), Config.GetEncoding().GetBytes(TransferData.Text(lines)));
                     }
                 }
                 statusLabel.Text = Resources.msgOK;

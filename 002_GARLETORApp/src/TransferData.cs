@@ -93,6 +93,15 @@ namespace GARLETOR.App
             return lines;
         }
 
+        /// <summary>The lines as one text, each ended by CR LF.</summary>
+        public static string Text(List<string> lines)
+        {
+            System.Text.StringBuilder text = new System.Text.StringBuilder();
+            foreach (string line in lines)
+                text.Append(line).Append("\r\n");
+            return text.ToString();
+        }
+
         /// <summary>Sets the row's columns from a line's fields, named by a header line's fields.</summary>
         public static void Read(DataRow row, string[] header, string[] fields)
         {
