@@ -74,6 +74,7 @@ namespace GARLETOR.Tests
             {
                 form.Show();
                 ListView list = Find<ListView>(form, "addressListView");
+                list.Items.Clear();
                 list.Items.Add("127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port).SubItems.Add("");
                 Find<Button>(form, "sendButton").PerformClick();
                 Assert.Equal("The operation succeeded.", list.Items[0].SubItems[1].Text);
@@ -98,6 +99,7 @@ namespace GARLETOR.Tests
             {
                 form.Show();
                 ListView list = Find<ListView>(form, "addressListView");
+                list.Items.Clear();
                 list.Items.Add("127.0.0.1:" + port).SubItems.Add("");
                 Find<Button>(form, "sendButton").PerformClick();
                 Assert.Equal("Offline", list.Items[0].SubItems[1].Text);
