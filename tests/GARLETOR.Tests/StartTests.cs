@@ -1,12 +1,76 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using GARLETOR.App;
 using GARLETOR.Frame;
 using Xunit;
 
 namespace GARLETOR.Tests
 {
-    public class StartTests
+    public class StartTests : IDisposable
     {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+
+        public StartTests()
+        {
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GARLETOR.mdb"), Path.Combine(dir, "GARLETOR.mdb"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            var settings = new MemorySettings();
+            settings["GARLETORConnectionString"] = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\GARLETOR.mdb;Jet OLEDB:Database Password=x";
+            Config.GARLETORSettingsBase = settings;
+            Config.right = Config.Right.User;
+        }
+
+        public void Dispose()
+        {
+            AppDomain.CurrentDomain.SetData("DataDirectory", null);
+            Directory.Delete(dir, true);
+        }
+
+        // Shows the login, picks a right, types a password and clicks OK. A message box that
+        // opens meanwhile is closed and its caption returned.
+        private static string Login(frmLogin login, Config.Right right, string password)
+        {
+            string shown = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box != null)
+                {
+                    shown = box.Text;
+                    box.Close();
+                }
+            };
+            timer.Start();
+            login.Show();
+            ((ComboBox)login.Controls["rightComboBox"]).SelectedIndex = (int)right;
+            login.Controls["passwordTextBox"].Text = password;
+            ((Button)login.Controls["okButton"]).PerformClick();
+            timer.Dispose();
+            return shown;
+        }
+
+        [Fact]
+        public void Login_AcceptsTheRightsPasswordAndRefusesAWrongOne()
+        {
+            using (var login = new frmLogin())
+            {
+                Assert.Null(Login(login, Config.Right.Admin, ""));
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+                Assert.Equal(Config.Right.Admin, Config.right);
+            }
+            Config.right = Config.Right.User;
+            using (var login = new frmLogin())
+            {
+                Assert.Equal(login.Text, Login(login, Config.Right.SuperAdmin, "wrong"));
+                Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                Assert.Equal(Config.Right.User, Config.right);
+            }
+        }
+
         [Fact]
         public void Splasher_ShowsSetsStatusAndCloses()
         {
