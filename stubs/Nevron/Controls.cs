@@ -22,6 +22,11 @@ namespace Nevron.UI
 
 namespace Nevron.UI.WinForm.ColorPickers
 {
+    // frmMainUser imports this namespace and uses none of its types; one type keeps the
+    // namespace in the compiled stand-in.
+    internal class NamespaceMarker
+    {
+    }
 }
 
 namespace Nevron.UI.WinForm.Controls
