@@ -136,14 +136,19 @@ namespace GARLETOR.Tests
         }
 
         [Fact]
-        public void ReportTable_ListsTheReportTables()
+        public void SelTableForm_FillsTableFromReportEnAndDropsOccupiedTables()
         {
-            var ds = new ReportDataSet();
-            new GARLETOR.App.ReportDataSetTableAdapters.TableTableAdapter().Fill(ds.Table);
-            var names = new System.Collections.Generic.List<string>();
-            foreach (ReportDataSet.TableRow row in ds.Table)
-                names.Add(row.Name);
-            Assert.Equal(new[] { "PLUReport", "ClassReport", "SalesmanReport" }, names);
+            Config.GARLETORSettingsBase["config"] = "SDLE02";
+            File.Delete(Path.Combine(dir, "Report.mdb"));
+            var occupied = new System.Collections.Specialized.StringCollection { "PLUReport" };
+            using (var form = new SelTableForm(occupied))
+            {
+                form.Show();
+                var combo = (System.Windows.Forms.ComboBox)form.Controls.Find("tableComboBox", true)[0];
+                Assert.Equal(2, combo.Items.Count);
+                combo.SelectedIndex = 0;
+                Assert.Equal(2, form.TableID);
+            }
         }
     }
 }
