@@ -63,10 +63,7 @@ namespace GARLETOR.App {
             this.labelItemFlag1LabelItemFlag3BindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.okButton = new System.Windows.Forms.Button();
             this.textBox = new System.Windows.Forms.TextBox();
-            ((System.ComponentModel.ISupportInitialize)(this.labelItemFlag1BindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.labelItemFlag1LabelItemFlag2BindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.labelItemFlag1LabelItemFlag3BindingSource)).BeginInit();
             this.SuspendLayout();
             // 
             // flag1ComboBox
@@ -151,10 +148,7 @@ namespace GARLETOR.App {
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Load += new System.EventHandler(this.FlagForm_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.labelItemFlag1BindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.labelItemFlag1LabelItemFlag2BindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.labelItemFlag1LabelItemFlag3BindingSource)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -27,28 +27,20 @@ namespace GARLETOR.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        // Under the test host Application.StartupPath is the host's folder, so Load cannot reach
-        // Include\ there: the lists are read from the copy next to the test assembly, and the
-        // form is bound without being shown, so that Load does not run and nothing is saved there.
-        // Saving to AutoTask.xml is seen in the program folder under Xvfb.
-        static AutoTaskForm OpenAutoTaskForm()
+        [Fact]
+        public void AutoTaskForm_AddedTaskIsSaved_UpdateUIEnablesByDueAndTask()
         {
-            var form = new AutoTaskForm();
-            string combo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Include", "GARLETOR901", "Combo.xml");
-            UIDataSet data = Field<UIDataSet>(form, "uiDataSet");
-            data.Network_Due.ReadXml(combo);
-            data.Network_Task.ReadXml(combo);
-            form.BindingContext = new BindingContext();
-            form.CreateControl();
-            return form;
+            ProgramFolder.Run(typeof(OrphanFormTests), nameof(AutoTaskInProgramFolder));
         }
 
-        [Fact]
-        public void AutoTaskForm_UpdateUIEnablesByDueAndTask()
+        static void AutoTaskInProgramFolder()
         {
-            using (AutoTaskForm form = OpenAutoTaskForm())
+            Config.GARLETORSettingsBase = new MemorySettings();
+            Config.GARLETORSettingsBase["config"] = "GARLETOR901";
+            using (var form = new AutoTaskForm())
             {
-                Field<BindingSource>(form, "network_AutoBindingSource").AddNew();
+                form.Show();
+                Field<ToolStripButton>(form, "bindingNavigatorAddNewItem").PerformClick();
                 ComboBox task = Field<ComboBox>(form, "taskComboBox");
                 ComboBox due = Field<ComboBox>(form, "dueComboBox");
                 CheckBox repeat = Field<CheckBox>(form, "repeatCheckBox");
@@ -69,7 +61,57 @@ namespace GARLETOR.Tests
                 Assert.False(Field<DateTimePicker>(form, "dueTimePicker").Enabled);
                 Assert.False(repeat.Checked);
                 Assert.False(repeat.Enabled);
+                form.Close();
+            }
+            var saved = new UIDataSet();
+            saved.Network_Auto.ReadXml(Path.Combine(Application.StartupPath, "AutoTask.xml"));
+            Assert.Equal(1, saved.Network_Auto.Rows.Count);
+            System.Data.DataRow row = saved.Network_Auto.Rows[0];
+            Assert.Equal(9, row["Task"]);
+            Assert.Equal(2, row["Due"]);
+            Assert.Equal(false, row["Repeat"]);
+        }
 
+        [Fact]
+        public void FlagForm_FlagsChosenFromLabelItemXml()
+        {
+            ProgramFolder.Run(typeof(OrphanFormTests), nameof(FlagFormInProgramFolder));
+        }
+
+        static void FlagFormInProgramFolder()
+        {
+            Config.GARLETORSettingsBase = new MemorySettings();
+            Config.GARLETORSettingsBase["config"] = "GARLETOR901";
+            using (var form = new FlagForm())
+            {
+                form.flag1 = 5;
+                form.flag2 = 2;
+                form.flag3 = 1;
+                form.Show();
+                ComboBox flag1 = Field<ComboBox>(form, "flag1ComboBox");
+                ComboBox flag2 = Field<ComboBox>(form, "flag2ComboBox");
+                ComboBox flag3 = Field<ComboBox>(form, "flag3ComboBox");
+                TextBox text = Field<TextBox>(form, "textBox");
+                Assert.Equal("Number", flag1.Text);
+                Assert.Equal("Weight", flag2.Text);
+                Assert.Equal("With unit", flag3.Text);
+                Assert.True(flag3.Visible);
+
+                // Custom text: no flag3, one text per flag2.
+                flag1.SelectedIndex = 3;
+                Assert.False(flag3.Visible);
+                Assert.True(text.Visible);
+                flag2.SelectedIndex = 1;
+                text.Text = "Best before";
+                Assert.Equal("Best before", form.text[1]);
+
+                // Barcode: flag2 and flag3 follow flag1.
+                flag1.SelectedIndex = 1;
+                Assert.Equal(2, flag2.Items.Count);
+                flag2.SelectedIndex = 1;
+                flag3.SelectedIndex = 1;
+                Field<Button>(form, "okButton").PerformClick();
+                Assert.Equal(new[] { 1, 1, 1 }, new[] { form.flag1, form.flag2, form.flag3 });
             }
         }
 
