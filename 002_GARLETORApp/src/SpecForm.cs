@@ -1,0 +1,118 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace GARLETOR.App
+{
+    /// <summary>
+    /// Editor of the Spec table, StringForm's twin: Tm.xml's Spec_Info names each SpecID and says
+    /// whether it is shown.
+    /// </summary>
+    public class SpecForm : EditorForm
+    {
+        private GARLETORDataSetTableAdapters.SpecTableAdapter specTableAdapter = new GARLETORDataSetTableAdapters.SpecTableAdapter();
+        private UIDataSet uIDataSet = new UIDataSet();
+        private ToolStripButton validToolStripButton;
+
+        public SpecForm()
+            : base("Specs", "Spec", false, "", "SpecID", "ID")
+        {
+            this.Name = "SpecForm";
+            this.bindingSource.Filter = "Visible";
+            this.dataGridView.Columns[0].ReadOnly = true;
+            this.dataGridView.Columns[0].FillWeight = 10F;
+            DataGridViewColumn display = this.AddColumn(new DataGridViewTextBoxColumn(), "", "Display");
+            display.ReadOnly = true;
+            display.FillWeight = 50F;
+            this.AddColumn(new DataGridViewTextBoxColumn(), "Value", "Value").FillWeight = 30F;
+            this.AddColumn(new DataGridViewCheckBoxColumn(), "Valid", "Valid").FillWeight = 10F;
+            this.dataGridView.RowsAdded += new DataGridViewRowsAddedEventHandler(this.dataGridView_RowsAdded);
+            this.validToolStripButton = this.AddButton("Valid", this.validToolStripButton_Click);
+        }
+
+        protected override void FillTable()
+        {
+            this.specTableAdapter.Fill(this.garletorDataSet.Spec);
+        }
+
+        protected override void UpdateTable()
+        {
+            this.specTableAdapter.Update(this.garletorDataSet.Spec);
+        }
+
+        /// <summary>Returns the Spec_Info row of the ID, or null when Tm.xml does not list it.</summary>
+        private UIDataSet.Spec_InfoRow GetInfoRow(int specID)
+        {
+            DataRow[] rows = this.uIDataSet.Spec_Info.Select("SpecID = " + specID);
+            return rows.Length == 0 ? null : (UIDataSet.Spec_InfoRow)rows[0];
+        }
+
+        private void dataGridView_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
+        {
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
+            {
+                UIDataSet.Spec_InfoRow info = this.GetInfoRow((int)this.dataGridView[0, i].Value);
+                if (info == null || !info.Visible)
+                    this.dataGridView.Rows[i].Visible = false;
+                else
+                    this.dataGridView[1, i].Value = info.Display;
+            }
+        }
+
+        protected override void LoadData()
+        {
+            this.uIDataSet.Clear();
+
+            string configFileName = System.Windows.Forms.Application.StartupPath + @"\Include\" +
+                Convert.ToString(Config.GARLETORSettingsBase["config"]) + @"\Tm.xml";
+
+            // The XML is read before the rows are filled, because RowsAdded looks each SpecID up.
+            this.uIDataSet.Spec_Info.ReadXml(configFileName);
+            base.LoadData();
+
+            // As in StringForm, the Visible flag is rewritten from the XML on every load, and a
+            // hidden entry is made invalid.
+            foreach (GARLETORDataSet.SpecRow row in this.garletorDataSet.Spec)
+            {
+                UIDataSet.Spec_InfoRow info = this.GetInfoRow(row.SpecID);
+                row.BeginEdit();
+                row.Visible = info != null && info.Visible;
+                if (!row.Visible)
+                {
+                    row.Valid = false;
+                }
+                row.EndEdit();
+            }
+
+            try
+            {
+                this.UpdateTable();
+            }
+            catch (Exception ex)
+            {
+                this.ShowFail(ex);
+            }
+        }
+
+        private void validToolStripButton_Click(object sender, EventArgs e)
+        {
+            // A toggle: each click flips the checked state and sets every shown row's Valid to it.
+            bool b = !this.validToolStripButton.Checked;
+            this.validToolStripButton.Checked = b;
+
+            foreach (DataRowView drw in this.bindingSource)
+            {
+                ((GARLETORDataSet.SpecRow)drw.Row).Valid = b;
+            }
+
+            try
+            {
+                this.UpdateTable();
+            }
+            catch (Exception ex)
+            {
+                this.ShowFail(ex);
+            }
+        }
+    }
+}
