@@ -44,11 +44,12 @@ namespace GARLETOR.App
                 this.bindingNavigator.AddNewItem = null;
                 this.bindingNavigator.DeleteItem = null;
             }
-            this.bindingNavigator.Items.Add(new ToolStripSeparator());
             // The USB and network buttons open the transfer forms with the named data kind checked
             // ("" checks none); an editor whose data is not sent passes null and has neither.
             if (checkBoxName != null)
             {
+                if (canAddDelete)
+                    this.bindingNavigator.Items.Add(new ToolStripSeparator());
                 this.AddButton("USB", this.tSBUSB_Click);
                 this.AddButton("Network", this.tSBInternet_Click);
             }

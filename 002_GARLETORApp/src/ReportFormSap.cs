@@ -68,6 +68,7 @@ namespace GARLETOR.App
             grid.ReadOnly = true;
             grid.AllowUserToAddRows = false;
             grid.AllowUserToDeleteRows = false;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             grid.BackgroundColor = Color.FromArgb(225, 225, 225);
             TabPage page = new TabPage(this.reportDataSet.Table.Select("TID = " + tableID)[0]["Name"].ToString());
             page.Controls.Add(grid);

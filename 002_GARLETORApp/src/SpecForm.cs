@@ -26,7 +26,7 @@ namespace GARLETOR.App
             display.FillWeight = 50F;
             this.AddColumn(new DataGridViewTextBoxColumn(), "Value", "Value").FillWeight = 30F;
             this.AddColumn(new DataGridViewCheckBoxColumn(), "Valid", "Valid").FillWeight = 10F;
-            this.dataGridView.RowsAdded += new DataGridViewRowsAddedEventHandler(this.dataGridView_RowsAdded);
+            this.dataGridView.CellFormatting += new DataGridViewCellFormattingEventHandler(this.dataGridView_CellFormatting);
             this.validToolStripButton = this.AddButton("Valid", this.validToolStripButton_Click);
         }
 
@@ -47,15 +47,15 @@ namespace GARLETOR.App
             return rows.Length == 0 ? null : (UIDataSet.Spec_InfoRow)rows[0];
         }
 
-        private void dataGridView_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
+        private void dataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
+            // The unbound column 1 shows the name Tm.xml gives the row's SpecID. Rows that Tm.xml
+            // hides drop out through the binding source's "Visible" filter.
+            if (e.ColumnIndex == 1 && e.RowIndex >= 0)
             {
-                UIDataSet.Spec_InfoRow info = this.GetInfoRow((int)this.dataGridView[0, i].Value);
-                if (info == null || !info.Visible)
-                    this.dataGridView.Rows[i].Visible = false;
-                else
-                    this.dataGridView[1, i].Value = info.Display;
+                UIDataSet.Spec_InfoRow info = this.GetInfoRow((int)this.dataGridView[0, e.RowIndex].Value);
+                e.Value = info == null ? string.Empty : info.Display;
+                e.FormattingApplied = true;
             }
         }
 
@@ -66,7 +66,6 @@ namespace GARLETOR.App
             string configFileName = System.Windows.Forms.Application.StartupPath + @"\Include\" +
                 Convert.ToString(Config.GARLETORSettingsBase["config"]) + @"\Tm.xml";
 
-            // The XML is read before the rows are filled, because RowsAdded looks each SpecID up.
             this.uIDataSet.Spec_Info.ReadXml(configFileName);
             base.LoadData();
 

@@ -15,15 +15,20 @@ namespace GARLETOR.Tests
     /// </summary>
     public sealed class TempData : IDisposable
     {
-        public readonly string Dir = Path.Combine(Path.GetTempPath(), "garletor-" + Guid.NewGuid().ToString("N"));
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
         public TempData(params string[] files)
         {
             Directory.CreateDirectory(this.Dir);
-            string built = Path.GetDirectoryName(typeof(TempData).Assembly.Location);
             foreach (string file in files)
-                File.Copy(Path.Combine(built, file), Path.Combine(this.Dir, file));
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(this.Dir, file));
             AppDomain.CurrentDomain.SetData("DataDirectory", this.Dir);
+            UseSettings();
+        }
+
+        /// <summary>Settings of the GARLETOR901 edition with the shipped connection strings.</summary>
+        public static void UseSettings()
+        {
             MemorySettings settings = new MemorySettings();
             settings["config"] = "GARLETOR901";
             settings["GARLETORConnectionString"] = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\GARLETOR.mdb";
@@ -37,36 +42,8 @@ namespace GARLETOR.Tests
             Directory.Delete(this.Dir, true);
         }
 
-        /// <summary>
-        /// Runs the action while a timer answers every modal window that match picks (a message
-        /// box or a dialog) with the given result; returns the captions of the windows answered.
-        /// </summary>
-        public static List<string> Answering(Func<Form, bool> match, DialogResult result, Action action)
-        {
-            List<string> answered = new List<string>();
-            using (Timer timer = new Timer())
-            {
-                timer.Interval = 50;
-                timer.Tick += delegate
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(match).ToList())
-                    {
-                        answered.Add(form.Text);
-                        form.DialogResult = result;
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return answered;
-        }
-
-        public static bool IsMessageBox(Form form)
-        {
-            return form.GetType().Name == "MessageBoxForm";
-        }
-
-        public static T Control<T>(Form form) where T : Control
+        /// <summary>Shows the form, so that its Load runs, and returns its first control of type T.</summary>
+        public static T Show<T>(Form form) where T : Control
         {
             form.Show();
             Application.DoEvents();
@@ -84,21 +61,22 @@ namespace GARLETOR.Tests
         }
 
         /// <summary>
-        /// Opens the editor, changes the first shown row through the grid's binding, saves, and
-        /// returns the value that a second editor of the same kind shows after loading.
+        /// Opens the editor, changes the first shown row through the grid's binding (or adds one
+        /// where the shipped table is empty), saves, and returns the value that a second editor of
+        /// the same kind shows after loading.
         /// </summary>
-        static object EditSaveAndReopen(Func<EditorForm> create, string column, object value)
+        static object EditSaveAndReopen(Func<EditorForm> create, string column, object value, bool add = false)
         {
             using (EditorForm form = create())
             {
-                BindingSource source = (BindingSource)TempData.Control<DataGridView>(form).DataSource;
-                ((DataRowView)source[0])[column] = value;
+                BindingSource source = (BindingSource)TempData.Show<DataGridView>(form).DataSource;
+                ((DataRowView)(add ? source.AddNew() : source[0]))[column] = value;
                 form.Save();
                 form.Close();
             }
             using (EditorForm form = create())
             {
-                BindingSource source = (BindingSource)TempData.Control<DataGridView>(form).DataSource;
+                BindingSource source = (BindingSource)TempData.Show<DataGridView>(form).DataSource;
                 object seen = ((DataRowView)source[0])[column];
                 form.Close();
                 return seen;
@@ -106,21 +84,21 @@ namespace GARLETOR.Tests
         }
 
         [Fact]
-        public void SalesmanForm_KeepsAnEditedName()
+        public void SalesmanForm_KeepsAnAddedName()
         {
-            Assert.Equal("Anna", EditSaveAndReopen(() => new SalesmanForm(), "Name", "Anna"));
+            Assert.Equal("Anna", EditSaveAndReopen(() => new SalesmanForm(), "Name", "Anna", true));
         }
 
         [Fact]
-        public void VIPForm_KeepsAnEditedName()
+        public void VIPForm_KeepsAnAddedName()
         {
-            Assert.Equal("Bob", EditSaveAndReopen(() => new VIPForm(), "Name", "Bob"));
+            Assert.Equal("Bob", EditSaveAndReopen(() => new VIPForm(), "Name", "Bob", true));
         }
 
         [Fact]
-        public void DeptForm_KeepsAnEditedName()
+        public void DeptForm_KeepsAnAddedName()
         {
-            Assert.Equal("Bakery", EditSaveAndReopen(() => new DeptForm(), "Name", "Bakery"));
+            Assert.Equal("Bakery", EditSaveAndReopen(() => new DeptForm(), "Name", "Bakery", true));
         }
 
         [Fact]
@@ -147,7 +125,7 @@ namespace GARLETOR.Tests
             Assert.Equal("1234", EditSaveAndReopen(() => new PasswordForm(), "Password", "1234"));
             using (PasswordForm form = new PasswordForm())
             {
-                DataGridView grid = TempData.Control<DataGridView>(form);
+                DataGridView grid = TempData.Show<DataGridView>(form);
                 Assert.Equal(new[] { "User", "Administrator", "Super administrator" },
                     grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue));
                 form.Close();
@@ -157,10 +135,17 @@ namespace GARLETOR.Tests
         [Fact]
         public void SpecForm_KeepsAnEditedValueAndShowsTheDisplayFromTmXml()
         {
+            // SpecForm reads Include\<edition>\Tm.xml from the program folder.
+            ProgramFolder.Run(typeof(EditorTests), nameof(SpecFormInProgramFolder));
+        }
+
+        static void SpecFormInProgramFolder()
+        {
+            TempData.UseSettings();
             Assert.Equal("42", EditSaveAndReopen(() => new SpecForm(), "Value", "42"));
             using (SpecForm form = new SpecForm())
             {
-                Assert.Equal("Spec 1", TempData.Control<DataGridView>(form)[1, 0].Value);
+                Assert.Equal("Spec 1", TempData.Show<DataGridView>(form)[1, 0].FormattedValue);
                 form.Close();
             }
         }
@@ -168,17 +153,20 @@ namespace GARLETOR.Tests
         [Fact]
         public void Save_ReportsAFailedUpdateInsteadOfThrowing()
         {
-            using (SalesmanForm form = new SalesmanForm())
+            List<string> captions = new List<string>();
+            Func<Form, DialogResult> ok = f => { captions.Add(f.Text); return DialogResult.OK; };
+            using (ClassForm form = new ClassForm())
             {
-                BindingSource source = (BindingSource)TempData.Control<DataGridView>(form).DataSource;
-                ((DataRowView)source[0])["Name"] = "Anna";
+                BindingSource source = (BindingSource)TempData.Show<DataGridView>(form).DataSource;
+                ((DataRowView)source[0])["Name"] = "Bread";
                 File.Delete(Path.Combine(this.data.Dir, "GARLETOR.mdb"));
 
-                List<string> shown = TempData.Answering(TempData.IsMessageBox, DialogResult.OK, form.Save);
-
-                Assert.Equal(new[] { "GARLETOR" }, shown);
-                Assert.True(TempData.Answering(TempData.IsMessageBox, DialogResult.OK, form.Close).Count == 1);
+                // Save reports the failure, and so does the save on closing.
+                ProgramFolder.Answer(ok, ok);
+                form.Save();
+                form.Close();
             }
+            Assert.Equal(new[] { "GARLETOR", "GARLETOR" }, captions);
         }
     }
 }
