@@ -38,7 +38,7 @@ namespace GARLETOR.App
                     graphics.Clear(Color.White);
                     graphics.DrawImage(image, new Rectangle(0, 0, outW, outH), shape, GraphicsUnit.Pixel);
                 }
-                bitmap.Save(dst, SaveFormat(image));
+                Save(bitmap, dst, SaveFormat(image));
             }
         }
 
@@ -55,7 +55,18 @@ namespace GARLETOR.App
                     graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
                     graphics.DrawImage(image, new Rectangle(0, 0, w, h));
                 }
-                bitmap.Save(dst, SaveFormat(image));
+                Save(bitmap, dst, SaveFormat(image));
+            }
+        }
+
+        /// <summary>
+        /// Writes through a file stream, so the program's backslash paths work under Mono as well.
+        /// </summary>
+        private static void Save(Image image, string dst, ImageFormat format)
+        {
+            using (FileStream stream = File.Create(dst))
+            {
+                image.Save(stream, format);
             }
         }
 

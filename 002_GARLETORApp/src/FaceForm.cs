@@ -153,10 +153,11 @@ namespace GARLETOR.App
             {
                 s = "ADS-48C";
             }
-            // The template must exist as Include\PLU\<key>.jpg under the startup folder. The
-            // Bitmap constructor throws if the file is missing.
+            // The template must exist as Include\PLU\<key>.jpg under the startup folder. Opening
+            // it throws if the file is missing. It is read through a file stream, because Mono's
+            // Bitmap(string) does not take the backslash path.
             string filename = System.Windows.Forms.Application.StartupPath + @"\Include\PLU\" + s + ".jpg";
-            this._bitmap = new Bitmap(filename);
+            this._bitmap = new Bitmap(System.IO.File.OpenRead(filename));
             // The grid values below are in template pixels. The pitch between keys is rectw +
             // marginw, and col2/row2 = 0 means there is no second block. A key with no case here
             // keeps the grid of the layout chosen before it.

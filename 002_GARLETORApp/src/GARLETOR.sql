@@ -189,9 +189,10 @@ CREATE TABLE [ST] (
     PRIMARY KEY ([STID])
 );
 
--- Weighted average cost of each PLU: total receipt amount / total quantity received.
+-- Weighted average cost of each PLU: total receipt amount / total quantity received (as REAL, so
+-- that SQLite does not divide whole numbers as integers).
 CREATE VIEW [V_STCostPirce] AS
-    SELECT [PLU], SUM([Amount]) / SUM([Qty]) AS [costprice]
+    SELECT [PLU], CAST(SUM([Amount]) AS REAL) / SUM([Qty]) AS [costprice]
     FROM [ST]
     GROUP BY [PLU]
     HAVING SUM([Qty]) <> 0;

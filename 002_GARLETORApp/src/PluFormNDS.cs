@@ -618,7 +618,8 @@ namespace GARLETOR.App
         private void pLUBindingSource_PositionChanged(object sender, EventArgs e)
         {
             string punitPLU = string.Empty;
-            if (pLUBindingSource.Current == null) return;
+            // Mono's BindingSource throws from Current, rather than giving null, when no row is current.
+            if (pLUBindingSource.Position < 0 || pLUBindingSource.Position >= pLUBindingSource.Count || pLUBindingSource.Current == null) return;
             switch (punitPLU)
 			{
                 case "0":
@@ -773,7 +774,8 @@ namespace GARLETOR.App
                     // that row.
                     int row = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
                     if (row >= 0) garletorDataSet.PLUX[row].Delete();
-                    pLUBindingSource.EndEdit();
+                    // The new row is ended itself: Mono's BindingSource does not make it current.
+                    newRow.EndEdit();
                     PLUXAddNewRow((int)newRow.Row.ItemArray[0]);
                     pluxBindingSource.EndEdit();
                     Position = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
@@ -991,16 +993,9 @@ namespace GARLETOR.App
             this.splitContainer.Panel2.SuspendLayout();
             this.splitContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pLUDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.unitBindingSource)).BeginInit();
+            // The binding sources get no BeginInit: Mono's BindingSource rejects Sort while it initialises.
             ((System.ComponentModel.ISupportInitialize)(this.garletorDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.classBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pLU_TaxTypeBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.labelBindingSource1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barcodeBindingSource1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.labelBindingSource2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barcodeBindingSource2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pLUBindingSource)).BeginInit();
             this.panel1.SuspendLayout();
             this.groupBox3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pC_SDNumericUpDown)).BeginInit();
@@ -1008,11 +1003,6 @@ namespace GARLETOR.App
             ((System.ComponentModel.ISupportInitialize)(this.pC_PDNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pC_PT_HNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pC_UDNumericUpDown)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pLUPSDateBindingSource1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pLUPSTimeBindingSource1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pLUPSDateBindingSource2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pLUPSTimeBindingSource2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pLUPSDateBindingSource3)).BeginInit();
             this.groupBox5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.priceNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tareNumericUpDown)).BeginInit();
@@ -1027,12 +1017,8 @@ namespace GARLETOR.App
             ((System.ComponentModel.ISupportInitialize)(this.packTypeBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dF_UNNumericUpDown)).BeginInit();
             this.groupBox2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pLUDFDBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pLUDFUBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pLUDASortBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pLUBindingNavigator)).BeginInit();
             this.pLUBindingNavigator.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pluxBindingSource)).BeginInit();
             this.SuspendLayout();
             // 
             // splitContainer

@@ -279,25 +279,10 @@ namespace GARLETOR.App
 			this.label2 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
 			this.tbindex = new System.Windows.Forms.TextBox();
-			((System.ComponentModel.ISupportInitialize)(this.unitBindingSource)).BeginInit();
+			// The binding sources get no BeginInit: Mono's BindingSource rejects Sort while it initialises.
 			((System.ComponentModel.ISupportInitialize)(this.garletorDataSet)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.classBindingSource)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pLU_TaxTypeBindingSource)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.labelBindingSource1)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.barcodeBindingSource1)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.labelBindingSource2)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.barcodeBindingSource2)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pLUBindingSource)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.packTypeBindingSource)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pLUPSDateBindingSource1)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pLUPSTimeBindingSource1)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pLUPSDateBindingSource2)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pLUPSTimeBindingSource2)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pLUPSDateBindingSource3)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pLUDASortBindingSource)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pLUDFUBindingSource)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pLUDFDBindingSource)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.pLUBindingNavigator)).BeginInit();
 			this.pLUBindingNavigator.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.imageBindingSource)).BeginInit();

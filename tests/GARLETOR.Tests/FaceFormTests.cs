@@ -1,0 +1,93 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using GARLETOR.App;
+using GARLETOR.App.GARLETORDataSetTableAdapters;
+using Xunit;
+
+namespace GARLETOR.Tests
+{
+    public class FaceFormTests
+    {
+        // SDLE02 opens with layout ADS-49B: 7 x 7 keys of 189 x 171 template pixels, 4 from the top;
+        // the blank template has the screen's resolution, so panel and template pixels are the same.
+        static void ClickKey(FaceForm form, int row, int col)
+        {
+            MethodInfo click = typeof(FaceForm).GetMethod("pictureBox_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            click.Invoke(form, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, col * 189 + 90, 4 + row * 171 + 80, 0) });
+        }
+
+        static Func<Form, DialogResult> Choose(bool salesman, int id)
+        {
+            return f =>
+            {
+                FormData.Field<CheckBox>(f, "salesmanCheckBox").Checked = salesman;
+                FormData.Field<ListBox>(f, "listBox").SelectedValue = id;
+                FormData.Field<Button>(f, "okButton").PerformClick();
+                return DialogResult.OK;
+            };
+        }
+
+        [Fact]
+        public void KeyClick_AssignsPLUOrSalesman_ClearKeyEmptiesIt_SaveStoresFaceRows()
+        {
+            ProgramFolder.Run(typeof(FaceFormTests), nameof(AssignKeys));
+        }
+
+        static void AssignKeys()
+        {
+            FormData.Use("SDLE02", Config.Right.Admin);
+            FormData.AddPLUs(1, 2);
+            GARLETORDataSet seed = new GARLETORDataSet();
+            seed.Salesman.Rows.Add(7, "Anna");
+            new SalesmanTableAdapter().Update(seed.Salesman);
+            using (FaceForm form = new FaceForm())
+            {
+                form.Show();
+                ProgramFolder.Answer(Choose(false, 2));
+                ClickKey(form, 0, 1);
+                ProgramFolder.Answer(Choose(true, 7));
+                ClickKey(form, 1, 0);
+                ProgramFolder.Answer(Choose(false, 1));
+                ClickKey(form, 0, 0);
+                ProgramFolder.Answer(f => DialogResult.Cancel);
+                ClickKey(form, 0, 0);
+                form.Save();
+            }
+            GARLETORDataSet stored = FormData.Stored();
+            Assert.Equal(2, stored.Face.Rows.Count);
+            Assert.Equal(2, stored.Face.FindByFaceIDFace(2, 0).PLUID);
+            Assert.Equal(0, stored.Face.FindByFaceIDFace(2, 0).FaceType);
+            Assert.Equal(7, stored.Face.FindByFaceIDFace(8, 0).PLUID);
+            Assert.Equal(1, stored.Face.FindByFaceIDFace(8, 0).FaceType);
+        }
+
+        [Fact]
+        public void Auto_FillsThePagesInPLUOrder()
+        {
+            ProgramFolder.Run(typeof(FaceFormTests), nameof(Auto));
+        }
+
+        static void Auto()
+        {
+            FormData.Use("SDLE02", Config.Right.Admin);
+            int[] ids = new int[60];
+            for (int i = 0; i < ids.Length; i++)
+            {
+                ids[i] = i + 1;
+            }
+            FormData.AddPLUs(ids);
+            using (FaceForm form = new FaceForm())
+            {
+                form.Show();
+                ProgramFolder.Click(form, "autoButton");
+                form.Save();
+            }
+            GARLETORDataSet stored = FormData.Stored();
+            Assert.Equal(60, stored.Face.Rows.Count);
+            Assert.Equal(49, stored.Face.FindByFaceIDFace(49, 0).PLUID);
+            Assert.Equal(50, stored.Face.FindByFaceIDFace(1, 1).PLUID);
+            Assert.Equal(60, stored.Face.FindByFaceIDFace(11, 1).PLUID);
+        }
+    }
+}

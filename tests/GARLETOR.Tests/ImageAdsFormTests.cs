@@ -1,0 +1,80 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GARLETOR.App;
+using Xunit;
+
+namespace GARLETOR.Tests
+{
+    public class ImageAdsFormTests
+    {
+        [Fact]
+        public void Load_GivesTheSlotsOfTheEdition()
+        {
+            ProgramFolder.Run(typeof(ImageAdsFormTests), nameof(Slots));
+        }
+
+        static void Slots()
+        {
+            FormData.Use("SDLE02", Config.Right.Admin);
+            using (ImageAdsForm form = new ImageAdsForm())
+            {
+                form.Show();
+                GARLETORDataSet ds = FormData.Field<GARLETORDataSet>(form, "garleTorDataSet");
+                Assert.Equal(Enumerable.Range(2001, 25), ds.ADImage.Select().Select(r => (int)r["IMGID"]));
+                Assert.True(FormData.Field<RadioButton>(form, "radioButton1").Visible);
+            }
+            FormData.Use("SDLT03", Config.Right.Admin);
+            using (ImageAdsForm form = new ImageAdsForm())
+            {
+                form.Show();
+                GARLETORDataSet ds = FormData.Field<GARLETORDataSet>(form, "garleTorDataSet");
+                Assert.Equal(Enumerable.Range(2001, 4), ds.ADImage.Select().Select(r => (int)r["IMGID"]));
+            }
+        }
+
+        [Fact]
+        public void Import_CopiesThePictureAndWritesThumbnailCropAndXml()
+        {
+            ProgramFolder.Run(typeof(ImageAdsFormTests), nameof(Import));
+        }
+
+        static void Import()
+        {
+            FormData.Use("SDLE02", Config.Right.Admin);
+            string picture = Path.Combine(Application.StartupPath, "picture.bmp");
+            using (Bitmap bitmap = new Bitmap(400, 240))
+            {
+                bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Bmp);
+            }
+            using (ImageAdsForm form = new ImageAdsForm())
+            {
+                form.Show();
+                DataGridView grid = FormData.Field<DataGridView>(form, "ADImageDataGridView");
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                ProgramFolder.Answer(f => DialogResult.OK, f =>
+                {
+                    f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = picture;
+                    f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                    return DialogResult.OK;
+                });
+                FormData.Click(form, "bindingNavigatorAddNewItem");
+            }
+            string folder = Path.Combine(Application.StartupPath, "SDLE02");
+            string name = Path.GetFileName(Directory.GetFiles(folder, "*.bmp").Single(f => f.Length == folder.Length + 37));
+            using (Image thumbnail = Image.FromFile(Path.Combine(folder, "T" + name)))
+            {
+                Assert.Equal(new Size(90, 90), thumbnail.Size);
+            }
+            using (Image cut = Image.FromFile(Path.Combine(folder, "C" + name)))
+            {
+                Assert.Equal(new Size(800, 480), cut.Size);
+            }
+            GARLETORDataSet saved = new GARLETORDataSet();
+            saved.ADImage.ReadXml(Path.Combine(folder, "SDLE02.xml"));
+            Assert.Equal(name, saved.ADImage.FindByIMGID(2002)["FileName"]);
+        }
+    }
+}

@@ -1,0 +1,155 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using GARLETOR.App;
+using GARLETOR.App.GARLETORDataSetTableAdapters;
+using Xunit;
+
+namespace GARLETOR.Tests
+{
+    /// <summary>Settings, seed rows and private members for the tests of the PLU and key-face forms.</summary>
+    static class FormData
+    {
+        internal static MemorySettings Use(string config, Config.Right right)
+        {
+            MemorySettings settings = new MemorySettings();
+            settings["config"] = config;
+            settings["GARLETORConnectionString"] = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\GARLETOR.mdb";
+            settings["priceDecimal"] = 2;
+            settings["weightDecimal"] = 3;
+            settings["minUserPLUID"] = 100;
+            settings["maxPLUID"] = 999999;
+            settings["maxPLUPrice"] = 999999;
+            settings["maxPLUCost"] = 999999;
+            settings["maxPLURemark"] = 99;
+            settings["maxPLUTare"] = 15;
+            settings["maxBarFlag"] = 99;
+            settings["maxPrintDate"] = 999;
+            Config.GARLETORSettingsBase = settings;
+            Config.right = right;
+            return settings;
+        }
+
+        internal static void AddPLUs(params int[] ids)
+        {
+            GARLETORDataSet ds = new GARLETORDataSet();
+            foreach (int id in ids)
+            {
+                GARLETORDataSet.PLURow row = (GARLETORDataSet.PLURow)ds.PLU.NewRow();
+                row.PLUID = id;
+                row.Name = "PLU " + id;
+                row.Cost = 7;
+                ds.PLU.Rows.Add(row);
+            }
+            new PLUTableAdapter().Update(ds.PLU);
+        }
+
+        internal static GARLETORDataSet Stored()
+        {
+            GARLETORDataSet ds = new GARLETORDataSet();
+            new PLUTableAdapter().Fill(ds.PLU);
+            new PLUXTableAdapter().Fill(ds.PLUX);
+            new FaceTableAdapter().Fill(ds.Face);
+            return ds;
+        }
+
+        internal static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        internal static void Click(object form, string item)
+        {
+            Field<ToolStripItem>(form, item).PerformClick();
+        }
+    }
+
+    public class PluFormTests
+    {
+        [Fact]
+        public void Load_AddPLUWithItsPLUX_EditPriceAndSave()
+        {
+            ProgramFolder.Run(typeof(PluFormTests), nameof(AddEditSave));
+        }
+
+        static void AddEditSave()
+        {
+            FormData.Use("SDLE02", Config.Right.Admin);
+            FormData.AddPLUs(150);
+            using (PluFormNDS form = new PluFormNDS())
+            {
+                form.Show();
+                Application.DoEvents();
+                GARLETORDataSet ds = FormData.Field<GARLETORDataSet>(form, "garletorDataSet");
+                Assert.Equal(1, ds.PLU.Count);
+
+                FormData.Click(form, "bindingNavigatorAddNewItem");
+                Assert.Equal(2, ds.PLU.Count);
+                Assert.Equal(1, ds.PLUX.Select("PLUID = 151").Length);
+
+                BindingSource plu = FormData.Field<BindingSource>(form, "pLUBindingSource");
+                plu.Position = plu.Find("PLUID", 151);
+                FormData.Click(form, "SalceToolStripButton");
+                FormData.Field<NumericUpDown>(form, "priceNumericUpDown").Value = 12.5m;
+                form.Save();
+            }
+            GARLETORDataSet stored = FormData.Stored();
+            Assert.Equal(2, stored.PLU.Count);
+            Assert.Equal(2, stored.PLUX.Rows.Count);
+            Assert.Equal(12.5m, stored.PLU.FindByPLUID(151)["Price"]);
+            Assert.Equal(4, stored.PLU.FindByPLUID(151)["UnitID"]);
+        }
+
+        [Fact]
+        public void UserRight_HidesAndRejectsPLUIDsBelowMinUserPLUID()
+        {
+            ProgramFolder.Run(typeof(PluFormTests), nameof(UserRange));
+        }
+
+        static void UserRange()
+        {
+            FormData.Use("SDLE02", Config.Right.User);
+            FormData.AddPLUs(5, 150);
+            using (PluFormNDS form = new PluFormNDS())
+            {
+                form.Show();
+                Application.DoEvents();
+                BindingSource plu = FormData.Field<BindingSource>(form, "pLUBindingSource");
+                Assert.Equal(1, plu.Count);
+
+                GARLETORDataSet.PLURow row = FormData.Field<GARLETORDataSet>(form, "garletorDataSet").PLU.FindByPLUID(150);
+                row.PLUID = 7;
+                Assert.Equal(150, row.PLUID);
+                row.PLUID = 160;
+                Assert.Equal(160, row.PLUID);
+            }
+        }
+
+        [Fact]
+        public void Delete_SelectedRowsOnly_OrAllWhenAllAreSelected()
+        {
+            ProgramFolder.Run(typeof(PluFormTests), nameof(Delete));
+        }
+
+        static void Delete()
+        {
+            FormData.Use("SDLE02", Config.Right.Admin);
+            FormData.AddPLUs(1, 2, 3);
+            using (PluFormNDS form = new PluFormNDS())
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView grid = FormData.Field<DataGridView>(form, "pLUDataGridView");
+                grid.ClearSelection();
+                grid.Rows[1].Selected = true;
+                FormData.Click(form, "bindingNavigatorDeleteItem");
+                Assert.Equal(new[] { 1, 3 }, Array.ConvertAll(FormData.Stored().PLU.Select(), r => (int)r["PLUID"]));
+
+                grid.SelectAll();
+                FormData.Click(form, "bindingNavigatorDeleteItem");
+                Assert.Equal(0, FormData.Stored().PLU.Count);
+                Assert.Equal(0, FormData.Field<GARLETORDataSet>(form, "garletorDataSet").PLU.Count);
+            }
+        }
+    }
+}
