@@ -1,5 +1,5 @@
 using System;
-using System.Diagnostics;
+using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,63 +10,30 @@ namespace GARLETOR.Tests
 {
     public class ConfigFormTests
     {
-        static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
-
-        // Runs a method of ConfigFormJobs in GARLETOR.Tests.Host.exe, whose StartupPath is the
-        // test output folder with Include\ in it.
-        static string Run(string method)
-        {
-            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, "GARLETOR.Tests.Host.exe") + "\" \"GARLETOR.Tests.ConfigFormJobs, GARLETOR.Tests\" " + method);
-            info.UseShellExecute = false;
-            info.RedirectStandardOutput = true;
-            info.RedirectStandardError = true;
-            using (Process p = Process.Start(info))
-            {
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return output + p.StandardError.ReadToEnd();
-            }
-        }
-
         [Fact]
         public void Load_ShowsEditionsOfStoredLanguageAndLanguageChoiceFilters()
         {
-            Assert.Equal("Simplified Chinese:GARLETOR901,GARLETOR905=GARLETOR905 Português:SDLP04 Simplified Chinese:GARLETOR901,GARLETOR905",
-                Run("LoadAndFilter"));
+            ProgramFolder.Run(typeof(ConfigFormTests), "LoadAndFilter");
         }
 
         [Fact]
         public void Ok_WithOtherEdition_SavesConfigClearsDirtyAndCopiesItsConfigFile()
         {
-            string exeConfig = Path.Combine(Dir, "GARLETOR.exe.config");
-            byte[] before = File.Exists(exeConfig) ? File.ReadAllBytes(exeConfig) : null;
-            try
-            {
-                File.WriteAllText(exeConfig, "old");
-                Assert.Equal("reset config=SDLT03 dirty=False copied restart", Run("OkWithOtherEdition"));
-            }
-            finally
-            {
-                if (before == null) File.Delete(exeConfig); else File.WriteAllBytes(exeConfig, before);
-                File.Delete(Path.Combine(Dir, "Include", "SDLE02", "ConfigFormTest.mdb"));
-            }
+            ProgramFolder.Run(typeof(ConfigFormTests), "OkWithOtherEdition");
         }
-    }
 
-    /// <summary>ConfigForm's jobs, run by GARLETOR.Tests.Host.exe.</summary>
-    public static class ConfigFormJobs
-    {
         static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        static string Editions(ComboBox lang, ComboBox config)
+        static string Editions(Form form)
         {
+            ComboBox config = Get<ComboBox>(form, "configComboBox");
             string names = "";
-            foreach (object item in config.Items)
-                names += (names.Length == 0 ? "" : ",") + ((System.Data.DataRowView)item)["Name"];
-            return lang.SelectedItem + ":" + names;
+            foreach (DataRowView item in config.Items)
+                names += (names.Length == 0 ? "" : ",") + item["Name"];
+            return Get<ComboBox>(form, "configLangComboBox").SelectedItem + ":" + names;
         }
 
         static MemorySettings Settings(string config)
@@ -77,54 +44,62 @@ namespace GARLETOR.Tests
             return settings;
         }
 
-        public static string LoadAndFilter()
+        static void LoadAndFilter()
         {
             Settings("GARLETOR905");
             using (var form = new ConfigForm())
             {
                 form.Show();
-                var lang = Get<ComboBox>(form, "configLangComboBox");
-                var config = Get<ComboBox>(form, "configComboBox");
-                string result = Editions(lang, config) + "=" + config.SelectedValue;
-                lang.SelectedIndex = 3;
-                result += " " + Editions(lang, config);
-                // A stored edition missing from Config.xml selects the first language.
-                Settings("NoSuchEdition");
-                using (var other = new ConfigForm())
-                {
-                    other.Show();
-                    result += " " + Editions(Get<ComboBox>(other, "configLangComboBox"), Get<ComboBox>(other, "configComboBox"));
-                }
-                return result;
+                Assert.Equal("Simplified Chinese:GARLETOR901,GARLETOR905", Editions(form));
+                Assert.Equal("GARLETOR905", Get<ComboBox>(form, "configComboBox").SelectedValue);
+                Get<ComboBox>(form, "configLangComboBox").SelectedIndex = 3;
+                Assert.Equal("Português:SDLP04", Editions(form));
+            }
+            // A stored edition missing from Config.xml selects the first language.
+            Settings("NoSuchEdition");
+            using (var form = new ConfigForm())
+            {
+                form.Show();
+                Assert.Equal("Simplified Chinese:GARLETOR901,GARLETOR905", Editions(form));
             }
         }
 
-        public static string OkWithOtherEdition()
+        static void OkWithOtherEdition()
+        {
+            // In a second domain Assembly.GetEntryAssembly() is null, so Application.Restart
+            // throws NotSupportedException there instead of starting this process again.
+            AppDomain domain = AppDomain.CreateDomain("restart", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(OkInDomain);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        static void OkInDomain()
         {
             MemorySettings settings = Settings("SDLE02");
             settings["dirty"] = true;
             settings["alwaysShowDirty"] = false;
-            settings["fileName"] = "ConfigFormTest";
-            string result = "";
-            bool restarted = false;
-            Config.resetEvnet += delegate { result += "reset "; };
+            settings["fileName"] = "GARLETOR";
+            bool reset = false;
+            Config.resetEvnet += delegate { reset = true; };
+            string exeConfig = Path.Combine(Application.StartupPath, "GARLETOR.exe.config");
+            File.WriteAllText(exeConfig, "old");
             using (var form = new ConfigForm())
             {
                 form.Show();
                 Get<ComboBox>(form, "configLangComboBox").SelectedIndex = 2;
-                try
-                {
-                    form.GetType().GetMethod("okButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-                }
-                catch (TargetInvocationException e)
-                {
-                    // The host has no entry assembly, so Application.Restart throws here.
-                    restarted = e.InnerException is NotSupportedException;
-                }
-                string copied = File.ReadAllText(Path.Combine(Application.StartupPath, "GARLETOR.exe.config"))
-                    == File.ReadAllText(Path.Combine(Application.StartupPath, "Include", "SDLT03", "GARLETOR.config")) ? "copied" : "not copied";
-                return result + "config=" + settings["config"] + " dirty=" + settings["dirty"] + " " + copied + (restarted ? " restart" : "");
+                var e = Assert.Throws<TargetInvocationException>(() => form.GetType().GetMethod("okButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }));
+                Assert.IsType<NotSupportedException>(e.InnerException);
             }
+            Assert.True(reset);
+            Assert.Equal("SDLT03", settings["config"]);
+            Assert.Equal(false, settings["dirty"]);
+            Assert.Equal(File.ReadAllText(Path.Combine(Application.StartupPath, "Include", "SDLT03", "GARLETOR.config")), File.ReadAllText(exeConfig));
         }
     }
 }
