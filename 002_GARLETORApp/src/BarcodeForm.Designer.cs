@@ -97,9 +97,7 @@ namespace GARLETOR.App
             this.splitContainer.Panel2.SuspendLayout();
             this.splitContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.barcodeDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barcodeFormatBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barcodeCheckBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barcodeBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.garleTorDataSet)).BeginInit();
             this.tabControl.SuspendLayout();
@@ -629,9 +627,7 @@ namespace GARLETOR.App
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).EndInit();
             this.splitContainer.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.barcodeDataGridView)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barcodeFormatBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barcodeCheckBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barcodeBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.garleTorDataSet)).EndInit();
             this.tabControl.ResumeLayout(false);

@@ -333,9 +333,10 @@ namespace GARLETOR.App
                 {
                     TChar += BarItemBox[i].StringOut();
                 }
-                // TChar_TextBox is bound to TChar. This text reaches the row only when the binding
-                // pushes it, which by default happens on validation.
+                // TChar_TextBox is bound to TChar. The text is written to the row at once, because
+                // Mono pushes a binding only on validation and loses it when the row changes.
                 TChar_TextBox.Text = TChar;
+                TChar_TextBox.DataBindings["Text"].WriteValue();
             }
             CheckOld();
         }

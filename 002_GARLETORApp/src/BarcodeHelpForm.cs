@@ -11,7 +11,7 @@ namespace GARLETOR.App
     /// </summary>
     public class BarcodeHelpForm : NForm
     {
-        private System.Windows.Forms.TextBox helpTextBox;
+        private System.Windows.Forms.Label helpLabel;
         private System.Windows.Forms.Button closeButton;
 
         public BarcodeHelpForm()
@@ -21,15 +21,12 @@ namespace GARLETOR.App
 
         private void InitializeComponent()
         {
-            this.helpTextBox = new System.Windows.Forms.TextBox();
+            this.helpLabel = new System.Windows.Forms.Label();
             this.closeButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            this.helpTextBox.Location = new System.Drawing.Point(12, 12);
-            this.helpTextBox.Size = new System.Drawing.Size(476, 300);
-            this.helpTextBox.Multiline = true;
-            this.helpTextBox.ReadOnly = true;
-            this.helpTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.helpTextBox.Text = string.Join(Environment.NewLine, new string[] {
+            this.helpLabel.Location = new System.Drawing.Point(12, 12);
+            this.helpLabel.Size = new System.Drawing.Size(500, 300);
+            this.helpLabel.Text = string.Join(Environment.NewLine, new string[] {
                 "A barcode format is a row of items. Each item box writes one code, and the codes",
                 "follow one another in the format text (TChar).",
                 "",
@@ -49,13 +46,13 @@ namespace GARLETOR.App
                 "Number of items: at least 6. A format with more than 6 items, or with a source",
                 "that needs two letters or direct text, works only on newer scales."});
             this.closeButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.closeButton.Location = new System.Drawing.Point(413, 322);
+            this.closeButton.Location = new System.Drawing.Point(437, 322);
             this.closeButton.Size = new System.Drawing.Size(75, 26);
             this.closeButton.Text = "Close";
             this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
             this.CancelButton = this.closeButton;
-            this.ClientSize = new System.Drawing.Size(500, 360);
-            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.helpTextBox, this.closeButton });
+            this.ClientSize = new System.Drawing.Size(524, 360);
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.helpLabel, this.closeButton });
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

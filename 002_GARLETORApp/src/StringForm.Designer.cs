@@ -37,7 +37,6 @@ namespace GARLETOR.App
             ((System.ComponentModel.ISupportInitialize)(this.stringBindingNavigator)).BeginInit();
             this.stringBindingNavigator.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stringInfoBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stringDataGridView)).BeginInit();
             this.SuspendLayout();
             // 
@@ -243,7 +242,6 @@ namespace GARLETOR.App
             this.stringBindingNavigator.ResumeLayout(false);
             this.stringBindingNavigator.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stringInfoBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stringDataGridView)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

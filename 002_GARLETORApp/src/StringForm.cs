@@ -245,6 +245,8 @@ namespace GARLETOR.App
                 MessageBox.Show(this, Properties.Resources.msgFail + Environment.NewLine + Environment.NewLine + ex.Message,
                     Properties.Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            // Mono adds bound rows without raising RowsAdded, so the names are set here.
+            stringDataGridView_RowsAdded(stringDataGridView, new DataGridViewRowsAddedEventArgs(0, stringDataGridView.RowCount));
         }
 
         #endregion

@@ -48,7 +48,7 @@ namespace GARLETOR.App.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("13")]
+        [global::System.Configuration.DefaultSettingValueAttribute("9")]
         public int maxBarcodeLength {
             get {
                 return ((int)(this["maxBarcodeLength"]));
