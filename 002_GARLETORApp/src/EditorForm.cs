@@ -114,6 +114,8 @@ namespace GARLETOR.App
         public void Save()
         {
             this.Validate();
+            // Mono's Validate does not commit the cell being edited; the grid's EndEdit does.
+            this.dataGridView.EndEdit();
             try
             {
                 this.bindingSource.EndEdit();

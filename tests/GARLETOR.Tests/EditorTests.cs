@@ -61,16 +61,20 @@ namespace GARLETOR.Tests
         }
 
         /// <summary>
-        /// Opens the editor, changes the first shown row through the grid's binding (or adds one
-        /// where the shipped table is empty), saves, and returns the value that a second editor of
-        /// the same kind shows after loading.
+        /// Opens the editor, types the value into the column's cell of the first row (of a row
+        /// added first where the shipped table is empty), saves with the cell still in edit, and
+        /// returns the value that a second editor of the same kind shows after loading.
         /// </summary>
-        static object EditSaveAndReopen(Func<EditorForm> create, string column, object value, bool add = false)
+        static object EditSaveAndReopen(Func<EditorForm> create, string column, string value, bool add = false)
         {
             using (EditorForm form = create())
             {
-                BindingSource source = (BindingSource)TempData.Show<DataGridView>(form).DataSource;
-                ((DataRowView)(add ? source.AddNew() : source[0]))[column] = value;
+                DataGridView grid = TempData.Show<DataGridView>(form);
+                if (add)
+                    ((BindingSource)grid.DataSource).AddNew();
+                grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == column).Index, 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = value;
                 form.Save();
                 form.Close();
             }
