@@ -35,6 +35,12 @@ namespace GARLETOR.App
                 fieldComboBox.BeginUpdate();
                 foreach (DataGridViewColumn dc in girdView.Columns)
                 {
+                    // Mono leaves ValueType empty on bound columns; .NET takes it from the bound field.
+                    if (dc.ValueType == null && girdView.DataSource is ITypedList)
+                    {
+                        PropertyDescriptor field = ((ITypedList)girdView.DataSource).GetItemProperties(null).Find(dc.DataPropertyName, true);
+                        if (field != null) dc.ValueType = field.PropertyType;
+                    }
                     fieldComboBox.Items.Add(dc);
                 }
                 fieldComboBox.DisplayMember = "HeaderText";

@@ -17,6 +17,8 @@ namespace GARLETOR.App
         public PluFormNDS()
         {
             this.InitializeComponent();
+            // Mono sizes a ToolStripTextBox by its text, so the empty PLU number box would get no width.
+            this.bindingNavigatorID.TextBox.MinimumSize = new Size(80, 0);
             //20141110
             this.ImeMode = ImeMode.Off;
 

@@ -880,6 +880,8 @@ namespace GARLETOR.App
 		public StorePluConfigForm()
 		{
 			this.InitializeComponent();
+			// Mono sizes a ToolStripTextBox by its text, so the empty PLU number box would get no width.
+			this.bindingNavigatorID.TextBox.MinimumSize = new System.Drawing.Size(80, 0);
 			this.ImeMode = ImeMode.Off;
 		}
 
