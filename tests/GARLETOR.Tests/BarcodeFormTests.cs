@@ -1,0 +1,67 @@
+using System.Data;
+using System.Windows.Forms;
+using GARLETOR.App;
+using GARLETOR.App.GARLETORDataSetTableAdapters;
+using Xunit;
+
+namespace GARLETOR.Tests
+{
+    public class BarcodeFormTests
+    {
+        [Fact]
+        public void AddFormat_UserRightKeepsBarIDInItsRange()
+        {
+            ProgramFolder.Run(typeof(BarcodeFormTests), nameof(AddInProgramFolder));
+        }
+
+        // Adds a row through the navigator's add button and selects it, as the user clicks it in the
+        // grid (Mono's BindingSource does not make the new row current).
+        static DataRowView AddNew(BarcodeForm form, out BindingSource formats)
+        {
+            BindingNavigator navigator = (BindingNavigator)form.Controls.Find("barcodeBindingNavigator", true)[0];
+            formats = navigator.BindingSource;
+            navigator.AddNewItem.PerformClick();
+            formats.Position = formats.Count - 1;
+            return (DataRowView)formats.Current;
+        }
+
+        static void AddInProgramFolder()
+        {
+            StringFormTests.Settings();
+            BindingSource formats;
+            Config.right = Config.Right.Admin;
+            using (BarcodeForm form = new BarcodeForm())
+            {
+                form.Show();
+                DataRowView row = AddNew(form, out formats);
+                row["BarID"] = 12;
+                row["Name"] = "Admin format";
+                formats.Position = 0;
+            }
+
+            Config.right = Config.Right.User;
+            using (BarcodeForm form = new BarcodeForm())
+            {
+                form.Show();
+                DataRowView row = AddNew(form, out formats);
+                Assert.Equal(13, row["BarID"]);
+                row["BarID"] = 5;
+                Assert.Equal(13, row["BarID"]);
+                row["BarID"] = 150;
+                Assert.Equal(13, row["BarID"]);
+                formats.Position = 0;
+
+                DataRowView first = (DataRowView)formats[0];
+                first["Name"] = "changed";
+                Assert.Equal("EAN-13 weight", first["Name"]);
+            }
+
+            GARLETORDataSet data = new GARLETORDataSet();
+            new BarcodeTableAdapter().Fill(data.Barcode);
+            Assert.Equal("Admin format", data.Barcode.Select("BarID = 12")[0]["Name"]);
+            Assert.Single(data.Barcode.Select("BarID = 13"));
+            Assert.Empty(data.Barcode.Select("BarID = 5"));
+            Assert.Equal("EAN-13 weight", data.Barcode.Select("BarID = 1")[0]["Name"]);
+        }
+    }
+}
