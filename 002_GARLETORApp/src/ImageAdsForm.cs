@@ -765,7 +765,8 @@ namespace GARLETOR.App
                 subPanel.Invalidate();
                 if (File.Exists(filePath + "T" + fileName))
                 {
-                    this.ADImageDataGridView.CurrentRow.Cells["ImagePic"].Value = new Common().getImage(filePath + "T" + fileName);
+                    // The row at the binding position: Mono's grid has no current row until one is clicked.
+                    this.ADImageDataGridView.Rows[bs.Position].Cells["ImagePic"].Value = new Common().getImage(filePath + "T" + fileName);
                 }
                 // Save builds the cropped file and writes the XML at once.
                 Save();
@@ -797,7 +798,7 @@ namespace GARLETOR.App
                 }
 
                 subPanel.Invalidate();
-                this.ADImageDataGridView.CurrentRow.Cells["ImagePic"].Value = null;
+                this.ADImageDataGridView.Rows[AdimageBindingSource.Position].Cells["ImagePic"].Value = null;
 
                 Save();
                 subPanel.Invalidate();

@@ -52,8 +52,7 @@ namespace GARLETOR.Tests
             using (ImageAdsForm form = new ImageAdsForm())
             {
                 form.Show();
-                DataGridView grid = FormData.Field<DataGridView>(form, "ADImageDataGridView");
-                grid.CurrentCell = grid.Rows[1].Cells[0];
+                FormData.Field<BindingSource>(form, "AdimageBindingSource").Position = 1;
                 ProgramFolder.Answer(f => DialogResult.OK, f =>
                 {
                     f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = picture;
