@@ -1578,17 +1578,11 @@ namespace GARLETOR.App {
                 get {
                     return ((int)(this[this.tableLabelItem_Flag1.Flag1Column]));
                 }
-                set {
-                    this[this.tableLabelItem_Flag1.Flag1Column] = value;
-                }
             }
 
             public string Display {
                 get {
                     return ((string)(this[this.tableLabelItem_Flag1.DisplayColumn]));
-                }
-                set {
-                    this[this.tableLabelItem_Flag1.DisplayColumn] = value;
                 }
             }
         }
@@ -1627,17 +1621,11 @@ namespace GARLETOR.App {
                 get {
                     return ((string)(this[this.tableSpec_Info.DisplayColumn]));
                 }
-                set {
-                    this[this.tableSpec_Info.DisplayColumn] = value;
-                }
             }
 
             public bool Visible {
                 get {
                     return ((bool)(this[this.tableSpec_Info.VisibleColumn]));
-                }
-                set {
-                    this[this.tableSpec_Info.VisibleColumn] = value;
                 }
             }
         }
@@ -1655,17 +1643,11 @@ namespace GARLETOR.App {
                 get {
                     return ((string)(this[this.tableString_Info.DisplayColumn]));
                 }
-                set {
-                    this[this.tableString_Info.DisplayColumn] = value;
-                }
             }
 
             public bool Visible {
                 get {
                     return ((bool)(this[this.tableString_Info.VisibleColumn]));
-                }
-                set {
-                    this[this.tableString_Info.VisibleColumn] = value;
                 }
             }
         }
@@ -1683,9 +1665,6 @@ namespace GARLETOR.App {
                 get {
                     return ((string)(this[this.tableSimCombo.ValueDisplayColumn]));
                 }
-                set {
-                    this[this.tableSimCombo.ValueDisplayColumn] = value;
-                }
             }
         }
 
@@ -1702,17 +1681,11 @@ namespace GARLETOR.App {
                 get {
                     return ((string)(this[this.tableConfig.LangColumn]));
                 }
-                set {
-                    this[this.tableConfig.LangColumn] = value;
-                }
             }
 
             public string Display {
                 get {
                     return ((string)(this[this.tableConfig.DisplayColumn]));
-                }
-                set {
-                    this[this.tableConfig.DisplayColumn] = value;
                 }
             }
         }
