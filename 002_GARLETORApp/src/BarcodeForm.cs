@@ -73,6 +73,8 @@ namespace GARLETOR.App
                 // 33.
                 BarSub_TableLayoutPanel.Controls.Add(this.BarItemBox[i], 0, 2 + i);
             }
+            // The navigator's add button selects the new row as barcodeNewRow does.
+            bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.Position = barcodeBindingSource.Count - 1; };
             LoadData();
         }
 
@@ -285,6 +287,8 @@ namespace GARLETOR.App
         private void barcodeNewRow(object sender, EventArgs e)
         {
             barcodeBindingSource.AddNew();
+            // Mono's BindingSource does not make the new row current, so it is selected here.
+            barcodeBindingSource.Position = barcodeBindingSource.Count - 1;
         }
         #endregion
 

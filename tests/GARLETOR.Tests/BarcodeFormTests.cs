@@ -14,14 +14,13 @@ namespace GARLETOR.Tests
             ProgramFolder.Run(typeof(BarcodeFormTests), nameof(AddInProgramFolder));
         }
 
-        // Adds a row through the navigator's add button and selects it, as the user clicks it in the
-        // grid (Mono's BindingSource does not make the new row current).
+        // Adds a row through the navigator's add button and returns the row it makes current.
         static DataRowView AddNew(BarcodeForm form, out BindingSource formats)
         {
             BindingNavigator navigator = (BindingNavigator)form.Controls.Find("barcodeBindingNavigator", true)[0];
             formats = navigator.BindingSource;
             navigator.AddNewItem.PerformClick();
-            formats.Position = formats.Count - 1;
+            Assert.Equal(formats.Count - 1, formats.Position);
             return (DataRowView)formats.Current;
         }
 
