@@ -73,6 +73,8 @@ namespace GARLETOR.App
                 // 33.
                 BarSub_TableLayoutPanel.Controls.Add(this.BarItemBox[i], 0, 2 + i);
             }
+            // The navigator's add button selects the new row as barcodeNewRow does.
+            bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.Position = barcodeBindingSource.Count - 1; };
             LoadData();
         }
 
@@ -285,6 +287,8 @@ namespace GARLETOR.App
         private void barcodeNewRow(object sender, EventArgs e)
         {
             barcodeBindingSource.AddNew();
+            // Mono's BindingSource does not make the new row current, so it is selected here.
+            barcodeBindingSource.Position = barcodeBindingSource.Count - 1;
         }
         #endregion
 
@@ -333,9 +337,10 @@ namespace GARLETOR.App
                 {
                     TChar += BarItemBox[i].StringOut();
                 }
-                // TChar_TextBox is bound to TChar. This text reaches the row only when the binding
-                // pushes it, which by default happens on validation.
+                // TChar_TextBox is bound to TChar. The text is written to the row at once, because
+                // Mono pushes a binding only on validation and loses it when the row changes.
                 TChar_TextBox.Text = TChar;
+                TChar_TextBox.DataBindings["Text"].WriteValue();
             }
             CheckOld();
         }
