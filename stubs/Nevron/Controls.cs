@@ -66,6 +66,7 @@ namespace Nevron.UI.WinForm.Controls
         {
             AutoSize = false;
             Height = 40;
+            Padding = new Padding(4, 0, 8, 0);
             Cursor = Cursors.Default;
             Click += delegate
             {
