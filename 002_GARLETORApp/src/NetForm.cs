@@ -22,6 +22,7 @@ namespace GARLETOR.App
         private Button removeButton;
         private Button sendButton;
         private Button closeButton;
+        private Button trayButton;
 
         public NetForm()
         {
@@ -138,6 +139,7 @@ namespace GARLETOR.App
             this.removeButton = new Button();
             this.sendButton = new Button();
             this.closeButton = new Button();
+            this.trayButton = new Button();
             this.SuspendLayout();
             this.addressListView.Name = "addressListView";
             this.addressListView.Location = new System.Drawing.Point(220, 12);
@@ -168,9 +170,15 @@ namespace GARLETOR.App
             this.closeButton.Text = "Close";
             this.closeButton.Click += delegate { this.Close(); };
             this.CancelButton = this.closeButton;
+            // The main window goes to the tray; its icon brings it and this form back.
+            this.trayButton.Name = "trayButton";
+            this.trayButton.Location = new System.Drawing.Point(298, 186);
+            this.trayButton.Size = new System.Drawing.Size(90, 26);
+            this.trayButton.Text = "To tray";
+            this.trayButton.Click += delegate { Config.SystemTray(); };
             this.ClientSize = new System.Drawing.Size(592, 224);
             this.Controls.AddRange(this.checkBoxes);
-            this.Controls.AddRange(new Control[] { this.addressListView, this.addButton, this.removeButton, this.sendButton, this.closeButton });
+            this.Controls.AddRange(new Control[] { this.addressListView, this.addButton, this.removeButton, this.sendButton, this.closeButton, this.trayButton });
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

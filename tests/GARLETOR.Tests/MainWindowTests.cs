@@ -89,7 +89,10 @@ namespace GARLETOR.Tests
         static void Tray()
         {
             frmMainUser form = Open("SDLE02", Config.Right.Admin, true);
-            form.SystemTray();
+            Config.systemtrayEvnet = form.SystemTray;
+            ((Button)form.Controls.Find("nNetForm2", true)[0]).PerformClick();
+            NetForm net = Application.OpenForms.OfType<NetForm>().Single();
+            ((Button)net.Controls.Find("trayButton", true)[0]).PerformClick();
             Assert.False(form.Visible);
             typeof(frmMainUser).GetMethod("notifyIcon_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(form, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
