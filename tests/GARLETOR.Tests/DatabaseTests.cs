@@ -9,25 +9,17 @@ namespace GARLETOR.Tests
     // The table adapters on a temp copy of the GARLETOR.mdb the build makes.
     public class DatabaseTests : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        private readonly TempData data = new TempData("GARLETOR.mdb", "Report.mdb", "Report_en.mdb");
 
         public DatabaseTests()
         {
-            string built = AppDomain.CurrentDomain.BaseDirectory;
-            Directory.CreateDirectory(dir);
-            foreach (string name in new[] { "GARLETOR.mdb", "Report.mdb", "Report_en.mdb" })
-                File.Copy(Path.Combine(built, name), Path.Combine(dir, name));
-            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
-            var settings = new MemorySettings();
-            settings["GARLETORConnectionString"] = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\GARLETOR.mdb;Jet OLEDB:Database Password=x";
-            settings["ReportConnectionString"] = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\Report.mdb";
-            Config.GARLETORSettingsBase = settings;
+            // The password that Program appends is accepted and not used.
+            Config.GARLETORSettingsBase["GARLETORConnectionString"] += ";Jet OLEDB:Database Password=x";
         }
 
         public void Dispose()
         {
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(dir, true);
+            data.Dispose();
         }
 
         private static GARLETORDataSet LoadPLU()
@@ -139,7 +131,7 @@ namespace GARLETOR.Tests
         public void SelTableForm_FillsTableFromReportEnAndDropsOccupiedTables()
         {
             Config.GARLETORSettingsBase["config"] = "SDLE02";
-            File.Delete(Path.Combine(dir, "Report.mdb"));
+            File.Delete(Path.Combine(data.Dir, "Report.mdb"));
             var occupied = new System.Collections.Specialized.StringCollection { "PLUReport" };
             using (var form = new SelTableForm(occupied))
             {

@@ -10,23 +10,17 @@ namespace GARLETOR.Tests
 {
     public class StartTests : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        private readonly TempData data = new TempData("GARLETOR.mdb");
 
         public StartTests()
         {
-            Directory.CreateDirectory(dir);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GARLETOR.mdb"), Path.Combine(dir, "GARLETOR.mdb"));
-            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
-            var settings = new MemorySettings();
-            settings["GARLETORConnectionString"] = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\GARLETOR.mdb;Jet OLEDB:Database Password=x";
-            Config.GARLETORSettingsBase = settings;
+            Config.GARLETORSettingsBase["GARLETORConnectionString"] += ";Jet OLEDB:Database Password=x";
             Config.right = Config.Right.User;
         }
 
         public void Dispose()
         {
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(dir, true);
+            data.Dispose();
         }
 
         // Shows the login, picks a right, types a password and clicks OK. A message box that

@@ -12,18 +12,11 @@ namespace GARLETOR.Tests
 {
     public class TransferTests : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        private readonly TempData temp = new TempData("GARLETOR.mdb");
 
         // A copy of the built database with PLU 901 (price 12.34, PLUX days 0 and 2).
         public TransferTests()
         {
-            Directory.CreateDirectory(dir);
-            string built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GARLETOR.mdb");
-            File.Copy(built, Path.Combine(dir, "GARLETOR.mdb"));
-            var settings = new MemorySettings();
-            settings["GARLETORConnectionString"] = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(dir, "GARLETOR.mdb");
-            settings["config"] = "GARLETOR901";
-            Config.GARLETORSettingsBase = settings;
             var data = new GARLETORDataSet();
             var plu = data.PLU.NewRow();
             plu["PLUID"] = 901;
@@ -41,7 +34,7 @@ namespace GARLETOR.Tests
 
         public void Dispose()
         {
-            Directory.Delete(dir, true);
+            this.temp.Dispose();
         }
 
         private static T Find<T>(Form form, string name) where T : Control
@@ -109,7 +102,7 @@ namespace GARLETOR.Tests
         [Fact]
         public void SaveFormSap_WritesTheKindToAFileInTheFolder()
         {
-            string usb = Path.Combine(dir, "usb");
+            string usb = Path.Combine(this.temp.Dir, "usb");
             Directory.CreateDirectory(usb);
             using (var form = new SaveFormSap("pLUCheckBox"))
             {
@@ -125,7 +118,7 @@ namespace GARLETOR.Tests
         [Fact]
         public void ExcelForm_ImportUpdatesAMatchedPluAndAddsANewOne()
         {
-            string file = Path.Combine(dir, "PLU.txt");
+            string file = Path.Combine(this.temp.Dir, "PLU.txt");
             int price = new GARLETORDataSet().PLU.Columns["Price"].Ordinal + 1;
             using (var form = new ExcelForm())
             {
