@@ -19,6 +19,8 @@ namespace GARLETOR.App
         public BarcodeForm()
         {
             InitializeComponent();
+            // Mono sizes a ToolStripTextBox by its text, so the empty Goto ID box would get no width.
+            this.bindingNavigatorID.TextBox.MinimumSize = new System.Drawing.Size(80, 0);
         }
 
         #region Private Methods
@@ -254,6 +256,9 @@ namespace GARLETOR.App
                 {
                     if (f.ShowDialog(this) == DialogResult.OK)
                     {
+                        // Under Mono, a current row beyond the filtered rows makes the filter fail
+                        // silently, so the first row is made current first.
+                        barcodeBindingSource.MoveFirst();
                         barcodeBindingSource.Filter = f.FilterString;
                     }
                     else
@@ -416,6 +421,7 @@ namespace GARLETOR.App
             // Validate pushes pending control values into the current row before EndEdit commits
             // it.
             this.Validate();
+            barcodeDataGridView.EndEdit();
             try
             {
                 barcodeBindingSource.EndEdit();

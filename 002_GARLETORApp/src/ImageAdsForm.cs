@@ -654,6 +654,7 @@ namespace GARLETOR.App
             garleTorDataSet.ADImage.ADImageRowChanged -= new GARLETORDataSet.ADImageRowChangeEventHandler(this.Image_ImageRowChanged);
             Select(true, true);
             Validate();
+            ADImageDataGridView.EndEdit();
             try
             {
                 AdimageBindingSource.EndEdit();

@@ -127,6 +127,9 @@ namespace GARLETOR.App
                 {
                     if (form.ShowDialog(this) == DialogResult.OK)
                     {
+                        // Under Mono, a current row beyond the filtered rows makes the filter fail
+                        // silently, so the first row is made current first.
+                        pLUBindingSource.MoveFirst();
                         pLUBindingSource.Filter = form.FilterString;
                         if (GARLETOR.App.Config.right == GARLETOR.App.Config.Right.User)
                         {
@@ -366,6 +369,7 @@ namespace GARLETOR.App
             this.Select(true, true);
 
             Validate();
+            pLUDataGridView.EndEdit();
             
             //20150612 add missing PLUX rows
             try

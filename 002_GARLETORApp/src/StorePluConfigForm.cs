@@ -728,6 +728,9 @@ namespace GARLETOR.App
 					// the unchecked branch below, which restores the base filter.
 					if (filterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
 					{
+						// Under Mono, a current row beyond the filtered rows makes the filter fail
+						// silently, so the first row is made current first.
+						this.pLUBindingSource.MoveFirst();
 						this.pLUBindingSource.Filter = filterForm.FilterString;
 						if (Config.right == Config.Right.User)
 						{
@@ -838,10 +841,11 @@ namespace GARLETOR.App
 			// Detach the per-row save handler first. Otherwise each edit committed below would
 			// also write through PLU_PLURowChanged, on top of the single batch Update at the end.
 			this.garletorDataSet.PLU.PLURowChanged -= new GARLETORDataSet.PLURowChangeEventHandler(this.PLU_PLURowChanged);
-			// Select and Validate push a value still being edited in the grid cell into the row
-			// before EndEdit commits it.
+			// Select, Validate and the grid's EndEdit push a value still being edited in the grid
+			// cell into the row before EndEdit commits it (Mono's Validate does not).
 			Select(true, true);
 			this.Validate();
+			this.pLUDataGridView.EndEdit();
 			try
 			{
 				this.pLUBindingSource.EndEdit();

@@ -149,6 +149,7 @@ namespace GARLETOR.App
         public void Save()
         {
             this.Validate();
+            this.stringDataGridView.EndEdit();
             try
             {
                 this.stringBindingSource.EndEdit();

@@ -24,6 +24,39 @@ namespace GARLETOR.Tests
             return (DataRowView)formats.Current;
         }
 
+        [Fact]
+        public void Filter_WithTheCurrentRowBeyondTheFilteredCount_ShowsOnlyTheMatchingRows()
+        {
+            ProgramFolder.Run(typeof(BarcodeFormTests), nameof(FilterInProgramFolder));
+        }
+
+        static void FilterInProgramFolder()
+        {
+            StringFormTests.Settings();
+            Config.right = Config.Right.Admin;
+            GARLETORDataSet data = new GARLETORDataSet();
+            data.Barcode.Rows.Add(5, "Format 5");
+            data.Barcode.Rows.Add(6, "Format 6");
+            new BarcodeTableAdapter().Update(data.Barcode);
+            using (BarcodeForm form = new BarcodeForm())
+            {
+                form.Show();
+                BindingNavigator navigator = (BindingNavigator)form.Controls.Find("barcodeBindingNavigator", true)[0];
+                BindingSource formats = navigator.BindingSource;
+                formats.Position = 2;
+                ProgramFolder.Answer(f =>
+                {
+                    ((ComboBox)f.Controls["fieldComboBox"]).SelectedIndex = 0;
+                    ((ComboBox)f.Controls["condComboBox"]).SelectedItem = ">=";
+                    f.Controls["valueTextBox"].Text = "5";
+                    return DialogResult.OK;
+                });
+                ((ToolStripButton)navigator.Items["bindingNavigatorFilter"]).PerformClick();
+                Assert.Equal(2, formats.Count);
+                Assert.Equal(2, ((DataGridView)form.Controls.Find("barcodeDataGridView", true)[0]).Rows.Count);
+            }
+        }
+
         static void AddInProgramFolder()
         {
             StringFormTests.Settings();

@@ -21,7 +21,7 @@ namespace GARLETOR.Tests
         }
 
         [Fact]
-        public void LoadShowsNamesHidesWhatTmHidesAndClosingSavesValue()
+        public void LoadShowsNamesHidesWhatTmHidesAndClosingSavesTypedValue()
         {
             ProgramFolder.Run(typeof(StringFormTests), nameof(LoadAndSaveInProgramFolder));
         }
@@ -45,7 +45,10 @@ namespace GARLETOR.Tests
             Assert.DoesNotContain(strings.Cast<DataRowView>(), r => (int)r["StringID"] == 3);
             Assert.Equal("Text 1", grid[1, 0].Value);
 
-            ((DataRowView)strings[0])["Value"] = "Hello";
+            // Typed into the cell and not committed: closing saves it all the same.
+            grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Value").Index, 0];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "Hello";
             form.Close();
 
             adapter.Fill(data.String);
