@@ -21,6 +21,7 @@ namespace GARLETOR.App
             InitializeComponent();
             // Mono sizes a ToolStripTextBox by its text, so the empty Goto ID box would get no width.
             this.bindingNavigatorID.TextBox.MinimumSize = new System.Drawing.Size(80, 0);
+            GridComboColumns.Map(this.barcodeDataGridView);
         }
 
         #region Private Methods

@@ -6,7 +6,7 @@ namespace GARLETOR.App
         private GARLETORDataSetTableAdapters.ClassTableAdapter classTableAdapter = new GARLETORDataSetTableAdapters.ClassTableAdapter();
 
         public ClassForm()
-            : base("Classes", "Class", true, "", "ClassID", "ID", "Name", "Name")
+            : base("Classes", "Class", true, "ClassID", "ID", "Name", "Name")
         {
             this.Name = "ClassForm";
         }

@@ -6,7 +6,7 @@ namespace GARLETOR.App
         private GARLETORDataSetTableAdapters.DeptTableAdapter deptTableAdapter = new GARLETORDataSetTableAdapters.DeptTableAdapter();
 
         public DeptForm()
-            : base("Departments", "Dept", true, "", "DeptID", "ID", "Name", "Name")
+            : base("Departments", "Dept", true, "DeptID", "ID", "Name", "Name")
         {
             this.Name = "DeptForm";
         }

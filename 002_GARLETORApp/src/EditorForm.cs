@@ -16,11 +16,9 @@ namespace GARLETOR.App
         protected BindingSource bindingSource = new BindingSource();
         protected BindingNavigator bindingNavigator = new BindingNavigator(true);
         protected DataGridView dataGridView = new DataGridView();
-        private string checkBoxName;
 
-        protected EditorForm(string text, string dataMember, bool canAddDelete, string checkBoxName, params string[] columns)
+        protected EditorForm(string text, string dataMember, bool canAddDelete, params string[] columns)
         {
-            this.checkBoxName = checkBoxName;
             this.Text = text;
             this.ClientSize = new Size(640, 480);
             this.ImeMode = ImeMode.Off;
@@ -44,16 +42,6 @@ namespace GARLETOR.App
                 this.bindingNavigator.AddNewItem = null;
                 this.bindingNavigator.DeleteItem = null;
             }
-            // The USB and network buttons open the transfer forms with the named data kind checked
-            // ("" checks none); an editor whose data is not sent passes null and has neither.
-            if (checkBoxName != null)
-            {
-                if (canAddDelete)
-                    this.bindingNavigator.Items.Add(new ToolStripSeparator());
-                this.AddButton("USB", this.tSBUSB_Click);
-                this.AddButton("Network", this.tSBInternet_Click);
-            }
-
             this.dataGridView.Dock = DockStyle.Fill;
             this.dataGridView.AllowUserToAddRows = false;
             this.dataGridView.AllowUserToDeleteRows = canAddDelete;
@@ -155,22 +143,6 @@ namespace GARLETOR.App
         {
             // Closing always tries to save; a failed update is only reported.
             this.Save();
-        }
-
-        private void tSBUSB_Click(object sender, EventArgs e)
-        {
-            this.Save();
-            SaveFormSap sf = new SaveFormSap(this.checkBoxName);
-            sf.ShowDialog();
-            this.LoadData();
-        }
-
-        private void tSBInternet_Click(object sender, EventArgs e)
-        {
-            this.Save();
-            NetFormSap sf = new NetFormSap(this.checkBoxName);
-            sf.ShowDialog();
-            this.LoadData();
         }
     }
 }

@@ -6,7 +6,7 @@ namespace GARLETOR.App
         private GARLETORDataSetTableAdapters.LabelTableAdapter labelTableAdapter = new GARLETORDataSetTableAdapters.LabelTableAdapter();
 
         public LabelFormTwo()
-            : base("Labels", "Label", true, "", "LabelID", "ID", "Name", "Name")
+            : base("Labels", "Label", true, "LabelID", "ID", "Name", "Name")
         {
             this.Name = "LabelFormTwo";
         }

@@ -12,7 +12,7 @@ namespace GARLETOR.App
         private GARLETORDataSetTableAdapters.PasswordTableAdapter passwordTableAdapter = new GARLETORDataSetTableAdapters.PasswordTableAdapter();
 
         public PasswordForm()
-            : base("Passwords", "Password", false, null, "Right", "Right", "Password", "Password")
+            : base("Passwords", "Password", false, "Right", "Right", "Password", "Password")
         {
             this.Name = "PasswordForm";
             this.dataGridView.Columns[0].ReadOnly = true;

@@ -19,6 +19,7 @@ namespace GARLETOR.App
             this.InitializeComponent();
             // Mono sizes a ToolStripTextBox by its text, so the empty PLU number box would get no width.
             this.bindingNavigatorID.TextBox.MinimumSize = new Size(80, 0);
+            GridComboColumns.Map(this.pLUDataGridView);
             //20141110
             this.ImeMode = ImeMode.Off;
 

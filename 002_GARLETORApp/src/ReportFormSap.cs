@@ -38,10 +38,10 @@ namespace GARLETOR.App
         {
             this.Icon = Resources.GARLETOR;
 
-            // The same edition rule as SelTableForm: the SDLE and SDLT editions read Report_en.mdb.
+            // The same edition rule as SelTableForm: the SDLE, SDLT and SDLP editions read Report_en.mdb.
             string config = Config.GARLETORSettingsBase["config"].ToString();
             string connStr = Config.GARLETORSettingsBase["ReportConnectionString"].ToString();
-            if (config.StartsWith("SDLE") || config.StartsWith("SDLT"))
+            if (config.StartsWith("SDLE") || config.StartsWith("SDLT") || config.StartsWith("SDLP"))
                 connStr = connStr.Replace("Report.mdb", "Report_en.mdb");
 
             this.connection = new OleDbConnection(connStr);

@@ -6,7 +6,7 @@ namespace GARLETOR.App
         private GARLETORDataSetTableAdapters.SalesmanTableAdapter salesmanTableAdapter = new GARLETORDataSetTableAdapters.SalesmanTableAdapter();
 
         public SalesmanForm()
-            : base("Salesmen", "Salesman", true, "", "SalesmanID", "ID", "Name", "Name")
+            : base("Salesmen", "Salesman", true, "SalesmanID", "ID", "Name", "Name")
         {
             this.Name = "SalesmanForm";
         }

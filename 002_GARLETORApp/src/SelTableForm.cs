@@ -39,8 +39,9 @@ namespace GARLETOR.App
             this.Icon = Resources.GARLETOR;
             this.reportDataSet.Table.Clear();
             string connStr = "";
-            // The language variant in the configuration picks the database file. Any value not
-            // listed here leaves connStr empty.
+            // The language variant in the configuration picks the database file: Report.mdb for
+            // the GARLETOR editions, Report_en.mdb for SDLE, SDLT and SDLP. Any value not listed
+            // here leaves connStr empty.
             switch (Config.GARLETORSettingsBase["config"].ToString())
             {
                 case "GARLETOR901":
@@ -66,6 +67,14 @@ namespace GARLETOR.App
                 case "SDLT03":
                 case "SDLT04":
                 case "SDLT05":
+                    connStr = Config.GARLETORSettingsBase["ReportConnectionString"].ToString().Replace("Report.mdb", "Report_en.mdb");
+                    break;
+
+                case "SDLP01":
+                case "SDLP02":
+                case "SDLP03":
+                case "SDLP04":
+                case "SDLP05":
                     connStr = Config.GARLETORSettingsBase["ReportConnectionString"].ToString().Replace("Report.mdb", "Report_en.mdb");
                     break;
             }

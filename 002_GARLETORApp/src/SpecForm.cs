@@ -15,7 +15,7 @@ namespace GARLETOR.App
         private ToolStripButton validToolStripButton;
 
         public SpecForm()
-            : base("Specs", "Spec", false, "", "SpecID", "ID")
+            : base("Specs", "Spec", false, "SpecID", "ID")
         {
             this.Name = "SpecForm";
             this.bindingSource.Filter = "Visible";

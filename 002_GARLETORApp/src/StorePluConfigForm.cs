@@ -886,6 +886,7 @@ namespace GARLETOR.App
 			this.InitializeComponent();
 			// Mono sizes a ToolStripTextBox by its text, so the empty PLU number box would get no width.
 			this.bindingNavigatorID.TextBox.MinimumSize = new System.Drawing.Size(80, 0);
+			GridComboColumns.Map(this.pLUDataGridView);
 			this.ImeMode = ImeMode.Off;
 		}
 

@@ -6,7 +6,7 @@ namespace GARLETOR.App
         private GARLETORDataSetTableAdapters.UnitTableAdapter unitTableAdapter = new GARLETORDataSetTableAdapters.UnitTableAdapter();
 
         public UnitForm()
-            : base("Units", "Unit", true, "", "UnitID", "ID", "Name", "Name", "punit", "Price unit")
+            : base("Units", "Unit", true, "UnitID", "ID", "Name", "Name", "punit", "Price unit")
         {
             this.Name = "UnitForm";
         }

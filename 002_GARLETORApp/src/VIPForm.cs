@@ -6,7 +6,7 @@ namespace GARLETOR.App
         private GARLETORDataSetTableAdapters.VIPTableAdapter vIPTableAdapter = new GARLETORDataSetTableAdapters.VIPTableAdapter();
 
         public VIPForm()
-            : base("VIP customers", "VIP", true, "", "VIPID", "ID", "Name", "Name")
+            : base("VIP customers", "VIP", true, "VIPID", "ID", "Name", "Name")
         {
             this.Name = "VIPForm";
         }

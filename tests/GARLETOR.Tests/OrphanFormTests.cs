@@ -112,6 +112,12 @@ namespace GARLETOR.Tests
                 flag3.SelectedIndex = 1;
                 Field<Button>(form, "okButton").PerformClick();
                 Assert.Equal(new[] { 1, 1, 1 }, new[] { form.flag1, form.flag2, form.flag3 });
+
+                // Text: OK returns the flags, with flag3 the one row its flag1 has.
+                flag1.SelectedIndex = 0;
+                flag2.SelectedIndex = 1;
+                Field<Button>(form, "okButton").PerformClick();
+                Assert.Equal(new[] { 0, 1, 0 }, new[] { form.flag1, form.flag2, form.flag3 });
             }
         }
 

@@ -101,6 +101,33 @@ namespace GARLETOR.Tests
         }
 
         [Fact]
+        public void ComboColumns_ShowTheNameAndStoreTheIdOfAPickedName()
+        {
+            ProgramFolder.Run(typeof(PluFormTests), nameof(ComboColumns));
+        }
+
+        static void ComboColumns()
+        {
+            FormData.Use("SDLE02", Config.Right.Admin);
+            FormData.AddPLUs(150);
+            using (PluFormNDS form = new PluFormNDS())
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView grid = FormData.Field<DataGridView>(form, "pLUDataGridView");
+                int classID = FormData.Field<DataGridViewColumn>(form, "ClassID").Index;
+                Assert.Equal("No tax", grid[FormData.Field<DataGridViewColumn>(form, "TaxTypeColumn").Index, 0].FormattedValue);
+
+                grid.CurrentCell = grid[classID, 0];
+                grid.BeginEdit(true);
+                ((ComboBox)grid.EditingControl).SelectedIndex = 1;
+                Assert.Equal("Vegetables", grid.EditingControl.Text);
+                form.Save();
+            }
+            Assert.Equal(2, FormData.Stored().PLU.FindByPLUID(150)["ClassID"]);
+        }
+
+        [Fact]
         public void UserRight_HidesAndRejectsPLUIDsBelowMinUserPLUID()
         {
             ProgramFolder.Run(typeof(PluFormTests), nameof(UserRange));

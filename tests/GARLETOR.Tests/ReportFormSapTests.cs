@@ -8,15 +8,8 @@ using Xunit;
 
 namespace GARLETOR.Tests
 {
-    public class ReportFormSapTests : IDisposable
+    public class ReportFormSapTests
     {
-        readonly TempData data = new TempData("Report.mdb");
-
-        public void Dispose()
-        {
-            this.data.Dispose();
-        }
-
         // Picks the first table SelTableForm offers.
         static DialogResult PickFirstTable(Form dialog)
         {
@@ -24,39 +17,44 @@ namespace GARLETOR.Tests
             return DialogResult.OK;
         }
 
-        [Fact]
-        public void Add_ShowsTheTablePickedInSelTableForm_AndClearEmptiesIt()
+        [Theory]
+        [InlineData("GARLETOR901", "Report.mdb")]
+        [InlineData("SDLP04", "Report_en.mdb")]
+        public void Add_ShowsTheTablePickedInSelTableForm_AndClearEmptiesIt(string config, string file)
         {
-            // A report row, written through the stand-in connection the program itself uses.
-            using (DbConnection connection = (DbConnection)Activator.CreateInstance(
-                typeof(Config).Assembly.GetType("System.Data.OleDb.OleDbConnection"), Config.GARLETORSettingsBase["ReportConnectionString"]))
+            using (new TempData(file))
             {
-                connection.Open();
-                DbCommand command = connection.CreateCommand();
-                command.CommandText = "INSERT INTO [PLUReport] VALUES (1, 'Apple', 2, 3)";
-                command.ExecuteNonQuery();
-            }
+                Config.GARLETORSettingsBase["config"] = config;
+                // A report row, written through the stand-in connection the program itself uses.
+                using (DbConnection connection = (DbConnection)Activator.CreateInstance(typeof(Config).Assembly.GetType("System.Data.OleDb.OleDbConnection"),
+                    Config.GARLETORSettingsBase["ReportConnectionString"].ToString().Replace("Report.mdb", file)))
+                {
+                    connection.Open();
+                    DbCommand command = connection.CreateCommand();
+                    command.CommandText = "INSERT INTO [PLUReport] VALUES (1, 'Apple', 2, 3)";
+                    command.ExecuteNonQuery();
+                }
+                using (ReportFormSap form = new ReportFormSap())
+                {
+                    ToolStrip tools = TempData.Show<ToolStrip>(form);
+                    TabControl tabs = form.Controls.OfType<TabControl>().First();
 
-            using (ReportFormSap form = new ReportFormSap())
-            {
-                ToolStrip tools = TempData.Show<ToolStrip>(form);
-                TabControl tabs = form.Controls.OfType<TabControl>().First();
+                    ProgramFolder.Answer(PickFirstTable);
+                    tools.Items[0].PerformClick();
+                    Assert.Equal("PLUReport", tabs.SelectedTab.Text);
+                    DataGridView grid = (DataGridView)tabs.SelectedTab.Controls[0];
+                    Assert.Equal("Apple", grid[1, 0].Value);
 
-                ProgramFolder.Answer(PickFirstTable);
-                tools.Items[0].PerformClick();
-                Assert.Equal("PLUReport", tabs.SelectedTab.Text);
-                DataGridView grid = (DataGridView)tabs.SelectedTab.Controls[0];
-                Assert.Equal("Apple", grid[1, 0].Value);
+                    ProgramFolder.Answer(f => DialogResult.Yes);
+                    tools.Items[1].PerformClick();
+                    Assert.Equal(0, grid.Rows.Count);
 
-                ProgramFolder.Answer(f => DialogResult.Yes);
-                tools.Items[1].PerformClick();
-                Assert.Equal(0, grid.Rows.Count);
-
-                // The table in use is no longer offered: the next Add picks the next one.
-                ProgramFolder.Answer(PickFirstTable);
-                tools.Items[0].PerformClick();
-                Assert.Equal(new[] { "PLUReport", "ClassReport" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
-                form.Close();
+                    // The table in use is no longer offered: the next Add picks the next one.
+                    ProgramFolder.Answer(PickFirstTable);
+                    tools.Items[0].PerformClick();
+                    Assert.Equal(new[] { "PLUReport", "ClassReport" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                    form.Close();
+                }
             }
         }
     }
