@@ -15,12 +15,12 @@ namespace GARLETOR.App
             // 禁用输入法
             this.ImeMode = System.Windows.Forms.ImeMode.Off;
 
-            // Under Mono BindingComplete is never raised and the CheckState bindings do not push on
-            // change: the lists and check boxes update the UI themselves, the check boxes write their value.
+            // Under Mono BindingComplete is never raised: the lists and check boxes update the UI
+            // themselves.
             this.taskComboBox.SelectedIndexChanged += delegate { this.UpdateUI(); };
             this.dueComboBox.SelectedIndexChanged += delegate { this.UpdateUI(); };
-            this.repeatCheckBox.CheckedChanged += delegate { this.repeatCheckBox.DataBindings[0].WriteValue(); this.UpdateUI(); };
-            this.logCheckBox.CheckedChanged += delegate { this.logCheckBox.DataBindings[0].WriteValue(); this.UpdateUI(); };
+            this.repeatCheckBox.CheckedChanged += delegate { this.UpdateUI(); };
+            this.logCheckBox.CheckedChanged += delegate { this.UpdateUI(); };
         }
 
         /// <summary>

@@ -248,7 +248,7 @@ namespace GARLETOR.App
             // logCheckBox
             // 
             resources.ApplyResources(this.logCheckBox, "logCheckBox");
-            this.logCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.network_AutoBindingSource, "Login", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.logCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.network_AutoBindingSource, "Login", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.logCheckBox.Name = "logCheckBox";
             this.logCheckBox.UseVisualStyleBackColor = true;
             // 
@@ -313,7 +313,7 @@ namespace GARLETOR.App
             // 
             // repeatCheckBox
             // 
-            this.repeatCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.network_AutoBindingSource, "Repeat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.repeatCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.network_AutoBindingSource, "Repeat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.repeatCheckBox, "repeatCheckBox");
             this.repeatCheckBox.Name = "repeatCheckBox";
             this.repeatCheckBox.UseVisualStyleBackColor = true;

@@ -1263,6 +1263,7 @@ namespace GARLETOR.App {
                 this.columnDay.DefaultValue = ((int)(0));
                 this.columnHour.DefaultValue = ((int)(0));
                 this.columnMinute.DefaultValue = ((int)(0));
+                this.columnDateTime.DefaultValue = global::System.DateTime.Now;
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
