@@ -16,11 +16,26 @@ namespace GARLETOR.App
             this.ImeMode = System.Windows.Forms.ImeMode.Off;
 
             // Under Mono BindingComplete is never raised: the lists and check boxes update the UI
-            // themselves.
+            // themselves. SelectedItem has no change event, so the File list writes its value.
             this.taskComboBox.SelectedIndexChanged += delegate { this.UpdateUI(); };
             this.dueComboBox.SelectedIndexChanged += delegate { this.UpdateUI(); };
             this.repeatCheckBox.CheckedChanged += delegate { this.UpdateUI(); };
             this.logCheckBox.CheckedChanged += delegate { this.UpdateUI(); };
+            this.fileComboBox.SelectedIndexChanged += delegate { this.fileComboBox.DataBindings[0].WriteValue(); };
+            // Mono does not push a changed row to the other controls: each picker reads back the
+            // DateTime the other wrote.
+            this.dueDatePicker.ValueChanged += delegate { this.dueTimePicker.DataBindings[0].ReadValue(); };
+            this.dueTimePicker.ValueChanged += delegate { this.dueDatePicker.DataBindings[0].ReadValue(); };
+            // Under Mono the add button does not validate, the new row is not made current, and the grid
+            // shows the row twice once it is committed: the add button moves the focus (which commits a
+            // value still typed into the row being left), selects the new row, commits it and redraws the grid.
+            this.bindingNavigatorAddNewItem.Click += delegate
+            {
+                this.Select(true, true);
+                this.network_AutoBindingSource.Position = this.network_AutoBindingSource.Count - 1;
+                this.network_AutoBindingSource.EndEdit();
+                this.network_AutoBindingSource.ResetBindings(false);
+            };
         }
 
         /// <summary>
@@ -33,8 +48,10 @@ namespace GARLETOR.App
             // 强制绑定源完成编辑操作
             this.Select(true, true);
             // Validate pushes the focused control's pending value into the row before EndEdit.
-            // Without it, the last edit could be lost.
+            // Mono's Validate does nothing: there the Select above commits it by moving the focus,
+            // and the grid's EndEdit commits the cell being edited.
             this.Validate();
+            this.network_AutoDataGridView.EndEdit();
             try
             {
                 this.network_AutoBindingSource.EndEdit();
@@ -81,6 +98,12 @@ namespace GARLETOR.App
             // config setting.
             this.uiDataSet.Network_Due.ReadXml(filePath);
             this.uiDataSet.Network_Task.ReadXml(filePath);
+
+            // The File list holds the edition's data files, named as DataChange lists them.
+            foreach (System.IO.FileInfo fi in new System.IO.FileInfo(filePath).Directory.GetFiles("*.mdb"))
+            {
+                if (fi.Name != "_GARLETOR.mdb") this.fileComboBox.Items.Add(fi.Name.Replace(".mdb", ""));
+            }
 
             // 加载自动配置
             filePath = System.Windows.Forms.Application.StartupPath + "\\AutoTask.xml";

@@ -217,7 +217,7 @@ namespace GARLETOR.App
             // 
             // fileComboBox
             // 
-            this.fileComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.network_AutoBindingSource, "File", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.fileComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.network_AutoBindingSource, "File", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fileComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fileComboBox.FormattingEnabled = true;
             resources.ApplyResources(this.fileComboBox, "fileComboBox");
