@@ -37,6 +37,7 @@ namespace GARLETOR.Tests
         {
             Config.GARLETORSettingsBase = new MemorySettings();
             Config.GARLETORSettingsBase["config"] = "GARLETOR901";
+            DateTime when = new DateTime(2026, 12, 20, 20, 3, 0);
             using (var form = new AutoTaskForm())
             {
                 form.Show();
@@ -61,11 +62,48 @@ namespace GARLETOR.Tests
                 Assert.False(Field<DateTimePicker>(form, "dueTimePicker").Enabled);
                 Assert.False(repeat.Checked);
                 Assert.False(repeat.Enabled);
+
+                // A second task with a date, then a time, repeat numbers (the last one still typed),
+                // a file and a login.
+                Field<ToolStripButton>(form, "bindingNavigatorAddNewItem").PerformClick();
+                Assert.Equal(2, Field<DataGridView>(form, "network_AutoDataGridView").Rows.Count);
+                task.SelectedValue = 8;
+                due.SelectedValue = 1;
+                DateTimePicker date = Field<DateTimePicker>(form, "dueDatePicker");
+                DateTimePicker time = Field<DateTimePicker>(form, "dueTimePicker");
+                date.Value = when.Date + date.Value.TimeOfDay;
+                time.Value = time.Value.Date + when.TimeOfDay;
+                repeat.Checked = true;
+                Field<NumericUpDown>(form, "dayNumericUpDown").Value = 1;
+                Field<NumericUpDown>(form, "hourNumericUpDown").Value = 2;
+                NumericUpDown second = Field<NumericUpDown>(form, "secondNumericUpDown");
+                second.Focus();
+                second.Text = "15";
+                // Typed, as a key press leaves it: the text is not yet the value.
+                typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(second, true, null);
+                Field<ComboBox>(form, "fileComboBox").SelectedIndex = 0;
+                Field<CheckBox>(form, "logCheckBox").Checked = true;
+                Field<TextBox>(form, "usernameTextBox").Text = "admin";
                 form.Close();
+            }
+            using (var form = new AutoTaskForm())
+            {
+                form.Show();
+                Field<ToolStripButton>(form, "bindingNavigatorMoveNextItem").PerformClick();
+                Assert.Equal(8, Field<ComboBox>(form, "taskComboBox").SelectedValue);
+                Assert.Equal(1, Field<ComboBox>(form, "dueComboBox").SelectedValue);
+                Assert.Equal(when, Field<DateTimePicker>(form, "dueDatePicker").Value);
+                Assert.Equal(when, Field<DateTimePicker>(form, "dueTimePicker").Value);
+                Assert.True(Field<CheckBox>(form, "repeatCheckBox").Checked);
+                Assert.Equal(new[] { 1m, 2m, 15m }, new[] { Field<NumericUpDown>(form, "dayNumericUpDown").Value,
+                    Field<NumericUpDown>(form, "hourNumericUpDown").Value, Field<NumericUpDown>(form, "secondNumericUpDown").Value });
+                Assert.Equal("GARLETOR", Field<ComboBox>(form, "fileComboBox").Text);
+                Assert.True(Field<CheckBox>(form, "logCheckBox").Checked);
+                Assert.Equal("admin", Field<TextBox>(form, "usernameTextBox").Text);
             }
             var saved = new UIDataSet();
             saved.Network_Auto.ReadXml(Path.Combine(Application.StartupPath, "AutoTask.xml"));
-            Assert.Equal(1, saved.Network_Auto.Rows.Count);
+            Assert.Equal(2, saved.Network_Auto.Rows.Count);
             System.Data.DataRow row = saved.Network_Auto.Rows[0];
             Assert.Equal(9, row["Task"]);
             Assert.Equal(2, row["Due"]);
