@@ -217,7 +217,7 @@ namespace GARLETOR.App
             // 
             // fileComboBox
             // 
-            this.fileComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.network_AutoBindingSource, "File", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.fileComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.network_AutoBindingSource, "File", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fileComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fileComboBox.FormattingEnabled = true;
             resources.ApplyResources(this.fileComboBox, "fileComboBox");
@@ -248,7 +248,7 @@ namespace GARLETOR.App
             // logCheckBox
             // 
             resources.ApplyResources(this.logCheckBox, "logCheckBox");
-            this.logCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.network_AutoBindingSource, "Login", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.logCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.network_AutoBindingSource, "Login", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.logCheckBox.Name = "logCheckBox";
             this.logCheckBox.UseVisualStyleBackColor = true;
             // 
@@ -313,7 +313,7 @@ namespace GARLETOR.App
             // 
             // repeatCheckBox
             // 
-            this.repeatCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.network_AutoBindingSource, "Repeat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.repeatCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.network_AutoBindingSource, "Repeat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.repeatCheckBox, "repeatCheckBox");
             this.repeatCheckBox.Name = "repeatCheckBox";
             this.repeatCheckBox.UseVisualStyleBackColor = true;
