@@ -109,6 +109,8 @@ namespace GARLETOR.Tests
             ProgramFolder.Answer(box => DialogResult.Yes);
             form.Close();
             Assert.True(form.IsDisposed);
+            // The exit leaves none of the window's forms, shown or not, to the finalizer.
+            Assert.DoesNotContain(typeof(frmMainUser).GetFields(BindingFlags.Instance | BindingFlags.NonPublic), field => field.GetValue(form) is Form child && !child.IsDisposed);
             DisposeAll(form);
         }
     }

@@ -17,6 +17,13 @@ namespace GARLETOR.Frame
             {
                 components.Dispose();
             }
+            // vipfrm and storefrm are created with the window and, unless shown, closed by no one.
+            // Left to the finalizer, StorePluConfigForm's ToolStripTextBox items crash Mono at exit.
+            if (disposing)
+            {
+                vipfrm.Dispose();
+                storefrm.Dispose();
+            }
             base.Dispose(disposing);
         }
 
