@@ -11,6 +11,7 @@ namespace GARLETOR.App
         public AutoTaskForm()
         {
             InitializeComponent();
+            GridComboColumns.Map(this.network_AutoDataGridView);
 
             // 禁用输入法
             this.ImeMode = System.Windows.Forms.ImeMode.Off;

@@ -380,11 +380,9 @@ namespace GARLETOR.App
 			resources.ApplyResources(this.bindingNavigatorCountItem, "bindingNavigatorCountItem");
 			this.bindingNavigatorCountItem.Name = "bindingNavigatorCountItem";
 			resources.ApplyResources(this.bindingNavigatorMoveFirstItem, "bindingNavigatorMoveFirstItem");
-			this.bindingNavigatorMoveFirstItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.bindingNavigatorMoveFirstItem.Image = GARLETOR.App.Properties.Resources.bindingNavigatorMoveFirstItem;
 			this.bindingNavigatorMoveFirstItem.Name = "bindingNavigatorMoveFirstItem";
 			resources.ApplyResources(this.bindingNavigatorMovePreviousItem, "bindingNavigatorMovePreviousItem");
-			this.bindingNavigatorMovePreviousItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.bindingNavigatorMovePreviousItem.Image = GARLETOR.App.Properties.Resources.bindingNavigatorMovePreviousItem;
 			this.bindingNavigatorMovePreviousItem.Name = "bindingNavigatorMovePreviousItem";
 			resources.ApplyResources(this.bindingNavigatorSeparator, "bindingNavigatorSeparator");
@@ -394,11 +392,9 @@ namespace GARLETOR.App
 			resources.ApplyResources(this.bindingNavigatorSeparator1, "bindingNavigatorSeparator1");
 			this.bindingNavigatorSeparator1.Name = "bindingNavigatorSeparator1";
 			resources.ApplyResources(this.bindingNavigatorMoveNextItem, "bindingNavigatorMoveNextItem");
-			this.bindingNavigatorMoveNextItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.bindingNavigatorMoveNextItem.Image = GARLETOR.App.Properties.Resources.bindingNavigatorMoveNextItem;
 			this.bindingNavigatorMoveNextItem.Name = "bindingNavigatorMoveNextItem";
 			resources.ApplyResources(this.bindingNavigatorMoveLastItem, "bindingNavigatorMoveLastItem");
-			this.bindingNavigatorMoveLastItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.bindingNavigatorMoveLastItem.Image = GARLETOR.App.Properties.Resources.bindingNavigatorMoveLastItem;
 			this.bindingNavigatorMoveLastItem.Name = "bindingNavigatorMoveLastItem";
 			resources.ApplyResources(this.bindingNavigatorSeparator2, "bindingNavigatorSeparator2");
@@ -408,13 +404,11 @@ namespace GARLETOR.App
 			resources.ApplyResources(this.bindingNavigatorID, "bindingNavigatorID");
 			this.bindingNavigatorID.Name = "bindingNavigatorID";
 			resources.ApplyResources(this.bindingNavigatorGoto, "bindingNavigatorGoto");
-			this.bindingNavigatorGoto.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.bindingNavigatorGoto.Image = GARLETOR.App.Properties.Resources.bindingNavigatorGoto;
 			this.bindingNavigatorGoto.Name = "bindingNavigatorGoto";
 			this.bindingNavigatorGoto.Click += new System.EventHandler(this.bindingNavigatorGoto_Click);
 			resources.ApplyResources(this.bindingNavigatorFilter, "bindingNavigatorFilter");
 			this.bindingNavigatorFilter.CheckOnClick = true;
-			this.bindingNavigatorFilter.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.bindingNavigatorFilter.Image = GARLETOR.App.Properties.Resources.bindingNavigatorFilter;
 			this.bindingNavigatorFilter.Name = "bindingNavigatorFilter";
 			this.bindingNavigatorFilter.CheckedChanged += new System.EventHandler(this.bindingNavigatorFilter_CheckedChanged);
