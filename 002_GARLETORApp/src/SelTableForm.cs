@@ -67,9 +67,6 @@ namespace GARLETOR.App
                 case "SDLT03":
                 case "SDLT04":
                 case "SDLT05":
-                    connStr = Config.GARLETORSettingsBase["ReportConnectionString"].ToString().Replace("Report.mdb", "Report_en.mdb");
-                    break;
-
                 case "SDLP01":
                 case "SDLP02":
                 case "SDLP03":
