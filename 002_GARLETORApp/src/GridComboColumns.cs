@@ -52,9 +52,11 @@ namespace GARLETOR.App
                     return key;
                 CurrencyManager list = (CurrencyManager)this.DataGridView.BindingContext[this.DataSource];
                 PropertyDescriptorCollection properties = list.GetItemProperties();
+                PropertyDescriptor fromProperty = properties.Find(from, true);
+                string text = Convert.ToString(key);
                 foreach (object item in list.List)
                 {
-                    if (Convert.ToString(properties.Find(from, true).GetValue(item)) == Convert.ToString(key))
+                    if (Convert.ToString(fromProperty.GetValue(item)) == text)
                         return properties.Find(to, true).GetValue(item);
                 }
                 return key;
