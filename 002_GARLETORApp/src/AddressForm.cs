@@ -25,6 +25,7 @@ namespace GARLETOR.App
         public AddressForm()
         {
             InitializeComponent();
+            NumericBoxes.Map(this);
             ImeMode = System.Windows.Forms.ImeMode.Off;
         }
 

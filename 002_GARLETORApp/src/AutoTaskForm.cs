@@ -12,6 +12,7 @@ namespace GARLETOR.App
         {
             InitializeComponent();
             GridComboColumns.Map(this.network_AutoDataGridView);
+            NumericBoxes.Map(this);
 
             // 禁用输入法
             this.ImeMode = System.Windows.Forms.ImeMode.Off;

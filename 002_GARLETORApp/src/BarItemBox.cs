@@ -284,6 +284,7 @@ namespace GARLETOR.App
         public BarItemBox(string a0, string a1, string a2, string a3, string a4, string a5, string a6, string a7)
         {
             InitializeComponent();
+            NumericBoxes.Map(this);
 
             C2_Label.Text = a0;
             C3_Label.Text = a1;

@@ -22,6 +22,7 @@ namespace GARLETOR.App
             // Mono sizes a ToolStripTextBox by its text, so the empty Goto ID box would get no width.
             this.bindingNavigatorID.TextBox.MinimumSize = new System.Drawing.Size(80, 0);
             GridComboColumns.Map(this.barcodeDataGridView);
+            NumericBoxes.Map(this);
         }
 
         #region Private Methods
@@ -76,8 +77,8 @@ namespace GARLETOR.App
                 // 33.
                 BarSub_TableLayoutPanel.Controls.Add(this.BarItemBox[i], 0, 2 + i);
             }
-            // The navigator's add button selects the new row as barcodeNewRow does.
-            bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.Position = barcodeBindingSource.Count - 1; };
+            // The navigator's add button selects the new row and redraws the grid as barcodeNewRow does.
+            bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.Position = barcodeBindingSource.Count - 1; barcodeBindingSource.ResetBindings(false); };
             LoadData();
         }
 
@@ -293,8 +294,10 @@ namespace GARLETOR.App
         private void barcodeNewRow(object sender, EventArgs e)
         {
             barcodeBindingSource.AddNew();
-            // Mono's BindingSource does not make the new row current, so it is selected here.
+            // Mono's BindingSource does not make the new row current, so it is selected here, and
+            // Mono's grid lists a committed new row twice until it is redrawn from the list.
             barcodeBindingSource.Position = barcodeBindingSource.Count - 1;
+            barcodeBindingSource.ResetBindings(false);
         }
         #endregion
 

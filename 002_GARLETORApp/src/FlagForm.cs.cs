@@ -23,6 +23,13 @@ namespace GARLETOR.App
         {
             InitializeComponent();
             this.ImeMode = ImeMode.Off;
+            // Mono fills the flag2 and flag3 lists when flag1 moves, but leaves their boxes on no
+            // item or on the old position: each then shows its first item.
+            this.flag1ComboBox.SelectedIndexChanged += delegate
+            {
+                flag2ComboBox.SelectedIndex = Math.Min(0, flag2ComboBox.Items.Count - 1);
+                flag3ComboBox.SelectedIndex = Math.Min(0, flag3ComboBox.Items.Count - 1);
+            };
         }
 
         private void flag1ComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -47,6 +54,9 @@ namespace GARLETOR.App
             string path = Application.StartupPath + @"\Include\" + Convert.ToString(Config.GARLETORSettingsBase["config"]) + @"\LabelItem.xml";
             // The schema read from XML supplies the tables and relations the binding sources name.
             uIDataSet.ReadXml(path);
+            // Mono fills the relation lists only when flag1's position moves, so they are refreshed
+            // for a flag1 that stays at the first row.
+            labelItemFlag1BindingSource.ResetBindings(false);
             flag1ComboBox.SelectedValue = flag1;
             flag2ComboBox.SelectedValue = flag2;
             flag3ComboBox.SelectedValue = flag3;

@@ -6,8 +6,9 @@ namespace GARLETOR.App
 {
     /// <summary>
     /// Mono's DataGridViewComboBoxCell neither shows the DisplayMember of a cell's value nor takes
-    /// a picked display text back to its ValueMember. Map gives each combo column of a grid a cell
-    /// that does both through the column's DataSource.
+    /// a picked display text back to its ValueMember, and its editing list starts on the list's
+    /// current item, not on the cell's. Map gives each combo column of a grid a cell that does all
+    /// three through the column's DataSource.
     /// </summary>
     public static class GridComboColumns
     {
@@ -34,6 +35,15 @@ namespace GARLETOR.App
             {
                 return base.GetFormattedValue(this.Lookup(value, this.ValueMember, this.DisplayMember), rowIndex, ref cellStyle,
                     valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox editor = (ComboBox)this.DataGridView.EditingControl;
+                int index = editor.FindStringExact(Convert.ToString(initialFormattedValue));
+                if (index >= 0)
+                    editor.SelectedIndex = index;
             }
 
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,

@@ -486,6 +486,7 @@ namespace GARLETOR.App
         public ImageAdsForm()
         {
             InitializeComponent();//系统初始化
+            NumericBoxes.Map(this);
             ImeMode = ImeMode.Off;//禁用输入法
 
         }

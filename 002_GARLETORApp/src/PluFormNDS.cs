@@ -20,6 +20,7 @@ namespace GARLETOR.App
             // Mono sizes a ToolStripTextBox by its text, so the empty PLU number box would get no width.
             this.bindingNavigatorID.TextBox.MinimumSize = new Size(80, 0);
             GridComboColumns.Map(this.pLUDataGridView);
+            NumericBoxes.Map(this);
             //20141110
             this.ImeMode = ImeMode.Off;
 
@@ -788,6 +789,8 @@ namespace GARLETOR.App
                     Position = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
                 }
             }
+            // Mono's grid lists a committed new row twice until it is redrawn from the list.
+            pLUBindingSource.ResetBindings(false);
             // Errors while moving to the new PLUX row are ignored; the PLU row has already been
             // added.
             try

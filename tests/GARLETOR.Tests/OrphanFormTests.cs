@@ -63,8 +63,8 @@ namespace GARLETOR.Tests
                 Assert.False(repeat.Checked);
                 Assert.False(repeat.Enabled);
 
-                // A second task with a date, then a time, repeat numbers (the last one still typed),
-                // a file and a login.
+                // A second task with a date, then a time, repeat numbers (one key each over the shown
+                // 0 and left, the last one still typed), a file and a login.
                 Field<ToolStripButton>(form, "bindingNavigatorAddNewItem").PerformClick();
                 Assert.Equal(2, Field<DataGridView>(form, "network_AutoDataGridView").Rows.Count);
                 task.SelectedValue = 8;
@@ -74,9 +74,13 @@ namespace GARLETOR.Tests
                 date.Value = when.Date + date.Value.TimeOfDay;
                 time.Value = time.Value.Date + when.TimeOfDay;
                 repeat.Checked = true;
-                Field<NumericUpDown>(form, "dayNumericUpDown").Value = 1;
-                Field<NumericUpDown>(form, "hourNumericUpDown").Value = 2;
+                NumericUpDown day = Field<NumericUpDown>(form, "dayNumericUpDown");
+                NumericUpDown hour = Field<NumericUpDown>(form, "hourNumericUpDown");
                 NumericUpDown second = Field<NumericUpDown>(form, "secondNumericUpDown");
+                day.Focus();
+                day.Text = "1";
+                hour.Focus();
+                hour.Text = "2";
                 second.Focus();
                 second.Text = "15";
                 // Typed, as a key press leaves it: the text is not yet the value.
@@ -111,7 +115,7 @@ namespace GARLETOR.Tests
         }
 
         [Fact]
-        public void FlagForm_FlagsChosenFromLabelItemXml()
+        public void FlagForm_FlagsChosenFromLabelItemXml_OpenedOnText()
         {
             ProgramFolder.Run(typeof(OrphanFormTests), nameof(FlagFormInProgramFolder));
         }
@@ -143,9 +147,10 @@ namespace GARLETOR.Tests
                 text.Text = "Best before";
                 Assert.Equal("Best before", form.text[1]);
 
-                // Barcode: flag2 and flag3 follow flag1.
+                // Barcode: flag2 and flag3 follow flag1 and show their first item.
                 flag1.SelectedIndex = 1;
                 Assert.Equal(2, flag2.Items.Count);
+                Assert.Equal("Barcode 1", flag2.Text);
                 flag2.SelectedIndex = 1;
                 flag3.SelectedIndex = 1;
                 Field<Button>(form, "okButton").PerformClick();
@@ -154,6 +159,16 @@ namespace GARLETOR.Tests
                 // Text: OK returns the flags, with flag3 the one row its flag1 has.
                 flag1.SelectedIndex = 0;
                 flag2.SelectedIndex = 1;
+                Field<Button>(form, "okButton").PerformClick();
+                Assert.Equal(new[] { 0, 1, 0 }, new[] { form.flag1, form.flag2, form.flag3 });
+            }
+            // Opened on Text, the first flag1 row: OK returns what is shown.
+            using (var form = new FlagForm())
+            {
+                form.flag1 = 0;
+                form.flag2 = 1;
+                form.flag3 = 0;
+                form.Show();
                 Field<Button>(form, "okButton").PerformClick();
                 Assert.Equal(new[] { 0, 1, 0 }, new[] { form.flag1, form.flag2, form.flag3 });
             }

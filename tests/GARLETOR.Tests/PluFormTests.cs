@@ -86,22 +86,24 @@ namespace GARLETOR.Tests
                 FormData.Click(form, "bindingNavigatorAddNewItem");
                 Assert.Equal(2, ds.PLU.Count);
                 Assert.Equal(1, ds.PLUX.Select("PLUID = 151").Length);
+                Assert.Equal(2, FormData.Field<DataGridView>(form, "pLUDataGridView").Rows.Count);
 
                 BindingSource plu = FormData.Field<BindingSource>(form, "pLUBindingSource");
                 plu.Position = plu.Find("PLUID", 151);
                 FormData.Click(form, "SalceToolStripButton");
                 FormData.Field<NumericUpDown>(form, "priceNumericUpDown").Value = 12.5m;
-                form.Save();
+                form.Close();
             }
             GARLETORDataSet stored = FormData.Stored();
             Assert.Equal(2, stored.PLU.Count);
             Assert.Equal(2, stored.PLUX.Rows.Count);
             Assert.Equal(12.5m, stored.PLU.FindByPLUID(151)["Price"]);
             Assert.Equal(4, stored.PLU.FindByPLUID(151)["UnitID"]);
+            Assert.Equal(0, stored.PLU.FindByPLUID(151)["Packtype"]);
         }
 
         [Fact]
-        public void ComboColumns_ShowTheNameAndStoreTheIdOfAPickedName()
+        public void ComboColumns_ShowTheNameStoreTheIdOfAPickedNameAndKeepAnUnpickedValue()
         {
             ProgramFolder.Run(typeof(PluFormTests), nameof(ComboColumns));
         }
@@ -116,7 +118,14 @@ namespace GARLETOR.Tests
                 Application.DoEvents();
                 DataGridView grid = FormData.Field<DataGridView>(form, "pLUDataGridView");
                 int classID = FormData.Field<DataGridViewColumn>(form, "ClassID").Index;
-                Assert.Equal("No tax", grid[FormData.Field<DataGridViewColumn>(form, "TaxTypeColumn").Index, 0].FormattedValue);
+                int taxType = FormData.Field<DataGridViewColumn>(form, "TaxTypeColumn").Index;
+                Assert.Equal("No tax", grid[taxType, 0].FormattedValue);
+
+                // An edit ended without a pick keeps the cell's value.
+                FormData.Field<GARLETORDataSet>(form, "garletorDataSet").PLU.FindByPLUID(150)["TaxType"] = 1;
+                grid.CurrentCell = grid[taxType, 0];
+                grid.BeginEdit(true);
+                grid.EndEdit();
 
                 grid.CurrentCell = grid[classID, 0];
                 grid.BeginEdit(true);
@@ -125,6 +134,7 @@ namespace GARLETOR.Tests
                 form.Save();
             }
             Assert.Equal(2, FormData.Stored().PLU.FindByPLUID(150)["ClassID"]);
+            Assert.Equal(1, FormData.Stored().PLU.FindByPLUID(150)["TaxType"]);
         }
 
         [Fact]
