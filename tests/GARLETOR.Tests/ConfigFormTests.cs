@@ -100,6 +100,19 @@ namespace GARLETOR.Tests
             Assert.Equal("SDLT03", settings["config"]);
             Assert.Equal(false, settings["dirty"]);
             Assert.Equal(File.ReadAllText(Path.Combine(Application.StartupPath, "Include", "SDLT03", "GARLETOR.config")), File.ReadAllText(exeConfig));
+
+            // An edition whose GARLETOR.config cannot be copied is not taken: a message, no restart.
+            File.Delete(Path.Combine(Application.StartupPath, "Include", "SDLP04", "GARLETOR.config"));
+            string current = File.ReadAllText(exeConfig);
+            using (var form = new ConfigForm())
+            {
+                form.Show();
+                Get<ComboBox>(form, "configLangComboBox").SelectedIndex = 3;
+                ProgramFolder.Answer(f => DialogResult.OK);
+                form.GetType().GetMethod("okButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Equal("SDLT03", settings["config"]);
+            Assert.Equal(current, File.ReadAllText(exeConfig));
         }
     }
 }

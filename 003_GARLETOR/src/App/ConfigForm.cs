@@ -16,6 +16,7 @@ namespace GARLETOR.App {
         private Button okButton;
         private UIDataSet uIDataSet;
         private ComboBox configLangComboBox;
+        private string loadCulture;
 
         /// <summary>初始化 <see cref="ConfigForm"/> 类的新实例。</summary>
         public ConfigForm() {
@@ -38,6 +39,7 @@ namespace GARLETOR.App {
         /// <param name="e">src.EventArgs</param>
         private void ConfigForm_Load(object sender, EventArgs e) {
             this.Icon = Resources.GARLETOR;
+            this.loadCulture = System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
             string xmlConfig = Application.StartupPath + @"\Include\Config.xml";
             this.uIDataSet.Config.ReadXml(xmlConfig);
             UIDataSet.ConfigRow configRow = this.uIDataSet.Config.FindByName(Convert.ToString(Config.GARLETORSettingsBase["config"]));
@@ -96,13 +98,13 @@ namespace GARLETOR.App {
                 // stored one, so confirming the current profile only closes the dialog through
                 // okButton's DialogResult.
                 if (Convert.ToString(Config.GARLETORSettingsBase["config"]) != selected) {
+                    string oldConfig = Convert.ToString(Config.GARLETORSettingsBase["config"]);
                     // 如果更改配置文件的时候窗体有应该保存的脏数据，那么，先保存它，否则会把当前的脏数据丢失。
                     Config.SaveDirty();
                     Config.resetEvnet.Invoke();
                     Config.GARLETORSettingsBase["dirty"] = false;
-                    // The new profile name is saved before the file copy, so even if the copy
-                    // fails the restart comes up with "config" set to it while GARLETOR.exe.config
-                    // still holds the old settings.
+                    // The new profile name is saved before the file copy. A failed copy puts the
+                    // old name back below, so "config" always matches GARLETOR.exe.config.
                     Config.GARLETORSettingsBase["config"] = selected;
                     Config.GARLETORSettingsBase.Save();
                     // 更改应用程序当前应用的配置文件。
@@ -115,8 +117,11 @@ namespace GARLETOR.App {
                         // settings.
                         System.IO.File.Copy(newConfig, curConfig, true);
                     } catch (Exception ex) {
-                        // The error is only reported; the restart still runs afterwards.
+                        // The error is reported, the old profile stays stored and nothing restarts.
                         MessageBox.Show(this, Resources.msgFail + Environment.NewLine + Environment.NewLine + ex.Message, Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        Config.GARLETORSettingsBase["config"] = oldConfig;
+                        Config.GARLETORSettingsBase.Save();
+                        return;
                     }
                     // 重启应用程序。
                     Application.Restart();
@@ -164,9 +169,15 @@ namespace GARLETOR.App {
                 }
                 this.configBindingSource.Filter = "Lang='" + lang + "'";
                 // Changing the language here also switches the culture at once, before OK is
-                // pressed.
+                // pressed. Closing the dialog without a restart puts the culture back.
                 Config.CurrentCulture(lang);
             }
+        }
+
+        /// <summary>Puts back the culture in force when the dialog opened; after a restart it no longer matters.</summary>
+        protected override void OnFormClosed(FormClosedEventArgs e) {
+            Config.CurrentCulture(this.loadCulture);
+            base.OnFormClosed(e);
         }
 
         /// <summary>设计器所需的方法 - 不要使用代码编辑器修改
