@@ -30,7 +30,7 @@ namespace GARLETOR
             My.MyProject.Computer.FileSystem.WriteAllText("C:\\GARLETOR_C\\bin\\link.txt", a, false);
             // Starts after both files are written, so the script reads the current source and
             // flags.
-            Process.Start("C:\\GARLETOR_C\\bin\\de.bat");
+            Process.Start("C:\\GARLETOR_C\\bin\\de.bat")?.Dispose();
         }
 
         private void LINKERToolStripMenuItem_Click(object sender, EventArgs e)

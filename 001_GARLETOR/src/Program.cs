@@ -284,14 +284,17 @@ namespace GARLETOR
                 case "GARLETOR901":
                 case "GARLETOR902":
                 case "GARLETOR903":
+                case "GARLETOR904":
                 case "GARLETOR906":
                 case "SDLE01":
                 case "SDLE02":
                 case "SDLE03":
+                case "SDLE04":
                 case "SDLE06":
                 case "SDLT01":
                 case "SDLT02":
                 case "SDLT03":
+                case "SDLT04":
                 case "SDLT06":
                 case "SDLP01":
                 case "SDLP02":

@@ -89,7 +89,11 @@ namespace GARLETOR.Tests
         static void Tray()
         {
             frmMainUser form = Open("SDLE02", Config.Right.Admin, true);
-            Config.systemtrayEvnet = form.SystemTray;
+            // The program's own tray handler, for the window it made, in an 04 edition.
+            Type program = typeof(frmMainUser).Assembly.GetType("GARLETOR.Program");
+            program.GetField("mainFormuser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, form);
+            Config.systemtrayEvnet = (Config.SystemTrayEvent)Delegate.CreateDelegate(typeof(Config.SystemTrayEvent), program.GetMethod("systemtrayEvnet", BindingFlags.Static | BindingFlags.NonPublic));
+            Config.GARLETORSettingsBase["config"] = "SDLE04";
             ((Button)form.Controls.Find("nNetForm2", true)[0]).PerformClick();
             NetForm net = Application.OpenForms.OfType<NetForm>().Single();
             ((Button)net.Controls.Find("trayButton", true)[0]).PerformClick();
