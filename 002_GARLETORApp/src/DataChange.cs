@@ -187,11 +187,12 @@ namespace GARLETOR.App
                 string bfile = Application.StartupPath + "\\GARLETOR.mdb";
                 string afile = string.Format("{0}\\Include\\{1}\\{2}.mdb",
                     Application.StartupPath, Convert.ToString(Config.GARLETORSettingsBase["config"]), Convert.ToString(Config.GARLETORSettingsBase["fileName"]));
-                if (System.IO.File.Exists(afile))
+                // The saved file is deleted only when the working copy is there to replace it,
+                // so an absent GARLETOR.mdb makes the copy below throw with the saved file intact.
+                if (System.IO.File.Exists(afile) && System.IO.File.Exists(bfile))
                 {
                     System.IO.File.Delete(afile);
                 }
-                // Throws if GARLETOR.mdb is absent.
                 System.IO.File.Copy(bfile, afile, true);
 
                 Config.GARLETORSettingsBase["fileName"] = filename;
@@ -215,11 +216,19 @@ namespace GARLETOR.App
         {
 
             // Switches to filename and back, leaving the setting and the working copy on the old
-            // file. The result is always true, so a failure surfaces only as an exception from the
-            // file copies.
+            // file. A failed file copy is shown and gives false.
             string old_filename = Convert.ToString(Config.GARLETORSettingsBase["fileName"]);
-            ChangeFilename(filename);
-            ChangeFilename(old_filename);
+            try
+            {
+                ChangeFilename(filename);
+                ChangeFilename(old_filename);
+            }
+            catch (Exception fe)
+            {
+                MessageBox.Show(this, Resources.msgFail + Environment.NewLine + Environment.NewLine + fe.Message,
+                    Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
             return true;
         }
 

@@ -54,7 +54,14 @@ namespace GARLETOR.Tests
                 ComboBox files = (ComboBox)form.Controls["fileComboBox"];
                 Assert.Equal("B", files.Text);
                 Assert.False(form.Controls.Find("delButton", true)[0].Enabled);
+                // Without the working copy the switch fails with a message and B.mdb is kept.
+                File.Delete(working);
                 files.SelectedItem = "A";
+                ProgramFolder.Answer(f => DialogResult.OK);
+                ProgramFolder.Click(form, "selButton");
+                Assert.Equal("template", File.ReadAllText(Path.Combine(edition, "B.mdb")));
+                Assert.Equal("B", settings["fileName"]);
+                File.WriteAllText(working, "template");
                 ProgramFolder.Answer(f => DialogResult.Yes);
                 ProgramFolder.Click(form, "delButton");
                 Assert.False(File.Exists(Path.Combine(edition, "A.mdb")));
