@@ -233,6 +233,7 @@ namespace GARLETOR.App
             this.dA_UpNumericUpDown.Name = "dA_UpNumericUpDown";
             this.dA_UpNumericUpDown.Size = new Size(121, 21);
             this.dA_UpNumericUpDown.TabIndex = 31;
+            this.dA_UpNumericUpDown.ValueChanged += new EventHandler(this.dA_UpNumericUpDown_ValueChanged);
             // 
             // dA_UpNumericUpDownFo1
             // 
@@ -241,6 +242,7 @@ namespace GARLETOR.App
             this.dA_UpNumericUpDownFo1.Name = "dA_UpNumericUpDownFo1";
             this.dA_UpNumericUpDownFo1.Size = new Size(46, 21);
             this.dA_UpNumericUpDownFo1.TabIndex = 33;
+            this.dA_UpNumericUpDownFo1.ValueChanged += new EventHandler(this.dA_UpNumericUpDownFo1_ValueChanged);
             this.dA_UpNumericUpDownFo1.Visible = false;
             // 
             // dA_UpNumericUpDownFo2
@@ -250,6 +252,7 @@ namespace GARLETOR.App
             this.dA_UpNumericUpDownFo2.Name = "dA_UpNumericUpDownFo2";
             this.dA_UpNumericUpDownFo2.Size = new Size(52, 21);
             this.dA_UpNumericUpDownFo2.TabIndex = 34;
+            this.dA_UpNumericUpDownFo2.ValueChanged += new EventHandler(this.dA_UpNumericUpDownFo2_ValueChanged);
             this.dA_UpNumericUpDownFo2.Visible = false;
             // 
             // richTextBox1

@@ -219,8 +219,6 @@ namespace GARLETOR.Tests
                 NumericUpDown hours = Find<NumericUpDown>(control, "dA_UpNumericUpDownFo1");
                 NumericUpDown minutes = Find<NumericUpDown>(control, "dA_UpNumericUpDownFo2");
 
-                // The editors report back once a value has been given, as a caller does first.
-                control.Value = 0;
                 control.SetModel(0);
                 single.Value = 42;
                 Assert.Equal(42m, control.Value);
