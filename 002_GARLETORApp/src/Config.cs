@@ -56,6 +56,7 @@ namespace GARLETOR.App
 				}
 				catch
 				{
+					return "0";
 				}
 			}
 			// A missing ":port" part throws here, since Split then yields a single element.

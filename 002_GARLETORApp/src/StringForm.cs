@@ -291,6 +291,7 @@ namespace GARLETOR.App
 
             SaveFormSap sf = new SaveFormSap("stringCheckBox");
             sf.ShowDialog();
+            sf.Dispose();
             LoadData();
         }
 
@@ -304,6 +305,7 @@ namespace GARLETOR.App
 
             NetFormSap sf = new NetFormSap("stringCheckBox");
             sf.ShowDialog();
+            sf.Dispose();
             LoadData();
         }
 
@@ -315,6 +317,7 @@ namespace GARLETOR.App
         {
             DataChange dc = new DataChange();
             DialogResult dr = dc.ShowDialog();
+            dc.Dispose();
 
             // Data is reloaded only when the dialog reports OK.
             if (dr == DialogResult.OK)
