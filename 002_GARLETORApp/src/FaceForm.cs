@@ -1336,7 +1336,7 @@ namespace GARLETOR.App
 
         /// <summary>
         /// The printer dialog opens only for a real print run, not while the preview is being
-        /// drawn.
+        /// drawn. Cancel in it cancels the print run.
         /// </summary>
         private void docToPrint_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
@@ -1348,7 +1348,10 @@ namespace GARLETOR.App
                     System.Windows.Forms.PrintDialog pdlg = new System.Windows.Forms.PrintDialog();
                     pdlg.ShowHelp = true;
                     pdlg.Document = docToPrint;
-                    pdlg.ShowDialog();
+                    if (pdlg.ShowDialog() != DialogResult.OK)
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
         }

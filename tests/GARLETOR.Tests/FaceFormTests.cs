@@ -1,4 +1,5 @@
 using System;
+using System.Drawing.Printing;
 using System.Reflection;
 using System.Windows.Forms;
 using GARLETOR.App;
@@ -60,6 +61,25 @@ namespace GARLETOR.Tests
             Assert.Equal(0, stored.Face.FindByFaceIDFace(2, 0).FaceType);
             Assert.Equal(7, stored.Face.FindByFaceIDFace(8, 0).PLUID);
             Assert.Equal(1, stored.Face.FindByFaceIDFace(8, 0).FaceType);
+        }
+
+        [Fact]
+        public void PrintDialogCancel_CancelsThePrintRun()
+        {
+            ProgramFolder.Run(typeof(FaceFormTests), nameof(PrintCancel));
+        }
+
+        static void PrintCancel()
+        {
+            FormData.Use("SDLE02", Config.Right.Admin);
+            using (FaceForm form = new FaceForm())
+            {
+                form.Show();
+                PrintEventArgs print = (PrintEventArgs)Activator.CreateInstance(typeof(PrintEventArgs), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { PrintAction.PrintToPrinter }, null);
+                ProgramFolder.Answer(f => DialogResult.Cancel);
+                typeof(FaceForm).GetMethod("docToPrint_BeginPrint", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, print });
+                Assert.True(print.Cancel);
+            }
         }
 
         [Fact]
