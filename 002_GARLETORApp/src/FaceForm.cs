@@ -250,6 +250,7 @@ namespace GARLETOR.App
                     col2 = 0;
                     row2 = 0;
                     break;
+                case "ADS-49":
                 case "AES-99A":
                     top = 4;
                     left = 0;

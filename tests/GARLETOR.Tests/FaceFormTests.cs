@@ -108,6 +108,18 @@ namespace GARLETOR.Tests
             Assert.Equal(49, stored.Face.FindByFaceIDFace(49, 0).PLUID);
             Assert.Equal(50, stored.Face.FindByFaceIDFace(1, 1).PLUID);
             Assert.Equal(60, stored.Face.FindByFaceIDFace(11, 1).PLUID);
+
+            // SDLP04's only layout, ADS-49, has 11 x 9 keys: all 60 items go on page 0.
+            FormData.Use("SDLP04", Config.Right.Admin);
+            using (FaceForm form = new FaceForm())
+            {
+                form.Show();
+                ProgramFolder.Click(form, "autoButton");
+                form.Save();
+            }
+            stored = FormData.Stored();
+            Assert.Equal(60, stored.Face.Rows.Count);
+            Assert.Equal(60, stored.Face.FindByFaceIDFace(60, 0).PLUID);
         }
     }
 }
