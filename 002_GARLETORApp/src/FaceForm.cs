@@ -607,8 +607,8 @@ namespace GARLETOR.App
                                 }
                             }
 
-                            // Looks up the same cell index on the next page; the pair is laid out
-                            // in one cell.
+                            // Looks up the same cell index on the next page, whose own type names
+                            // the ID; the pair is laid out in one cell.
                             int facePLU2 = this.GetFacePLU(i, j, 0,this._face+1);
                             if (facePLU2 != -1)
                             {
@@ -616,7 +616,7 @@ namespace GARLETOR.App
                                 graphics.DrawLine(pen1, new PointF((float)(this.left + 10 +20+ (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head), new PointF((float)(this.left - 10 + this.rectw + (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head));
                                 string s;
 
-                                if (this.GetFaceType(i, j, 0) == 1)
+                                if (this.garletorDataSet.Face.FindByFaceIDFace(this.MakeIndex(i, j, 0), this._face + 1).FaceType == 1)
                                 {
                                     s = this.GetSalesmanName(facePLU2);
                                 }

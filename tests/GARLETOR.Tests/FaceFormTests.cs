@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -27,6 +28,27 @@ namespace GARLETOR.Tests
                 FormData.Field<Button>(f, "okButton").PerformClick();
                 return DialogResult.OK;
             };
+        }
+
+        // Dark pixels in the lower half of a key in the merged view, where the next page's text goes.
+        static int NextPageInk(FaceForm form, int row, int col)
+        {
+            using (Bitmap page = new Bitmap(1400, 1300))
+            {
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    typeof(FaceForm).GetMethod("DrawFace2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { g, null });
+                }
+                int ink = 0;
+                for (int x = col * 189; x < col * 189 + 189; x++)
+                {
+                    for (int y = 4 + row * 171 + 95; y < 4 + row * 171 + 171; y++)
+                    {
+                        ink += page.GetPixel(x, y).R < 128 ? 1 : 0;
+                    }
+                }
+                return ink;
+            }
         }
 
         [Fact]
@@ -61,6 +83,21 @@ namespace GARLETOR.Tests
             Assert.Equal(0, stored.Face.FindByFaceIDFace(2, 0).FaceType);
             Assert.Equal(7, stored.Face.FindByFaceIDFace(8, 0).PLUID);
             Assert.Equal(1, stored.Face.FindByFaceIDFace(8, 0).FaceType);
+
+            // Merged view: page 2 holds the other kind on both keys, and each is named by its own type.
+            using (FaceForm form = new FaceForm())
+            {
+                form.Show();
+                FormData.Field<ComboBox>(form, "faceComboBox").SelectedIndex = 1;
+                ProgramFolder.Answer(Choose(true, 7));
+                ClickKey(form, 0, 1);
+                ProgramFolder.Answer(Choose(false, 1));
+                ClickKey(form, 1, 0);
+                FormData.Field<ComboBox>(form, "faceComboBox").SelectedIndex = 0;
+                FormData.Field<CheckBox>(form, "MagerCheckBox").Checked = true;
+                Assert.True(NextPageInk(form, 0, 1) > 0);
+                Assert.True(NextPageInk(form, 1, 0) > 0);
+            }
         }
 
         [Fact]
