@@ -662,7 +662,7 @@ namespace GARLETOR.App
                             if (num3 != -1)
                             {
                                 string s;
-                                if (this.GetFaceType(k, m, 0) == 1)
+                                if (this.GetFaceType(k, m, 1) == 1)
                                 {
                                     s = this.GetSalesmanName(num3);
                                 }
