@@ -614,6 +614,7 @@ namespace GARLETOR.App
                             {
                                 Pen pen1 = new Pen(Color.Black, 2);
                                 graphics.DrawLine(pen1, new PointF((float)(this.left + 10 +20+ (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head), new PointF((float)(this.left - 10 + this.rectw + (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head));
+                                pen1.Dispose();
                                 string s;
 
                                 if (this.garletorDataSet.Face.FindByFaceIDFace(this.MakeIndex(i, j, 0), this._face + 1).FaceType == 1)
