@@ -1324,7 +1324,7 @@ namespace GARLETOR.App
 
             docToPrint.DocumentName = "PLU";
             // PaperSize is given in hundredths of an inch. RawKind 9 is the Windows code for A4.
-            System.Drawing.Printing.PaperSize size = new System.Drawing.Printing.PaperSize("A4", 800, 600);
+            System.Drawing.Printing.PaperSize size = new System.Drawing.Printing.PaperSize("A4", 827, 1169);
             size.RawKind = 9;
             docToPrint.DefaultPageSettings.PaperSize = size;
             docToPrint.DefaultPageSettings.Landscape = false;
