@@ -154,10 +154,16 @@ namespace GARLETOR.App
                 s = "ADS-48C";
             }
             // The template must exist as Include\PLU\<key>.jpg under the startup folder. Opening
-            // it throws if the file is missing. It is read through a file stream, because Mono's
-            // Bitmap(string) does not take the backslash path.
+            // it throws if the file is missing. It is read into memory, because Mono's
+            // Bitmap(string) does not take the backslash path, and so the file is not held open.
+            // The template it replaces is disposed.
             string filename = System.Windows.Forms.Application.StartupPath + @"\Include\PLU\" + s + ".jpg";
-            this._bitmap = new Bitmap(System.IO.File.OpenRead(filename));
+            Bitmap bitmap = this._bitmap;
+            this._bitmap = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(filename)));
+            if (bitmap != null)
+            {
+                bitmap.Dispose();
+            }
             // The grid values below are in template pixels. The pitch between keys is rectw +
             // marginw, and col2/row2 = 0 means there is no second block. A key with no case here
             // keeps the grid of the layout chosen before it.
