@@ -792,13 +792,14 @@ namespace GARLETOR.App
             this.pluxTableAdapter.Fill(this.garletorDataSet.PLUX);
             this.salesmanTableAdapter.Fill(this.garletorDataSet.Salesman);
 
-            // The stored font is read and then replaced. Until the font button is used, drawing
-            // uses 8 pt in the form's font family.
+            // Drawing uses the stored font, or 8 pt in the form's font family when none is stored.
             this._font = Config.GARLETORSettingsBase["faceFont"] as Font;
             this._idFont = new Font(this.Font.FontFamily, 8);
 
-            this._font =new Font(this.Font.FontFamily,8);
-            this._font = new Font(this.Font.FontFamily, 8);
+            if (this._font == null)
+            {
+                this._font = new Font(this.Font.FontFamily, 8);
+            }
 
             this.layoutComboBox.Items.Clear();
 
