@@ -977,6 +977,7 @@ namespace GARLETOR.App
                 Config.GARLETORSettingsBase["faceFont"] = this._font;
                 this.editPanel.Invalidate();
             }
+            dialog.Dispose();
         }
 
         /// <summary>
@@ -1271,6 +1272,7 @@ namespace GARLETOR.App
                 }
                 
             }
+            dialog.Dispose();
         }
 
         private static void SaveJPGWithCompressionSetting(System.Drawing.Image image, string szFileName, long lCompression)
@@ -1341,6 +1343,7 @@ namespace GARLETOR.App
             DG.WindowState = FormWindowState.Maximized;//设置预览窗口的最大化
             DG.TopMost = true;//设置只能有这一个窗口
             DG.ShowDialog();
+            DG.Dispose();
         }
 
         /// <summary>
@@ -1361,6 +1364,7 @@ namespace GARLETOR.App
                     {
                         e.Cancel = true;
                     }
+                    pdlg.Dispose();
                 }
             }
         }
@@ -1421,6 +1425,7 @@ namespace GARLETOR.App
             Save();
             GARLETOR.App.SaveFormSap DG=new GARLETOR.App.SaveFormSap("faceCheckBox");
             DG.ShowDialog();
+            DG.Dispose();
             LoadData();
         }
 
@@ -1429,6 +1434,7 @@ namespace GARLETOR.App
             Save();
             GARLETOR.App.NetFormSap DG = new GARLETOR.App.NetFormSap("faceCheckBox");
             DG.ShowDialog();
+            DG.Dispose();
             LoadData();
         }
 
@@ -1440,6 +1446,7 @@ namespace GARLETOR.App
             { //重画
                 this.LoadData();
             }
+            Search.Dispose();
         }
     }
 }
