@@ -154,10 +154,16 @@ namespace GARLETOR.App
                 s = "ADS-48C";
             }
             // The template must exist as Include\PLU\<key>.jpg under the startup folder. Opening
-            // it throws if the file is missing. It is read through a file stream, because Mono's
-            // Bitmap(string) does not take the backslash path.
+            // it throws if the file is missing. It is read into memory, because Mono's
+            // Bitmap(string) does not take the backslash path, and so the file is not held open.
+            // The template it replaces is disposed.
             string filename = System.Windows.Forms.Application.StartupPath + @"\Include\PLU\" + s + ".jpg";
-            this._bitmap = new Bitmap(System.IO.File.OpenRead(filename));
+            Bitmap bitmap = this._bitmap;
+            this._bitmap = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(filename)));
+            if (bitmap != null)
+            {
+                bitmap.Dispose();
+            }
             // The grid values below are in template pixels. The pitch between keys is rectw +
             // marginw, and col2/row2 = 0 means there is no second block. A key with no case here
             // keeps the grid of the layout chosen before it.
@@ -250,6 +256,7 @@ namespace GARLETOR.App
                     col2 = 0;
                     row2 = 0;
                     break;
+                case "ADS-49":
                 case "AES-99A":
                     top = 4;
                     left = 0;
@@ -606,16 +613,17 @@ namespace GARLETOR.App
                                 }
                             }
 
-                            // Looks up the same cell index on the next page; the pair is laid out
-                            // in one cell.
+                            // Looks up the same cell index on the next page, whose own type names
+                            // the ID; the pair is laid out in one cell.
                             int facePLU2 = this.GetFacePLU(i, j, 0,this._face+1);
                             if (facePLU2 != -1)
                             {
                                 Pen pen1 = new Pen(Color.Black, 2);
                                 graphics.DrawLine(pen1, new PointF((float)(this.left + 10 +20+ (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head), new PointF((float)(this.left - 10 + this.rectw + (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head));
+                                pen1.Dispose();
                                 string s;
 
-                                if (this.GetFaceType(i, j, 0) == 1)
+                                if (this.garletorDataSet.Face.FindByFaceIDFace(this.MakeIndex(i, j, 0), this._face + 1).FaceType == 1)
                                 {
                                     s = this.GetSalesmanName(facePLU2);
                                 }
@@ -661,7 +669,7 @@ namespace GARLETOR.App
                             if (num3 != -1)
                             {
                                 string s;
-                                if (this.GetFaceType(k, m, 0) == 1)
+                                if (this.GetFaceType(k, m, 1) == 1)
                                 {
                                     s = this.GetSalesmanName(num3);
                                 }
@@ -784,13 +792,14 @@ namespace GARLETOR.App
             this.pluxTableAdapter.Fill(this.garletorDataSet.PLUX);
             this.salesmanTableAdapter.Fill(this.garletorDataSet.Salesman);
 
-            // The stored font is read and then replaced. Until the font button is used, drawing
-            // uses 8 pt in the form's font family.
+            // Drawing uses the stored font, or 8 pt in the form's font family when none is stored.
             this._font = Config.GARLETORSettingsBase["faceFont"] as Font;
             this._idFont = new Font(this.Font.FontFamily, 8);
 
-            this._font =new Font(this.Font.FontFamily,8);
-            this._font = new Font(this.Font.FontFamily, 8);
+            if (this._font == null)
+            {
+                this._font = new Font(this.Font.FontFamily, 8);
+            }
 
             this.layoutComboBox.Items.Clear();
 
@@ -968,6 +977,7 @@ namespace GARLETOR.App
                 Config.GARLETORSettingsBase["faceFont"] = this._font;
                 this.editPanel.Invalidate();
             }
+            dialog.Dispose();
         }
 
         /// <summary>
@@ -1262,6 +1272,7 @@ namespace GARLETOR.App
                 }
                 
             }
+            dialog.Dispose();
         }
 
         private static void SaveJPGWithCompressionSetting(System.Drawing.Image image, string szFileName, long lCompression)
@@ -1322,7 +1333,7 @@ namespace GARLETOR.App
 
             docToPrint.DocumentName = "PLU";
             // PaperSize is given in hundredths of an inch. RawKind 9 is the Windows code for A4.
-            System.Drawing.Printing.PaperSize size = new System.Drawing.Printing.PaperSize("A4", 800, 600);
+            System.Drawing.Printing.PaperSize size = new System.Drawing.Printing.PaperSize("A4", 827, 1169);
             size.RawKind = 9;
             docToPrint.DefaultPageSettings.PaperSize = size;
             docToPrint.DefaultPageSettings.Landscape = false;
@@ -1332,11 +1343,12 @@ namespace GARLETOR.App
             DG.WindowState = FormWindowState.Maximized;//设置预览窗口的最大化
             DG.TopMost = true;//设置只能有这一个窗口
             DG.ShowDialog();
+            DG.Dispose();
         }
 
         /// <summary>
         /// The printer dialog opens only for a real print run, not while the preview is being
-        /// drawn.
+        /// drawn. Cancel in it cancels the print run.
         /// </summary>
         private void docToPrint_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
@@ -1348,7 +1360,11 @@ namespace GARLETOR.App
                     System.Windows.Forms.PrintDialog pdlg = new System.Windows.Forms.PrintDialog();
                     pdlg.ShowHelp = true;
                     pdlg.Document = docToPrint;
-                    pdlg.ShowDialog();
+                    if (pdlg.ShowDialog() != DialogResult.OK)
+                    {
+                        e.Cancel = true;
+                    }
+                    pdlg.Dispose();
                 }
             }
         }
@@ -1409,6 +1425,7 @@ namespace GARLETOR.App
             Save();
             GARLETOR.App.SaveFormSap DG=new GARLETOR.App.SaveFormSap("faceCheckBox");
             DG.ShowDialog();
+            DG.Dispose();
             LoadData();
         }
 
@@ -1417,6 +1434,7 @@ namespace GARLETOR.App
             Save();
             GARLETOR.App.NetFormSap DG = new GARLETOR.App.NetFormSap("faceCheckBox");
             DG.ShowDialog();
+            DG.Dispose();
             LoadData();
         }
 
@@ -1428,6 +1446,7 @@ namespace GARLETOR.App
             { //重画
                 this.LoadData();
             }
+            Search.Dispose();
         }
     }
 }
