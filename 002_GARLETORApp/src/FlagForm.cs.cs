@@ -72,10 +72,10 @@ namespace GARLETOR.App
 
         private void okButton_Click(object sender, EventArgs e)
         {
-            // The casts fail if a list has no selection, since SelectedValue is then null.
-            this.flag1 = (int)flag1ComboBox.SelectedValue;
-            this.flag2 = (int)flag2ComboBox.SelectedValue;
-            this.flag3 = (int)flag3ComboBox.SelectedValue;
+            // A list with no selection has a null SelectedValue and gives -1, the starting value.
+            this.flag1 = (int?)flag1ComboBox.SelectedValue ?? -1;
+            this.flag2 = (int?)flag2ComboBox.SelectedValue ?? -1;
+            this.flag3 = (int?)flag3ComboBox.SelectedValue ?? -1;
         }
 
         private void textBox_TextChanged(object sender, EventArgs e)

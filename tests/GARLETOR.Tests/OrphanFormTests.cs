@@ -172,6 +172,13 @@ namespace GARLETOR.Tests
                 Field<Button>(form, "okButton").PerformClick();
                 Assert.Equal(new[] { 0, 1, 0 }, new[] { form.flag1, form.flag2, form.flag3 });
             }
+            // A fresh form with -1 flags shows no selection: OK keeps -1.
+            using (var form = new FlagForm())
+            {
+                form.Show();
+                Field<Button>(form, "okButton").PerformClick();
+                Assert.Equal(new[] { -1, -1, -1 }, new[] { form.flag1, form.flag2, form.flag3 });
+            }
         }
 
         [Fact]
