@@ -631,7 +631,7 @@ namespace GARLETOR.App
             int ind1 = 0;
             int sourceCode = 0;
             // Reads the letters as a base-26 number with A = 0, e.g. "BB" = 1 * 26 + 1 = 27.
-            while (ca[ind1] >= 'A' && ca[ind1] <= 'Z')
+            while (ind1 < ca.Length && ca[ind1] >= 'A' && ca[ind1] <= 'Z')
             {
                 sourceCode = sourceCode * 26 + (ca[ind1] - 'A');
                 ind1 += 1;

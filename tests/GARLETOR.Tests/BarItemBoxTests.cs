@@ -40,6 +40,9 @@ namespace GARLETOR.Tests
                 Assert.False(bad.StringIn(ref text));
                 Assert.Equal(">no end", text);
                 Assert.Equal("A000", bad.StringOut());
+                string letters = "ABC";
+                Assert.False(bad.StringIn(ref letters));
+                Assert.Equal("ABC", letters);
             }
         }
     }
