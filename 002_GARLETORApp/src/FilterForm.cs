@@ -139,10 +139,11 @@ namespace GARLETOR.App
                 {
                     try
                     {
-                        // Parses and prints with the current culture. Text that fails to parse
+                        // Parses with the current culture and prints with the invariant one, since
+                        // the expression reads '.' as the decimal point. Text that fails to parse
                         // gives "TRUE".
                         decimal n = decimal.Parse(Value);
-                        return string.Format("[{0}] {1} {2}", ColumnName, Cond, n.ToString());
+                        return string.Format("[{0}] {1} {2}", ColumnName, Cond, n.ToString(System.Globalization.CultureInfo.InvariantCulture));
                     }
                     catch
                     {

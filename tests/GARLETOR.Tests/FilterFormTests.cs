@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using GARLETOR.App;
 using Xunit;
@@ -28,7 +30,17 @@ namespace GARLETOR.Tests
                 Assert.Equal("TRUE", Filter(f, 0, ">=", "twelve"));
                 Assert.Equal("[Name] LIKE '%O''Neil%'", Filter(f, 1, GARLETOR.App.Properties.Resources.strLike, "O'Neil"));
                 Assert.Equal("[Name] = 'ab'", Filter(f, 1, "=", "ab"));
-                Assert.Equal("[Price] < " + 2.5m.ToString(), Filter(f, 2, "<", 2.5m.ToString()));
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    // Typed with the comma of the culture, written with the point the expression reads.
+                    Assert.Equal("[Price] < 2.5", Filter(f, 2, "<", "2,5"));
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
                 Assert.Equal("[Valid] = FALSE ", Filter(f, 3, "FALSE", "ignored"));
             }
         }
