@@ -116,6 +116,9 @@ namespace GARLETOR.App
                     if (Cond == Resources.strLike)
                     {
                         // Column Name with value ab gives [Name] LIKE '%ab%', a substring match.
+                        // Wildcards and brackets are wrapped in brackets to match themselves, so
+                        // 50% gives '%50[%]%'.
+                        quoted = System.Text.RegularExpressions.Regex.Replace(quoted, @"[\[\]*%]", "[$0]");
                         return string.Format("[{0}] LIKE '%{1}%'", ColumnName, quoted);
                     }
                     else
