@@ -493,9 +493,9 @@ namespace GARLETOR.App
             GARLETORDataSet.BarcodeRow r = GetCurrentRow();
             if (r != null && (Config.right != Config.Right.User || r.BarID >= Settings.Default.minUserLabelID))
             {
-                // Removing the grid row deletes the bound DataRow, and Update then sends that
-                // delete to the database.
-                barcodeDataGridView.Rows.Remove(barcodeDataGridView.CurrentRow);
+                // Removing the current item deletes the bound DataRow (Mono's grid Rows.Remove
+                // leaves it in the table), and Update then sends that delete to the database.
+                barcodeBindingSource.RemoveCurrent();
                 try
                 {
                     barcodeTableAdapter.Update(garleTorDataSet.Barcode);

@@ -94,6 +94,18 @@ namespace GARLETOR.Tests
             Assert.Single(data.Barcode.Select("BarID = 13"));
             Assert.Empty(data.Barcode.Select("BarID = 5"));
             Assert.Equal("EAN-13 weight", data.Barcode.Select("BarID = 1")[0]["Name"]);
+
+            // Delete removes the user's row 13 from the database.
+            using (BarcodeForm form = new BarcodeForm())
+            {
+                form.Show();
+                formats = ((BindingNavigator)form.Controls.Find("barcodeBindingNavigator", true)[0]).BindingSource;
+                formats.Position = formats.Find("BarID", 13);
+                FormData.Click(form, "bindingNavigatorDeleteItem");
+            }
+            data = new GARLETORDataSet();
+            new BarcodeTableAdapter().Fill(data.Barcode);
+            Assert.Empty(data.Barcode.Select("BarID = 13"));
         }
     }
 }
