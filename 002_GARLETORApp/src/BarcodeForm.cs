@@ -491,7 +491,7 @@ namespace GARLETOR.App
         private void DeleteCurrent()
         {
             GARLETORDataSet.BarcodeRow r = GetCurrentRow();
-            if (r != null && (Config.right != Config.Right.User || r.BarID >= Settings.Default.minUserLabelID))
+            if (r != null && (Config.right != Config.Right.User || r.BarID >= Settings.Default.minUserBarcodeID))
             {
                 // Removing the current item deletes the bound DataRow (Mono's grid Rows.Remove
                 // leaves it in the table), and Update then sends that delete to the database.

@@ -95,17 +95,22 @@ namespace GARLETOR.Tests
             Assert.Empty(data.Barcode.Select("BarID = 5"));
             Assert.Equal("EAN-13 weight", data.Barcode.Select("BarID = 1")[0]["Name"]);
 
-            // Delete removes the user's row 13 from the database.
+            // Delete removes the user's row 13 from the database and keeps row 1, which lies below
+            // the user limit for barcodes, also when the limit for labels is lower.
+            ((System.Configuration.SettingsBase)typeof(BarcodeForm).Assembly.GetType("GARLETOR.App.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null))["minUserLabelID"] = 1;
             using (BarcodeForm form = new BarcodeForm())
             {
                 form.Show();
                 formats = ((BindingNavigator)form.Controls.Find("barcodeBindingNavigator", true)[0]).BindingSource;
+                FormData.Click(form, "bindingNavigatorDeleteItem");
                 formats.Position = formats.Find("BarID", 13);
                 FormData.Click(form, "bindingNavigatorDeleteItem");
             }
             data = new GARLETORDataSet();
             new BarcodeTableAdapter().Fill(data.Barcode);
             Assert.Empty(data.Barcode.Select("BarID = 13"));
+            Assert.Single(data.Barcode.Select("BarID = 1"));
         }
     }
 }
