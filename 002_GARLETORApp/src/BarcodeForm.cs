@@ -441,8 +441,10 @@ namespace GARLETOR.App
                     barcodeTableAdapter.Update(garleTorDataSet.Barcode);
                     DataSet_Changed = true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, Resources.msgFail + Environment.NewLine + Environment.NewLine + ex.Message,
+                        Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -501,8 +503,10 @@ namespace GARLETOR.App
                     barcodeTableAdapter.Update(garleTorDataSet.Barcode);
                     DataSet_Changed = true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, Resources.msgFail + Environment.NewLine + Environment.NewLine + ex.Message,
+                        Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

@@ -111,6 +111,21 @@ namespace GARLETOR.Tests
             new BarcodeTableAdapter().Fill(data.Barcode);
             Assert.Empty(data.Barcode.Select("BarID = 13"));
             Assert.Single(data.Barcode.Select("BarID = 1"));
+
+            // With the data file gone, the failed delete of row 12 and the failed save on closing
+            // are each shown.
+            int shown = 0;
+            using (BarcodeForm form = new BarcodeForm())
+            {
+                form.Show();
+                formats = ((BindingNavigator)form.Controls.Find("barcodeBindingNavigator", true)[0]).BindingSource;
+                formats.Position = formats.Find("BarID", 12);
+                System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, "GARLETOR.mdb"));
+                ProgramFolder.Answer(f => { shown++; return DialogResult.OK; }, f => { shown++; return DialogResult.OK; });
+                FormData.Click(form, "bindingNavigatorDeleteItem");
+                form.Close();
+            }
+            Assert.Equal(2, shown);
         }
     }
 }
