@@ -149,13 +149,15 @@ namespace GARLETOR.App
                 }
                 try
                 {
-                    // Changes go to the database at once. Failures are swallowed, so
-                    // DataSet_Changed stays false when Update throws.
+                    // Changes go to the database at once. A failure is shown, and DataSet_Changed
+                    // stays false when Update throws.
                     barcodeTableAdapter.Update(garleTorDataSet.Barcode);
                     DataSet_Changed = true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, Resources.msgFail + Environment.NewLine + Environment.NewLine + ex.Message,
+                        Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -184,8 +186,10 @@ namespace GARLETOR.App
                         barcodeTableAdapter.Update(garleTorDataSet.Barcode);
                         DataSet_Changed = true;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(this, Resources.msgFail + Environment.NewLine + Environment.NewLine + ex.Message,
+                            Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
