@@ -526,6 +526,7 @@ namespace GARLETOR.App
             Save();
             SaveFormSap SaveF = new SaveFormSap("barcodeCheckBox");
             SaveF.ShowDialog();
+            SaveF.Dispose();
             LoadData();
         }
 
@@ -537,6 +538,7 @@ namespace GARLETOR.App
             Save();
             NetFormSap NetF = new NetFormSap("barcodeCheckBox");
             NetF.ShowDialog();
+            NetF.Dispose();
             LoadData();
         }
         #endregion
@@ -561,6 +563,7 @@ namespace GARLETOR.App
                 // The data is reloaded only when the dialog returns OK.
                 LoadData();
             }
+            Data.Dispose();
         }
 
     }
