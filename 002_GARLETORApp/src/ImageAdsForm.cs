@@ -1194,13 +1194,18 @@ namespace GARLETOR.App
         private void subPanel_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             GARLETORDataSet.ADImageRow rw = GetCurrentRow();
+            string realPath = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
+            // A slot with no imported picture has nothing to crop, so the double-click does nothing.
+            if (rw == null || !File.Exists(realPath + rw["FileName"].ToString()))
+            {
+                return;
+            }
             // Double-clicking switches edit mode on or off. The cropped "C" file is rewritten on
             // every switch, using the frame as it stands now.
             rw.Edit = !rw.Edit;
             rw.EndEdit();
             subPanel.Invalidate();
 
-            string realPath = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
             string realName = rw["FileName"].ToString();
 
             // 480x272 is the starting output size. It is replaced by 800x480 when radioButton2 is

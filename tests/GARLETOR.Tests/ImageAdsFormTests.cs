@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GARLETOR.App;
 using Xunit;
@@ -60,6 +61,11 @@ namespace GARLETOR.Tests
                     return DialogResult.OK;
                 });
                 FormData.Click(form, "bindingNavigatorAddNewItem");
+
+                // A double-click on the panel of a slot with no picture does nothing.
+                FormData.Field<BindingSource>(form, "AdimageBindingSource").Position = 0;
+                typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(FormData.Field<Control>(form, "subPanel"), new object[] { new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0) });
             }
             string folder = Path.Combine(Application.StartupPath, "SDLE02");
             string name = Path.GetFileName(Directory.GetFiles(folder, "*.bmp").Single(f => f.Length == folder.Length + 37));
