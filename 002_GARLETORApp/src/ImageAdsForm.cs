@@ -996,6 +996,8 @@ namespace GARLETOR.App
                 Rectangle shape = new Rectangle(x, y, width, height);
                 graphics.DrawImage(image, new Rectangle(0, 0, sw, sh), shape, GraphicsUnit.Pixel);
                 g.DrawImage(image2, 0, 0);
+                graphics.Dispose();
+                image2.Dispose();
             }
             else
             {
@@ -1018,8 +1020,13 @@ namespace GARLETOR.App
                 rcRightBottom = new Rectangle(rcCur.Right, rcCur.Bottom, 5, 5);
                 // The whole panel is greyed, then the area inside the frame is drawn again from
                 // the unshaded bitmap, so only the outside looks dimmed.
-                g.FillRectangle(new SolidBrush(Color.FromArgb(125, Color.Gray)), 0, 0, subPanel.Width, subPanel.Height);
+                using (SolidBrush shade = new SolidBrush(Color.FromArgb(125, Color.Gray)))
+                {
+                    g.FillRectangle(shade, 0, 0, subPanel.Width, subPanel.Height);
+                }
                 g.DrawImage(image2, rcCur, rcCur, GraphicsUnit.Pixel);
+                graphics.Dispose();
+                image2.Dispose();
                 g.FillRectangle(Brushes.Red, rcLeftTop);
                 g.FillRectangle(Brushes.Red, rcLeftBottom);
                 g.FillRectangle(Brushes.Red, rcRightTop);
@@ -1032,6 +1039,7 @@ namespace GARLETOR.App
                 }
                 g.ResetTransform();
             }
+            image.Dispose();
         }
 
         private Rectangle rcCur;
