@@ -1078,6 +1078,12 @@ namespace GARLETOR.App
             {
                 return;
             }
+            // A press outside the frame and its handles grabs nothing, so no drag starts.
+            if (!rcCur.Contains(e.X, e.Y) && !rcLeftTop.Contains(e.X, e.Y) && !rcRightBottom.Contains(e.X, e.Y)
+                && !rcLeftBottom.Contains(e.X, e.Y) && !rcRightTop.Contains(e.X, e.Y))
+            {
+                return;
+            }
 
 
             if (rcLeftTop.Contains(e.X, e.Y))
