@@ -149,13 +149,15 @@ namespace GARLETOR.App
                 }
                 try
                 {
-                    // Changes go to the database at once. Failures are swallowed, so
-                    // DataSet_Changed stays false when Update throws.
+                    // Changes go to the database at once. A failure is shown, and DataSet_Changed
+                    // stays false when Update throws.
                     barcodeTableAdapter.Update(garleTorDataSet.Barcode);
                     DataSet_Changed = true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, Resources.msgFail + Environment.NewLine + Environment.NewLine + ex.Message,
+                        Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -184,8 +186,10 @@ namespace GARLETOR.App
                         barcodeTableAdapter.Update(garleTorDataSet.Barcode);
                         DataSet_Changed = true;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(this, Resources.msgFail + Environment.NewLine + Environment.NewLine + ex.Message,
+                            Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -441,8 +445,10 @@ namespace GARLETOR.App
                     barcodeTableAdapter.Update(garleTorDataSet.Barcode);
                     DataSet_Changed = true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, Resources.msgFail + Environment.NewLine + Environment.NewLine + ex.Message,
+                        Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -491,18 +497,20 @@ namespace GARLETOR.App
         private void DeleteCurrent()
         {
             GARLETORDataSet.BarcodeRow r = GetCurrentRow();
-            if (r != null && (Config.right != Config.Right.User || r.BarID >= Settings.Default.minUserLabelID))
+            if (r != null && (Config.right != Config.Right.User || r.BarID >= Settings.Default.minUserBarcodeID))
             {
-                // Removing the grid row deletes the bound DataRow, and Update then sends that
-                // delete to the database.
-                barcodeDataGridView.Rows.Remove(barcodeDataGridView.CurrentRow);
+                // Removing the current item deletes the bound DataRow (Mono's grid Rows.Remove
+                // leaves it in the table), and Update then sends that delete to the database.
+                barcodeBindingSource.RemoveCurrent();
                 try
                 {
                     barcodeTableAdapter.Update(garleTorDataSet.Barcode);
                     DataSet_Changed = true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, Resources.msgFail + Environment.NewLine + Environment.NewLine + ex.Message,
+                        Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -518,6 +526,7 @@ namespace GARLETOR.App
             Save();
             SaveFormSap SaveF = new SaveFormSap("barcodeCheckBox");
             SaveF.ShowDialog();
+            SaveF.Dispose();
             LoadData();
         }
 
@@ -529,6 +538,7 @@ namespace GARLETOR.App
             Save();
             NetFormSap NetF = new NetFormSap("barcodeCheckBox");
             NetF.ShowDialog();
+            NetF.Dispose();
             LoadData();
         }
         #endregion
@@ -553,6 +563,7 @@ namespace GARLETOR.App
                 // The data is reloaded only when the dialog returns OK.
                 LoadData();
             }
+            Data.Dispose();
         }
 
     }

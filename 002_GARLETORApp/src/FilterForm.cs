@@ -116,6 +116,9 @@ namespace GARLETOR.App
                     if (Cond == Resources.strLike)
                     {
                         // Column Name with value ab gives [Name] LIKE '%ab%', a substring match.
+                        // Wildcards and brackets are wrapped in brackets to match themselves, so
+                        // 50% gives '%50[%]%'.
+                        quoted = System.Text.RegularExpressions.Regex.Replace(quoted, @"[\[\]*%]", "[$0]");
                         return string.Format("[{0}] LIKE '%{1}%'", ColumnName, quoted);
                     }
                     else
@@ -139,10 +142,11 @@ namespace GARLETOR.App
                 {
                     try
                     {
-                        // Parses and prints with the current culture. Text that fails to parse
+                        // Parses with the current culture and prints with the invariant one, since
+                        // the expression reads '.' as the decimal point. Text that fails to parse
                         // gives "TRUE".
                         decimal n = decimal.Parse(Value);
-                        return string.Format("[{0}] {1} {2}", ColumnName, Cond, n.ToString());
+                        return string.Format("[{0}] {1} {2}", ColumnName, Cond, n.ToString(System.Globalization.CultureInfo.InvariantCulture));
                     }
                     catch
                     {

@@ -996,6 +996,8 @@ namespace GARLETOR.App
                 Rectangle shape = new Rectangle(x, y, width, height);
                 graphics.DrawImage(image, new Rectangle(0, 0, sw, sh), shape, GraphicsUnit.Pixel);
                 g.DrawImage(image2, 0, 0);
+                graphics.Dispose();
+                image2.Dispose();
             }
             else
             {
@@ -1018,8 +1020,13 @@ namespace GARLETOR.App
                 rcRightBottom = new Rectangle(rcCur.Right, rcCur.Bottom, 5, 5);
                 // The whole panel is greyed, then the area inside the frame is drawn again from
                 // the unshaded bitmap, so only the outside looks dimmed.
-                g.FillRectangle(new SolidBrush(Color.FromArgb(125, Color.Gray)), 0, 0, subPanel.Width, subPanel.Height);
+                using (SolidBrush shade = new SolidBrush(Color.FromArgb(125, Color.Gray)))
+                {
+                    g.FillRectangle(shade, 0, 0, subPanel.Width, subPanel.Height);
+                }
                 g.DrawImage(image2, rcCur, rcCur, GraphicsUnit.Pixel);
+                graphics.Dispose();
+                image2.Dispose();
                 g.FillRectangle(Brushes.Red, rcLeftTop);
                 g.FillRectangle(Brushes.Red, rcLeftBottom);
                 g.FillRectangle(Brushes.Red, rcRightTop);
@@ -1032,6 +1039,7 @@ namespace GARLETOR.App
                 }
                 g.ResetTransform();
             }
+            image.Dispose();
         }
 
         private Rectangle rcCur;
@@ -1067,6 +1075,12 @@ namespace GARLETOR.App
             string realPath = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
             string realName = rw["FileName"].ToString();
             if (rw == null || !File.Exists(realPath + realName))
+            {
+                return;
+            }
+            // A press outside the frame and its handles grabs nothing, so no drag starts.
+            if (!rcCur.Contains(e.X, e.Y) && !rcLeftTop.Contains(e.X, e.Y) && !rcRightBottom.Contains(e.X, e.Y)
+                && !rcLeftBottom.Contains(e.X, e.Y) && !rcRightTop.Contains(e.X, e.Y))
             {
                 return;
             }
@@ -1194,13 +1208,18 @@ namespace GARLETOR.App
         private void subPanel_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             GARLETORDataSet.ADImageRow rw = GetCurrentRow();
+            string realPath = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
+            // A slot with no imported picture has nothing to crop, so the double-click does nothing.
+            if (rw == null || !File.Exists(realPath + rw["FileName"].ToString()))
+            {
+                return;
+            }
             // Double-clicking switches edit mode on or off. The cropped "C" file is rewritten on
             // every switch, using the frame as it stands now.
             rw.Edit = !rw.Edit;
             rw.EndEdit();
             subPanel.Invalidate();
 
-            string realPath = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
             string realName = rw["FileName"].ToString();
 
             // 480x272 is the starting output size. It is replaced by 800x480 when radioButton2 is
