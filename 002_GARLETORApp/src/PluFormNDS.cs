@@ -50,13 +50,13 @@ namespace GARLETOR.App
             }
         }
         /// <summary>
-        /// When every grid row is selected, everything is deleted through queries on the database
-        /// rather than row by row. The form is then reloaded from scratch.
+        /// When every grid row is selected and no filter hides rows, everything is deleted through
+        /// queries on the database rather than row by row. The form is then reloaded from scratch.
         /// </summary>
         private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
         {
             System.Data.DataRowView row;
-            if (pLUDataGridView.SelectedRows.Count == pLUDataGridView.Rows.Count)
+            if (pLUDataGridView.SelectedRows.Count == pLUDataGridView.Rows.Count && string.IsNullOrEmpty(pLUBindingSource.Filter))
             {
                 Validate();
                 pLUBindingSource.EndEdit();
@@ -86,8 +86,9 @@ namespace GARLETOR.App
             else
             {
 
-                // With a partial selection, rows are marked deleted and then written. PLU and PLUX
-                // are updated separately, so one can fail while the other succeeds.
+                // With a partial selection, or under a filter (the User right always has one), rows
+                // are marked deleted and then written. PLU and PLUX are updated separately, so one
+                // can fail while the other succeeds.
                 foreach (DataGridViewRow item in pLUDataGridView.SelectedRows)
                 {
                     row = item.DataBoundItem as DataRowView;

@@ -159,6 +159,11 @@ namespace GARLETOR.Tests
                 Assert.Equal(150, row.PLUID);
                 row.PLUID = 160;
                 Assert.Equal(160, row.PLUID);
+
+                // Deleting every row shown keeps the hidden PLU 5.
+                FormData.Field<DataGridView>(form, "pLUDataGridView").SelectAll();
+                FormData.Click(form, "bindingNavigatorDeleteItem");
+                Assert.Equal(new[] { 5 }, Array.ConvertAll(FormData.Stored().PLU.Select(), r => (int)r["PLUID"]));
             }
         }
 
