@@ -674,8 +674,9 @@ namespace GARLETOR.App
                 }
             }
             strValid += ")";
-            // Pending edits are committed and the tables cleared before the update queries run on
-            // the database, because the form reloads afterwards.
+            // Pending edits are saved and the tables cleared before the update queries run on the
+            // database, because the form reloads afterwards.
+            Save();
             Validate();
             pLUBindingSource.EndEdit();
 

@@ -92,6 +92,8 @@ namespace GARLETOR.Tests
                 plu.Position = plu.Find("PLUID", 151);
                 FormData.Click(form, "SalceToolStripButton");
                 FormData.Field<NumericUpDown>(form, "priceNumericUpDown").Value = 12.5m;
+                // The valid toggle reloads the form; the price must not be lost.
+                FormData.Click(form, "validToolStripButton");
                 form.Close();
             }
             GARLETORDataSet stored = FormData.Stored();
