@@ -993,7 +993,11 @@ namespace GARLETOR.App
                 text = text + " and Remark =" + text5 + "";
 			}
 
-			// This replaces any filter, including the PLUID lower bound set for users.
+			// This replaces any filter, so the PLUID lower bound for users is added again.
+			if (Config.right == Config.Right.User)
+			{
+				text = text + " and PLUID >= " + System.Convert.ToInt32(Config.GARLETORSettingsBase["minUserPLUID"]);
+			}
 			this.pLUBindingSource.Filter = text;
 		}
 

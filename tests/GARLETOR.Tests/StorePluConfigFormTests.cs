@@ -36,6 +36,11 @@ namespace GARLETOR.Tests
 
                 ProgramFolder.Click(form, "button2");
                 Assert.Equal("", FormData.Field<TextBox>(form, "tbpluname").Text + FormData.Field<TextBox>(form, "tbindex").Text);
+
+                // A user's search keeps PLUs below minUserPLUID (100) hidden.
+                Config.right = Config.Right.User;
+                ProgramFolder.Click(form, "button1");
+                Assert.Equal(0, plu.Count);
             }
         }
 
