@@ -306,7 +306,8 @@ namespace GARLETOR.App
 
         /// <summary>
         /// Builds a PLUX row for the given PLUID with every day flag false, every number 0 and
-        /// Text21 to Text40 empty, so no column is left null when the row is saved.
+        /// Text21 to Text40 empty, so no column is left null when the row is saved. Under the User
+        /// right, no row is added below minUserPLUID.
         /// </summary>
         private void PLUXAddNewRow(int pluID)
         {
@@ -355,7 +356,7 @@ namespace GARLETOR.App
             newRow.Text39 = "";
             newRow.Text40 = "";
             //20150612
-            if (newRow.PLUID >= Convert.ToInt32(GARLETOR.App.Config.GARLETORSettingsBase["minUserPLUID"]))
+            if (newRow.PLUID >= Convert.ToInt32(GARLETOR.App.Config.GARLETORSettingsBase["minUserPLUID"]) || GARLETOR.App.Config.right != GARLETOR.App.Config.Right.User)
             {
                 garletorDataSet.PLUX.Rows.Add(newRow);
             }

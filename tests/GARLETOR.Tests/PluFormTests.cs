@@ -183,6 +183,9 @@ namespace GARLETOR.Tests
             {
                 form.Show();
                 Application.DoEvents();
+                // PLU 1, below minUserPLUID, gets its PLUX row for the Administrator.
+                GARLETORDataSet.PLUXDataTable plux = FormData.Field<GARLETORDataSet>(form, "garletorDataSet").PLUX;
+                Assert.NotNull(plux.Rows.Find(1));
                 DataGridView grid = FormData.Field<DataGridView>(form, "pLUDataGridView");
                 grid.ClearSelection();
                 grid.Rows[1].Selected = true;
