@@ -784,7 +784,7 @@ namespace GARLETOR.App
                     // added, so each PLUID keeps one PLUX row. The PLUX position then moves to
                     // that row.
                     int row = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
-                    if (row >= 0) garletorDataSet.PLUX[row].Delete();
+                    if (row >= 0) ((DataRowView)pluxBindingSource[row]).Row.Delete();
                     // The new row is ended itself: Mono's BindingSource does not make it current.
                     newRow.EndEdit();
                     PLUXAddNewRow((int)newRow.Row.ItemArray[0]);

@@ -179,6 +179,11 @@ namespace GARLETOR.Tests
         {
             FormData.Use("SDLE02", Config.Right.Admin);
             FormData.AddPLUs(1, 2, 3);
+            // PLUX rows left over from deleted PLUs 4 and 5.
+            GARLETORDataSet leftover = new GARLETORDataSet();
+            leftover.PLUX.Rows.Add(4);
+            leftover.PLUX.Rows.Add(5);
+            new PLUXTableAdapter().Update(leftover.PLUX);
             using (PluFormNDS form = new PluFormNDS())
             {
                 form.Show();
@@ -191,6 +196,11 @@ namespace GARLETOR.Tests
                 grid.Rows[1].Selected = true;
                 FormData.Click(form, "bindingNavigatorDeleteItem");
                 Assert.Equal(new[] { 1, 3 }, Array.ConvertAll(FormData.Stored().PLU.Select(), r => (int)r["PLUID"]));
+
+                // Adding PLUs 4 and 5 replaces their leftover PLUX rows and keeps the others.
+                FormData.Click(form, "bindingNavigatorAddNewItem");
+                FormData.Click(form, "bindingNavigatorAddNewItem");
+                Assert.Equal(new[] { 1, 2, 3, 4, 5 }, Array.ConvertAll(plux.Select("", "PLUID"), r => (int)r["PLUID"]));
 
                 grid.SelectAll();
                 FormData.Click(form, "bindingNavigatorDeleteItem");
