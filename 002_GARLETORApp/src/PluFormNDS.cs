@@ -164,11 +164,12 @@ namespace GARLETOR.App
         }
         private void bindingNavigatorGoto_Click(object sender, EventArgs e)
         {
-            // Find compares against the PLUID column. Text that matches no row leaves the position
-            // unchanged.
-            if (bindingNavigatorID.Text.Length != 0)
+            // Find compares against the PLUID column. Text that is not a number or matches no row
+            // leaves the position unchanged.
+            int id;
+            if (int.TryParse(bindingNavigatorID.Text, out id))
             {
-                int pos = pLUBindingSource.Find(@"PLUID", bindingNavigatorID.Text);
+                int pos = pLUBindingSource.Find(@"PLUID", id);
                 if (pos != -1)
                 { 
                     pLUBindingSource.Position = pos;

@@ -90,6 +90,10 @@ namespace GARLETOR.Tests
 
                 BindingSource plu = FormData.Field<BindingSource>(form, "pLUBindingSource");
                 plu.Position = plu.Find("PLUID", 151);
+                // Go to with text that is not a number leaves the position unchanged.
+                FormData.Field<ToolStripTextBox>(form, "bindingNavigatorID").Text = "15x";
+                FormData.Click(form, "bindingNavigatorGoto");
+                Assert.Equal(plu.Find("PLUID", 151), plu.Position);
                 FormData.Click(form, "SalceToolStripButton");
                 FormData.Field<NumericUpDown>(form, "priceNumericUpDown").Value = 12.5m;
                 // The valid toggle reloads the form; the price must not be lost.
