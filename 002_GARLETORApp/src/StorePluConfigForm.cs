@@ -756,11 +756,12 @@ namespace GARLETOR.App
 
 		private void bindingNavigatorGoto_Click(object sender, System.EventArgs e)
 		{
-			if (this.bindingNavigatorID.Text.Length != 0)
+			int id;
+			if (int.TryParse(this.bindingNavigatorID.Text, out id))
 			{
 				// Find returns -1 when no PLUID matches, and the current position is then left as
-				// it is.
-				int num = this.pLUBindingSource.Find("PLUID", this.bindingNavigatorID.Text);
+				// it is, as it is for text that is not a number.
+				int num = this.pLUBindingSource.Find("PLUID", id);
 				if (num != -1)
 				{
 					this.pLUBindingSource.Position = num;

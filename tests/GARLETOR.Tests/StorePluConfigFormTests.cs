@@ -23,6 +23,11 @@ namespace GARLETOR.Tests
                 form.Show();
                 BindingSource plu = FormData.Field<BindingSource>(form, "pLUBindingSource");
                 Assert.Equal(3, plu.Count);
+                // Go to with text that is not a number leaves the position unchanged.
+                plu.Position = 1;
+                FormData.Field<ToolStripTextBox>(form, "bindingNavigatorID").Text = "1x";
+                FormData.Click(form, "bindingNavigatorGoto");
+                Assert.Equal(1, plu.Position);
                 FormData.Field<TextBox>(form, "tbpluname").Text = "PLU 1";
                 ProgramFolder.Click(form, "button1");
                 Assert.Equal(2, plu.Count);
