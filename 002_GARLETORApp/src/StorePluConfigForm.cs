@@ -863,6 +863,8 @@ namespace GARLETOR.App
 					System.Windows.Forms.MessageBox.Show(this, Properties.Resources.msgFail + System.Environment.NewLine + System.Environment.NewLine + ex2.Message, Properties.Resources.strTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				}
 			}
+			// Edits made after the batch are saved per row again.
+			this.garletorDataSet.PLU.PLURowChanged += new GARLETORDataSet.PLURowChangeEventHandler(this.PLU_PLURowChanged);
 		}
 
 		private void PluForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
