@@ -937,7 +937,12 @@ namespace GARLETOR.App
 				text = "Unit price of the inventory weighted average method \"namely {total storage amount / storage number = inventory weighted average vindicated latent machine price}, confirm [cover before the PLU price set]\"";
 				break;
 			}
-			if (new AskMessageForm(text).ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			System.Windows.Forms.DialogResult dialogResult;
+			using (AskMessageForm askMessageForm = new AskMessageForm(text))
+			{
+				dialogResult = askMessageForm.ShowDialog();
+			}
+			if (dialogResult == System.Windows.Forms.DialogResult.OK)
 			{
 				// The cost view is cleared and refilled each time, so costs come from current
 				// receipt data.
