@@ -723,6 +723,7 @@ namespace GARLETOR.App
             LoadData();
             from.Focus();
             from.TopMost = false;
+            from.Dispose();
         }
 
         private void tSBUSB_Click(object sender, EventArgs e)
@@ -730,6 +731,7 @@ namespace GARLETOR.App
             Save();
             SaveFormSap form = new SaveFormSap("pLUCheckBox");
             form.ShowDialog();
+            form.Dispose();
             LoadData();
         }
         private void tSBInternet_Click(object sender, EventArgs e)
@@ -737,6 +739,7 @@ namespace GARLETOR.App
             Save();
             NetFormSap net = new NetFormSap("pLUCheckBox");
             net.ShowDialog();
+            net.Dispose();
             LoadData();
         }
 
@@ -817,6 +820,7 @@ namespace GARLETOR.App
             {
                 LoadData();
             }
+            form.Dispose();
         }
 
         private void nameLabel_Click(object sender, EventArgs e)
