@@ -387,17 +387,18 @@ namespace GARLETOR.App
 
                     foreach (GARLETORDataSet.PLURow parent in garletorDataSet.PLU)
                     {
-                        // A PLUX row already stored for this PLUID means nothing needs adding.
-                        // Rows added only in memory are not counted by this query.
-                        if (pluxTableAdapter.ScalarQueryPluID(parent.PLUID) > 0)
+                        // A PLUX row already stored for this PLUID, or added only in memory (which
+                        // this query does not count), means nothing needs adding.
+                        if (pluxTableAdapter.ScalarQueryPluID(parent.PLUID) > 0 || garletorDataSet.PLUX.Rows.Find(parent.PLUID) != null)
                             continue;
                         PLUXAddNewRow(parent.PLUID);
                     }
 
                 }
             }
-            catch
+            catch (Exception x)
             {
+                MessageBox.Show(this, Properties.Resources.msgFail + Environment.NewLine + Environment.NewLine + x.Message, Properties.Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             
             try
