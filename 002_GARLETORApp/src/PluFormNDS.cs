@@ -367,7 +367,7 @@ namespace GARLETOR.App
         public void Save()
         {
             // Row-changed checks are detached first so the rows added and committed during saving
-            // are not rejected by the PLUID range checks.
+            // are not rejected by the PLUID range checks. They are attached again at the end.
             garletorDataSet.PLU.PLURowChanged -= PLU_PLURowChanged;
             garletorDataSet.PLUX.PLUXRowChanged -= PLU_PLUXRowChanged;
             
@@ -429,6 +429,8 @@ namespace GARLETOR.App
                     MessageBox.Show(this, Properties.Resources.msgFail + Environment.NewLine + Environment.NewLine + x.Message, Properties.Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+            garletorDataSet.PLU.PLURowChanged += PLU_PLURowChanged;
+            garletorDataSet.PLUX.PLUXRowChanged += PLU_PLUXRowChanged;
         }
        
         private void PluForm_FormClosing(object sender, FormClosingEventArgs e)

@@ -160,6 +160,8 @@ namespace GARLETOR.Tests
                 BindingSource plu = FormData.Field<BindingSource>(form, "pLUBindingSource");
                 Assert.Equal(1, plu.Count);
 
+                // The main window's PLUs button saves the open form; the checks hold after that.
+                form.Save();
                 GARLETORDataSet.PLURow row = FormData.Field<GARLETORDataSet>(form, "garletorDataSet").PLU.FindByPLUID(150);
                 row.PLUID = 7;
                 Assert.Equal(150, row.PLUID);
