@@ -814,10 +814,12 @@ namespace GARLETOR.App
         }
 
         /// <summary>
-        /// The data is reloaded only when the dialog returns OK.
+        /// The edits are saved first, into the file they were made in. The data is reloaded only
+        /// when the dialog returns OK.
         /// </summary>
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
+            Save();
             DataChange form = new DataChange();
             if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {

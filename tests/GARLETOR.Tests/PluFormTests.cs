@@ -137,6 +137,9 @@ namespace GARLETOR.Tests
                 grid.BeginEdit(true);
                 ((ComboBox)grid.EditingControl).SelectedIndex = 1;
                 Assert.Equal("Vegetables", grid.EditingControl.Text);
+                // Switching the data file keeps the edits, in the file they were made in.
+                ProgramFolder.Answer(f => DialogResult.OK);
+                FormData.Click(form, "toolStripButton3");
                 form.Save();
             }
             Assert.Equal(2, FormData.Stored().PLU.FindByPLUID(150)["ClassID"]);
