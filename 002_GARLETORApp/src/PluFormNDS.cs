@@ -50,13 +50,13 @@ namespace GARLETOR.App
             }
         }
         /// <summary>
-        /// When every grid row is selected, everything is deleted through queries on the database
-        /// rather than row by row. The form is then reloaded from scratch.
+        /// When every grid row is selected and no filter hides rows, everything is deleted through
+        /// queries on the database rather than row by row. The form is then reloaded from scratch.
         /// </summary>
         private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
         {
             System.Data.DataRowView row;
-            if (pLUDataGridView.SelectedRows.Count == pLUDataGridView.Rows.Count)
+            if (pLUDataGridView.SelectedRows.Count == pLUDataGridView.Rows.Count && string.IsNullOrEmpty(pLUBindingSource.Filter))
             {
                 Validate();
                 pLUBindingSource.EndEdit();
@@ -86,8 +86,9 @@ namespace GARLETOR.App
             else
             {
 
-                // With a partial selection, rows are marked deleted and then written. PLU and PLUX
-                // are updated separately, so one can fail while the other succeeds.
+                // With a partial selection, or under a filter (the User right always has one), rows
+                // are marked deleted and then written. PLU and PLUX are updated separately, so one
+                // can fail while the other succeeds.
                 foreach (DataGridViewRow item in pLUDataGridView.SelectedRows)
                 {
                     row = item.DataBoundItem as DataRowView;
@@ -163,11 +164,12 @@ namespace GARLETOR.App
         }
         private void bindingNavigatorGoto_Click(object sender, EventArgs e)
         {
-            // Find compares against the PLUID column. Text that matches no row leaves the position
-            // unchanged.
-            if (bindingNavigatorID.Text.Length != 0)
+            // Find compares against the PLUID column. Text that is not a number or matches no row
+            // leaves the position unchanged.
+            int id;
+            if (int.TryParse(bindingNavigatorID.Text, out id))
             {
-                int pos = pLUBindingSource.Find(@"PLUID", bindingNavigatorID.Text);
+                int pos = pLUBindingSource.Find(@"PLUID", id);
                 if (pos != -1)
                 { 
                     pLUBindingSource.Position = pos;
@@ -305,7 +307,8 @@ namespace GARLETOR.App
 
         /// <summary>
         /// Builds a PLUX row for the given PLUID with every day flag false, every number 0 and
-        /// Text21 to Text40 empty, so no column is left null when the row is saved.
+        /// Text21 to Text40 empty, so no column is left null when the row is saved. Under the User
+        /// right, no row is added below minUserPLUID.
         /// </summary>
         private void PLUXAddNewRow(int pluID)
         {
@@ -354,7 +357,7 @@ namespace GARLETOR.App
             newRow.Text39 = "";
             newRow.Text40 = "";
             //20150612
-            if (newRow.PLUID >= Convert.ToInt32(GARLETOR.App.Config.GARLETORSettingsBase["minUserPLUID"]))
+            if (newRow.PLUID >= Convert.ToInt32(GARLETOR.App.Config.GARLETORSettingsBase["minUserPLUID"]) || GARLETOR.App.Config.right != GARLETOR.App.Config.Right.User)
             {
                 garletorDataSet.PLUX.Rows.Add(newRow);
             }
@@ -364,7 +367,7 @@ namespace GARLETOR.App
         public void Save()
         {
             // Row-changed checks are detached first so the rows added and committed during saving
-            // are not rejected by the PLUID range checks.
+            // are not rejected by the PLUID range checks. They are attached again at the end.
             garletorDataSet.PLU.PLURowChanged -= PLU_PLURowChanged;
             garletorDataSet.PLUX.PLUXRowChanged -= PLU_PLUXRowChanged;
             
@@ -384,17 +387,18 @@ namespace GARLETOR.App
 
                     foreach (GARLETORDataSet.PLURow parent in garletorDataSet.PLU)
                     {
-                        // A PLUX row already stored for this PLUID means nothing needs adding.
-                        // Rows added only in memory are not counted by this query.
-                        if (pluxTableAdapter.ScalarQueryPluID(parent.PLUID) > 0)
+                        // A PLUX row already stored for this PLUID, or added only in memory (which
+                        // this query does not count), means nothing needs adding.
+                        if (pluxTableAdapter.ScalarQueryPluID(parent.PLUID) > 0 || garletorDataSet.PLUX.Rows.Find(parent.PLUID) != null)
                             continue;
                         PLUXAddNewRow(parent.PLUID);
                     }
 
                 }
             }
-            catch
+            catch (Exception x)
             {
+                MessageBox.Show(this, Properties.Resources.msgFail + Environment.NewLine + Environment.NewLine + x.Message, Properties.Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             
             try
@@ -425,6 +429,8 @@ namespace GARLETOR.App
                     MessageBox.Show(this, Properties.Resources.msgFail + Environment.NewLine + Environment.NewLine + x.Message, Properties.Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+            garletorDataSet.PLU.PLURowChanged += PLU_PLURowChanged;
+            garletorDataSet.PLUX.PLUXRowChanged += PLU_PLUXRowChanged;
         }
        
         private void PluForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -673,8 +679,9 @@ namespace GARLETOR.App
                 }
             }
             strValid += ")";
-            // Pending edits are committed and the tables cleared before the update queries run on
-            // the database, because the form reloads afterwards.
+            // Pending edits are saved and the tables cleared before the update queries run on the
+            // database, because the form reloads afterwards.
+            Save();
             Validate();
             pLUBindingSource.EndEdit();
 
@@ -719,6 +726,7 @@ namespace GARLETOR.App
             LoadData();
             from.Focus();
             from.TopMost = false;
+            from.Dispose();
         }
 
         private void tSBUSB_Click(object sender, EventArgs e)
@@ -726,6 +734,7 @@ namespace GARLETOR.App
             Save();
             SaveFormSap form = new SaveFormSap("pLUCheckBox");
             form.ShowDialog();
+            form.Dispose();
             LoadData();
         }
         private void tSBInternet_Click(object sender, EventArgs e)
@@ -733,6 +742,7 @@ namespace GARLETOR.App
             Save();
             NetFormSap net = new NetFormSap("pLUCheckBox");
             net.ShowDialog();
+            net.Dispose();
             LoadData();
         }
 
@@ -781,7 +791,7 @@ namespace GARLETOR.App
                     // added, so each PLUID keeps one PLUX row. The PLUX position then moves to
                     // that row.
                     int row = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
-                    if (row >= 0) garletorDataSet.PLUX[row].Delete();
+                    if (row >= 0) ((DataRowView)pluxBindingSource[row]).Row.Delete();
                     // The new row is ended itself: Mono's BindingSource does not make it current.
                     newRow.EndEdit();
                     PLUXAddNewRow((int)newRow.Row.ItemArray[0]);
@@ -804,15 +814,18 @@ namespace GARLETOR.App
         }
 
         /// <summary>
-        /// The data is reloaded only when the dialog returns OK.
+        /// The edits are saved first, into the file they were made in. The data is reloaded only
+        /// when the dialog returns OK.
         /// </summary>
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
+            Save();
             DataChange form = new DataChange();
             if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 LoadData();
             }
+            form.Dispose();
         }
 
         private void nameLabel_Click(object sender, EventArgs e)

@@ -756,11 +756,12 @@ namespace GARLETOR.App
 
 		private void bindingNavigatorGoto_Click(object sender, System.EventArgs e)
 		{
-			if (this.bindingNavigatorID.Text.Length != 0)
+			int id;
+			if (int.TryParse(this.bindingNavigatorID.Text, out id))
 			{
 				// Find returns -1 when no PLUID matches, and the current position is then left as
-				// it is.
-				int num = this.pLUBindingSource.Find("PLUID", this.bindingNavigatorID.Text);
+				// it is, as it is for text that is not a number.
+				int num = this.pLUBindingSource.Find("PLUID", id);
 				if (num != -1)
 				{
 					this.pLUBindingSource.Position = num;
@@ -862,6 +863,8 @@ namespace GARLETOR.App
 					System.Windows.Forms.MessageBox.Show(this, Properties.Resources.msgFail + System.Environment.NewLine + System.Environment.NewLine + ex2.Message, Properties.Resources.strTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				}
 			}
+			// Edits made after the batch are saved per row again.
+			this.garletorDataSet.PLU.PLURowChanged += new GARLETORDataSet.PLURowChangeEventHandler(this.PLU_PLURowChanged);
 		}
 
 		private void PluForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
@@ -934,7 +937,12 @@ namespace GARLETOR.App
 				text = "Unit price of the inventory weighted average method \"namely {total storage amount / storage number = inventory weighted average vindicated latent machine price}, confirm [cover before the PLU price set]\"";
 				break;
 			}
-			if (new AskMessageForm(text).ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			System.Windows.Forms.DialogResult dialogResult;
+			using (AskMessageForm askMessageForm = new AskMessageForm(text))
+			{
+				dialogResult = askMessageForm.ShowDialog();
+			}
+			if (dialogResult == System.Windows.Forms.DialogResult.OK)
 			{
 				// The cost view is cleared and refilled each time, so costs come from current
 				// receipt data.
@@ -993,7 +1001,11 @@ namespace GARLETOR.App
                 text = text + " and Remark =" + text5 + "";
 			}
 
-			// This replaces any filter, including the PLUID lower bound set for users.
+			// This replaces any filter, so the PLUID lower bound for users is added again.
+			if (Config.right == Config.Right.User)
+			{
+				text = text + " and PLUID >= " + System.Convert.ToInt32(Config.GARLETORSettingsBase["minUserPLUID"]);
+			}
 			this.pLUBindingSource.Filter = text;
 		}
 

@@ -90,8 +90,14 @@ namespace GARLETOR.Tests
 
                 BindingSource plu = FormData.Field<BindingSource>(form, "pLUBindingSource");
                 plu.Position = plu.Find("PLUID", 151);
+                // Go to with text that is not a number leaves the position unchanged.
+                FormData.Field<ToolStripTextBox>(form, "bindingNavigatorID").Text = "15x";
+                FormData.Click(form, "bindingNavigatorGoto");
+                Assert.Equal(plu.Find("PLUID", 151), plu.Position);
                 FormData.Click(form, "SalceToolStripButton");
                 FormData.Field<NumericUpDown>(form, "priceNumericUpDown").Value = 12.5m;
+                // The valid toggle reloads the form; the price must not be lost.
+                FormData.Click(form, "validToolStripButton");
                 form.Close();
             }
             GARLETORDataSet stored = FormData.Stored();
@@ -131,6 +137,9 @@ namespace GARLETOR.Tests
                 grid.BeginEdit(true);
                 ((ComboBox)grid.EditingControl).SelectedIndex = 1;
                 Assert.Equal("Vegetables", grid.EditingControl.Text);
+                // Switching the data file keeps the edits, in the file they were made in.
+                ProgramFolder.Answer(f => DialogResult.OK);
+                FormData.Click(form, "toolStripButton3");
                 form.Save();
             }
             Assert.Equal(2, FormData.Stored().PLU.FindByPLUID(150)["ClassID"]);
@@ -154,11 +163,18 @@ namespace GARLETOR.Tests
                 BindingSource plu = FormData.Field<BindingSource>(form, "pLUBindingSource");
                 Assert.Equal(1, plu.Count);
 
+                // The main window's PLUs button saves the open form; the checks hold after that.
+                form.Save();
                 GARLETORDataSet.PLURow row = FormData.Field<GARLETORDataSet>(form, "garletorDataSet").PLU.FindByPLUID(150);
                 row.PLUID = 7;
                 Assert.Equal(150, row.PLUID);
                 row.PLUID = 160;
                 Assert.Equal(160, row.PLUID);
+
+                // Deleting every row shown keeps the hidden PLU 5.
+                FormData.Field<DataGridView>(form, "pLUDataGridView").SelectAll();
+                FormData.Click(form, "bindingNavigatorDeleteItem");
+                Assert.Equal(new[] { 5 }, Array.ConvertAll(FormData.Stored().PLU.Select(), r => (int)r["PLUID"]));
             }
         }
 
@@ -172,15 +188,28 @@ namespace GARLETOR.Tests
         {
             FormData.Use("SDLE02", Config.Right.Admin);
             FormData.AddPLUs(1, 2, 3);
+            // PLUX rows left over from deleted PLUs 4 and 5.
+            GARLETORDataSet leftover = new GARLETORDataSet();
+            leftover.PLUX.Rows.Add(4);
+            leftover.PLUX.Rows.Add(5);
+            new PLUXTableAdapter().Update(leftover.PLUX);
             using (PluFormNDS form = new PluFormNDS())
             {
                 form.Show();
                 Application.DoEvents();
+                // PLU 1, below minUserPLUID, gets its PLUX row for the Administrator.
+                GARLETORDataSet.PLUXDataTable plux = FormData.Field<GARLETORDataSet>(form, "garletorDataSet").PLUX;
+                Assert.NotNull(plux.Rows.Find(1));
                 DataGridView grid = FormData.Field<DataGridView>(form, "pLUDataGridView");
                 grid.ClearSelection();
                 grid.Rows[1].Selected = true;
                 FormData.Click(form, "bindingNavigatorDeleteItem");
                 Assert.Equal(new[] { 1, 3 }, Array.ConvertAll(FormData.Stored().PLU.Select(), r => (int)r["PLUID"]));
+
+                // Adding PLUs 4 and 5 replaces their leftover PLUX rows and keeps the others.
+                FormData.Click(form, "bindingNavigatorAddNewItem");
+                FormData.Click(form, "bindingNavigatorAddNewItem");
+                Assert.Equal(new[] { 1, 2, 3, 4, 5 }, Array.ConvertAll(plux.Select("", "PLUID"), r => (int)r["PLUID"]));
 
                 grid.SelectAll();
                 FormData.Click(form, "bindingNavigatorDeleteItem");
