@@ -1440,7 +1440,9 @@ namespace GARLETOR.App
 
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            // The data is reloaded only when the dialog returns OK.
+            // The keys are saved first, into the file they were made in. The data is reloaded only
+            // when the dialog returns OK.
+            Save();
             GARLETOR.App.DataChange Search = new GARLETOR.App.DataChange();
             if (Search.ShowDialog() == System.Windows.Forms.DialogResult.OK)//"DialogResult.OK"是当单击对话框的时执行的操作
             { //重画

@@ -1268,6 +1268,7 @@ namespace GARLETOR.App
                 // Slots and XML are loaded again only when the dialog returns OK.
                 LoadData();
             }
+            dataChange.Dispose();
         }
     }
 }

@@ -315,6 +315,9 @@ namespace GARLETOR.App
 
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
+            // Pending edits are saved first, into the file they were made in.
+            Save();
+
             DataChange dc = new DataChange();
             DialogResult dr = dc.ShowDialog();
             dc.Dispose();

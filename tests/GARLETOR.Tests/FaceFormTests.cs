@@ -75,6 +75,9 @@ namespace GARLETOR.Tests
                 ClickKey(form, 0, 0);
                 ProgramFolder.Answer(f => DialogResult.Cancel);
                 ClickKey(form, 0, 0);
+                // The Data file button keeps the keys assigned so far.
+                ProgramFolder.Answer(f => DialogResult.OK);
+                FormData.Click(form, "toolStripButton2");
                 form.Save();
             }
             GARLETORDataSet stored = FormData.Stored();

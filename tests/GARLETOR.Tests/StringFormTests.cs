@@ -45,6 +45,13 @@ namespace GARLETOR.Tests
             Assert.DoesNotContain(strings.Cast<DataRowView>(), r => (int)r["StringID"] == 3);
             Assert.Equal("Text 1", grid[1, 0].Value);
 
+            // Typed, then the Data file button: the value is saved before the reload.
+            grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Value").Index, 1];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "Kept";
+            ProgramFolder.Answer(f => DialogResult.OK);
+            FormData.Click(form, "toolStripButton3");
+
             // Typed into the cell and not committed: closing saves it all the same.
             grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Value").Index, 0];
             grid.BeginEdit(true);
@@ -53,6 +60,7 @@ namespace GARLETOR.Tests
 
             adapter.Fill(data.String);
             Assert.Equal("Hello", data.String.Select("StringID = 1")[0]["Value"]);
+            Assert.Equal("Kept", data.String.Select("StringID = 2")[0]["Value"]);
             Assert.False(((GARLETORDataSet.StringRow)data.String.Select("StringID = 3")[0]).Visible);
             Assert.False(((GARLETORDataSet.StringRow)data.String.Select("StringID = 3")[0]).Valid);
         }
