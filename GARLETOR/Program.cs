@@ -102,8 +102,8 @@ namespace GARLETOR
                 // the next start.
                 if (findconfigrow == null)
                 {
-                    using (ConfigForm configfrom = new ConfigForm())
-                        configfrom.ShowDialog();
+                    using (ConfigForm configForm = new ConfigForm())
+                        configForm.ShowDialog();
                     return;
                 }
                 App.Config.CurrentCulture(findconfigrow.Lang);
@@ -229,7 +229,7 @@ namespace GARLETOR
                         }
                         // The tray handler is attached before Application.Run because Run blocks
                         // until the main window closes.
-                        App.Config.systemtrayEvnet += new App.Config.SystemTrayEvent(systemtrayEvnet);
+                        App.Config.systemtrayEvnet += new App.Config.SystemTrayEvent(SystemTray);
                         if (App.Config.right == Config.Right.Admin)
                             Application.Run(mainFormuser);
                         else
@@ -248,7 +248,7 @@ namespace GARLETOR
                             // editions. The Save after the window closes writes this value out.
                             App.Config.GARLETORSettingsBase["priceDecimal"] = 5;
                         }
-                        App.Config.systemtrayEvnet += new App.Config.SystemTrayEvent(systemtrayEvnet);
+                        App.Config.systemtrayEvnet += new App.Config.SystemTrayEvent(SystemTray);
                         if (App.Config.right == Config.Right.Admin)
                             Application.Run(mainFormuser);
                         else
@@ -277,7 +277,7 @@ namespace GARLETOR
         /// Forwards the tray request to whichever main form this run created. Only one of the three
         /// fields is non-null, so the null checks skip the others.
         /// </summary>
-        private static void systemtrayEvnet()
+        private static void SystemTray()
         {
             switch (App.Config.GARLETORSettingsBase["config"].ToString())
             {
@@ -331,11 +331,11 @@ namespace GARLETOR
         {
             try
             {
-                MessageBox.Show(e.Exception.Message.ToString());
+                MessageBox.Show(e.Exception.Message);
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
     }
