@@ -8,7 +8,7 @@ namespace GARLETOR
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        public string b;
+        public string libraries;
 
         [DebuggerNonUserCode()]
         public Form1()
@@ -18,16 +18,14 @@ namespace GARLETOR
 
         private void RUNToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string a = "-lmingw32 -lSDLmain -lGARLETOR ";
-            // b starts null; null or empty leaves only the base flags, whose trailing space
+            string linkFlags = "-lmingw32 -lSDLmain -lGARLETOR ";
+            // libraries starts null; null or empty leaves only the base flags, whose trailing space
             // separates any appended libraries.
-            if (string.Compare(b, null) == 0)
-                ;
-            else if (b.Length > 0)
-                a += b;
+            if (!string.IsNullOrEmpty(libraries))
+                linkFlags += libraries;
 
             My.MyProject.Computer.FileSystem.WriteAllText("C:\\GARLETOR_C\\bin\\a.c", RichTextBox1.Text, false);
-            My.MyProject.Computer.FileSystem.WriteAllText("C:\\GARLETOR_C\\bin\\link.txt", a, false);
+            My.MyProject.Computer.FileSystem.WriteAllText("C:\\GARLETOR_C\\bin\\link.txt", linkFlags, false);
             // Starts after both files are written, so the script reads the current source and
             // flags.
             Process.Start("C:\\GARLETOR_C\\bin\\de.bat")?.Dispose();

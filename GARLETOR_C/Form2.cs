@@ -15,13 +15,13 @@ namespace GARLETOR
 
         private void Form2_Load(object sender, EventArgs e)
         {
-            TextBox1.Text = My.MyProject.Forms.Form1.b;
+            TextBox1.Text = My.MyProject.Forms.Form1.libraries;
         }
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // RUN appends b after its base flags.
-            My.MyProject.Forms.Form1.b = TextBox1.Text;
+            // RUN appends libraries after its base flags.
+            My.MyProject.Forms.Form1.libraries = TextBox1.Text;
             Close();
         }
     }

@@ -28,7 +28,7 @@ namespace GARLETOR.Tests
                 Assert.True(form2.Visible);
                 form2.TextBox1.Text = "-lm -lfoo";
                 form2.Button1.PerformClick();
-                Assert.Equal("-lm -lfoo", form1.b);
+                Assert.Equal("-lm -lfoo", form1.libraries);
                 Assert.True(form2.IsDisposed);
 
                 Assert.ThrowsAny<Exception>(() => form1.RUNToolStripMenuItem.PerformClick());
