@@ -1,11 +1,8 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System;
 
 namespace GARLETOR
 {
-    [DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
         // Form overrides dispose to clean up the component list.
@@ -64,18 +61,21 @@ namespace GARLETOR
             ABOUTToolStripMenuItem.Name = "ABOUTToolStripMenuItem";
             ABOUTToolStripMenuItem.Size = new System.Drawing.Size(53, 20);
             ABOUTToolStripMenuItem.Text = "ABOUT";
+            ABOUTToolStripMenuItem.Click += ABOUTToolStripMenuItem_Click;
             // 
             // RUNToolStripMenuItem
             // 
             RUNToolStripMenuItem.Name = "RUNToolStripMenuItem";
             RUNToolStripMenuItem.Size = new System.Drawing.Size(40, 20);
             RUNToolStripMenuItem.Text = "RUN";
+            RUNToolStripMenuItem.Click += RUNToolStripMenuItem_Click;
             // 
             // LINKERToolStripMenuItem
             // 
             LINKERToolStripMenuItem.Name = "LINKERToolStripMenuItem";
             LINKERToolStripMenuItem.Size = new System.Drawing.Size(54, 20);
             LINKERToolStripMenuItem.Text = "LINKER";
+            LINKERToolStripMenuItem.Click += LINKERToolStripMenuItem_Click;
             // 
             // Form1
             // 
@@ -94,20 +94,10 @@ namespace GARLETOR
             PerformLayout();
         }
 
-        internal virtual System.Windows.Forms.MenuStrip MenuStrip1 { [DebuggerNonUserCode()] get => _MenuStrip1; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode()] set => _MenuStrip1 = value; }
-        [AccessedThroughProperty("MenuStrip1")]
-        private System.Windows.Forms.MenuStrip _MenuStrip1;
-        internal virtual System.Windows.Forms.ToolStripMenuItem ABOUTToolStripMenuItem { [DebuggerNonUserCode()] get => _ABOUTToolStripMenuItem; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode()] set { EventHandler handler = ABOUTToolStripMenuItem_Click; if (_ABOUTToolStripMenuItem != null) _ABOUTToolStripMenuItem.Click -= handler; _ABOUTToolStripMenuItem = value; if (_ABOUTToolStripMenuItem != null) _ABOUTToolStripMenuItem.Click += handler; } }
-        [AccessedThroughProperty("ABOUTToolStripMenuItem")]
-        private System.Windows.Forms.ToolStripMenuItem _ABOUTToolStripMenuItem;
-        internal virtual System.Windows.Forms.ToolStripMenuItem RUNToolStripMenuItem { [DebuggerNonUserCode()] get => _RUNToolStripMenuItem; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode()] set { EventHandler handler = RUNToolStripMenuItem_Click; if (_RUNToolStripMenuItem != null) _RUNToolStripMenuItem.Click -= handler; _RUNToolStripMenuItem = value; if (_RUNToolStripMenuItem != null) _RUNToolStripMenuItem.Click += handler; } }
-        [AccessedThroughProperty("RUNToolStripMenuItem")]
-        private System.Windows.Forms.ToolStripMenuItem _RUNToolStripMenuItem;
-        internal virtual System.Windows.Forms.ToolStripMenuItem LINKERToolStripMenuItem { [DebuggerNonUserCode()] get => _LINKERToolStripMenuItem; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode()] set { EventHandler handler = LINKERToolStripMenuItem_Click; if (_LINKERToolStripMenuItem != null) _LINKERToolStripMenuItem.Click -= handler; _LINKERToolStripMenuItem = value; if (_LINKERToolStripMenuItem != null) _LINKERToolStripMenuItem.Click += handler; } }
-        [AccessedThroughProperty("LINKERToolStripMenuItem")]
-        private System.Windows.Forms.ToolStripMenuItem _LINKERToolStripMenuItem;
-        internal virtual System.Windows.Forms.RichTextBox RichTextBox1 { [DebuggerNonUserCode()] get => _RichTextBox1; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode()] set => _RichTextBox1 = value; }
-        [AccessedThroughProperty("RichTextBox1")]
-        private System.Windows.Forms.RichTextBox _RichTextBox1;
+        internal System.Windows.Forms.MenuStrip MenuStrip1;
+        internal System.Windows.Forms.ToolStripMenuItem ABOUTToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem RUNToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem LINKERToolStripMenuItem;
+        internal System.Windows.Forms.RichTextBox RichTextBox1;
     }
 }

@@ -1,11 +1,8 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System;
 
 namespace GARLETOR
 {
-    [DesignerGenerated()]
     public partial class Form2 : System.Windows.Forms.Form
     {
         // Form overrides dispose to clean up the component list.
@@ -59,6 +56,7 @@ namespace GARLETOR
             Button1.TabIndex = 2;
             Button1.Text = "OK";
             Button1.UseVisualStyleBackColor = true;
+            Button1.Click += Button1_Click;
             // 
             // Form2
             // 
@@ -78,14 +76,8 @@ namespace GARLETOR
             PerformLayout();
         }
 
-        internal virtual System.Windows.Forms.Label Label1 { [DebuggerNonUserCode()] get => _Label1; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode()] set => _Label1 = value; }
-        [AccessedThroughProperty("Label1")]
-        private System.Windows.Forms.Label _Label1;
-        internal virtual System.Windows.Forms.TextBox TextBox1 { [DebuggerNonUserCode()] get => _TextBox1; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode()] set => _TextBox1 = value; }
-        [AccessedThroughProperty("TextBox1")]
-        private System.Windows.Forms.TextBox _TextBox1;
-        internal virtual System.Windows.Forms.Button Button1 { [DebuggerNonUserCode()] get => _Button1; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode()] set { EventHandler handler = Button1_Click; if (_Button1 != null) _Button1.Click -= handler; _Button1 = value; if (_Button1 != null) _Button1.Click += handler; } }
-        [AccessedThroughProperty("Button1")]
-        private System.Windows.Forms.Button _Button1;
+        internal System.Windows.Forms.Label Label1;
+        internal System.Windows.Forms.TextBox TextBox1;
+        internal System.Windows.Forms.Button Button1;
     }
 }
