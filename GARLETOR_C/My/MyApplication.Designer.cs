@@ -14,13 +14,7 @@ namespace GARLETOR.My
         [STAThread]
         internal static void Main(string[] Args)
         {
-            try
-            {
-                System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
-            }
-            finally
-            {
-            }
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
             GARLETOR.My.MyProject.Application.Run(Args);
         }
 
