@@ -63,7 +63,7 @@ namespace GARLETOR.Frame
             resources.ApplyResources(this.nfrmAbout, "nfrmAbout");
             this.nfrmAbout.Name = "nfrmAbout";
             this.nfrmAbout.UseVisualStyleBackColor = false;
-            this.nfrmAbout.Click += new System.EventHandler(this.nnfrmAbout_Click);
+            this.nfrmAbout.Click += new System.EventHandler(this.nfrmAbout_Click);
             // 
             // nButtonhelp
             // 

@@ -50,10 +50,9 @@ namespace GARLETOR.Frame
 		private void FooterItem_HyperLinkClick(object sender, Nevron.UI.NHyperLinkEventArgs e)
 		{
 			// open url in browser
-			string strUrl = e.Url;
 			// Process.Start on a URL lets the shell pick the default browser. An empty or
 			// malformed URL throws here, because this handler has no catch.
-			Process.Start( strUrl );
+			Process.Start( e.Url );
 		}
 
 		/// <summary>
@@ -103,23 +102,23 @@ namespace GARLETOR.Frame
 		/// </summary>
 		private void UpdateTitle()
 		{
-			string author = string.Empty;
+			string role = string.Empty;
 
 			// Any role other than these three leaves the role part of the title empty, which shows
 			// as "<  >".
 			switch(Config.right)
 			{
 				case Config.Right.User:
-					author = GARLETOR.App.Properties.Resources.strUser;
+					role = GARLETOR.App.Properties.Resources.strUser;
 					break;
 				case Config.Right.Admin:
-					author = GARLETOR.App.Properties.Resources.strAdmin;
+					role = GARLETOR.App.Properties.Resources.strAdmin;
 					break;
 				case Config.Right.SuperAdmin:
-					author = GARLETOR.App.Properties.Resources.strSuperAdmin;
+					role = GARLETOR.App.Properties.Resources.strSuperAdmin;
 					break;
 				default:
-					author = String.Empty;
+					role = String.Empty;
 					break;
 			}
             // The designer gives nPluForm2 and nReportForm2 no Click handler. A "config" value not
@@ -179,14 +178,14 @@ namespace GARLETOR.Frame
             }  
 
             string fileName = Convert.ToString(Config.GARLETORSettingsBase["fileName"]);
-            UIDataSet localSC = new UIDataSet();
-            string str = System.Windows.Forms.Application.StartupPath + "\\Include\\Config.xml";
-            localSC.ReadXml(str);
+            UIDataSet uiDataSet = new UIDataSet();
+            string xmlPath = System.Windows.Forms.Application.StartupPath + "\\Include\\Config.xml";
+            uiDataSet.ReadXml(xmlPath);
             // The "config" name must have a matching row in Config.xml under the Include folder.
-            // If no row is found, localrow is null and the title line below throws.
-            UIDataSet.ConfigRow localrow = localSC.Config.FindByName(Convert.ToString(Config.GARLETORSettingsBase["config"]));
+            // If no row is found, configRow is null and the title line below throws.
+            UIDataSet.ConfigRow configRow = uiDataSet.Config.FindByName(Convert.ToString(Config.GARLETORSettingsBase["config"]));
 
-            this.Text = GARLETOR.App.Properties.Resources.strTitle + " - " + @fileName + " < " + author + " > " + "-" + Convert.ToString(localrow.Display) + 
+            this.Text = GARLETOR.App.Properties.Resources.strTitle + " - " + fileName + " < " + role + " > " + "-" + Convert.ToString(configRow.Display) + 
                         "－Ver:" + String.Format("{0}",Comm.AssemblyVersion);
             // Only the User role has these four buttons gated by the enable settings. Admin and
             // SuperAdmin keep the designer visibility. Each setting must convert to a boolean, or
@@ -597,7 +596,7 @@ namespace GARLETOR.Frame
             }
         }
 
-        private void nnfrmAbout_Click(object sender, System.EventArgs e)
+        private void nfrmAbout_Click(object sender, System.EventArgs e)
         {
             using(frmAboutBox dlg = new frmAboutBox())
             {
