@@ -36,7 +36,7 @@ namespace GARLETOR.App {
 
         /// <summary>窗体的加载事件。</summary>
         /// <param name="sender">事件的发送者。</param>
-        /// <param name="e">src.EventArgs</param>
+        /// <param name="e">System.EventArgs</param>
         private void ConfigForm_Load(object sender, EventArgs e) {
             this.Icon = Resources.GARLETOR;
             this.loadCulture = System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
@@ -90,7 +90,7 @@ namespace GARLETOR.App {
 
         /// <summary>确认按钮的事件。</summary>
         /// <param name="sender">事件的发送者。</param>
-        /// <param name="e">src.EventArgs</param>
+        /// <param name="e">System.EventArgs</param>
         private void okButton_Click(object sender, EventArgs e) {
             if (this.configComboBox.SelectedValue != null) {
                 string selected = (string)this.configComboBox.SelectedValue;
@@ -108,9 +108,8 @@ namespace GARLETOR.App {
                     Config.GARLETORSettingsBase["config"] = selected;
                     Config.GARLETORSettingsBase.Save();
                     // 更改应用程序当前应用的配置文件。
-                    string newConfig = string.Empty, curConfig = string.Empty;
-                    newConfig = Application.StartupPath + @"\Include\" + selected + @"\GARLETOR.config";
-                    curConfig = Application.StartupPath + @"\GARLETOR.exe.config";
+                    string newConfig = Application.StartupPath + @"\Include\" + selected + @"\GARLETOR.config";
+                    string curConfig = Application.StartupPath + @"\GARLETOR.exe.config";
                     try {
                         // Overwrites the active configuration with the profile's GARLETOR.config;
                         // the copy must finish before the restart so the new process reads the new
@@ -131,7 +130,7 @@ namespace GARLETOR.App {
 
         /// <summary>窗体的Language的SelectedIndexChanged事件。</summary>
         /// <param name="sender">事件的发送者。</param>
-        /// <param name="e">src.EventArgs</param>
+        /// <param name="e">System.EventArgs</param>
         private void configLangComboBox_SelectedIndexChanged(object sender, EventArgs e) {
             if (sender is ComboBox comboBox) {
                 string lang = string.Empty;
