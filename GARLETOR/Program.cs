@@ -70,7 +70,7 @@ namespace GARLETOR
             Nevron.UI.WinForm.Controls.NSkinManager.Instance.Skin = theSkin;
             #region 懒得再写一对apply 方法+_+
             // A configuration reset clears all user settings back to their defaults.
-            GARLETOR.App.Config.resetEvnet += new App.Config.ResetEvent(delegate
+            GARLETOR.App.Config.resetEvent += new App.Config.ResetEvent(delegate
             {
                 GARLETOR.Properties.Settings.Default.Reset();
             });
@@ -229,7 +229,7 @@ namespace GARLETOR
                         }
                         // The tray handler is attached before Application.Run because Run blocks
                         // until the main window closes.
-                        App.Config.systemtrayEvnet += new App.Config.SystemTrayEvent(SystemTray);
+                        App.Config.systemTrayEvent += new App.Config.SystemTrayEvent(SystemTray);
                         if (App.Config.right == Config.Right.Admin)
                             Application.Run(mainFormuser);
                         else
@@ -248,7 +248,7 @@ namespace GARLETOR
                             // editions. The Save after the window closes writes this value out.
                             App.Config.GARLETORSettingsBase["priceDecimal"] = 5;
                         }
-                        App.Config.systemtrayEvnet += new App.Config.SystemTrayEvent(SystemTray);
+                        App.Config.systemTrayEvent += new App.Config.SystemTrayEvent(SystemTray);
                         if (App.Config.right == Config.Right.Admin)
                             Application.Run(mainFormuser);
                         else

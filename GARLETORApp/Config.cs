@@ -11,9 +11,9 @@ namespace GARLETOR.App
 		public static SettingsBase GARLETORSettingsBase;
 		public enum Right{User, Admin, SuperAdmin};
 		public static Right right = Right.User;
-		public static SystemTrayEvent systemtrayEvnet = null;
+		public static SystemTrayEvent systemTrayEvent = null;
 		public delegate void ResetEvent();
-		public static ResetEvent resetEvnet = null;
+		public static ResetEvent resetEvent = null;
 		static bool useexp = false;
 		public static bool useExpros
 		{
@@ -84,9 +84,9 @@ namespace GARLETOR.App
 		}
 		public static void SystemTray()
 		{
-			if (systemtrayEvnet != null)
+			if (systemTrayEvent != null)
 			{
-				systemtrayEvnet();
+				systemTrayEvent();
 			}
 		}
 		/// <summary>
@@ -249,9 +249,9 @@ namespace GARLETOR.App
 		}
 		public static void ResetGARLETORSettingsBase()
 		{
-			if (resetEvnet != null)
+			if (resetEvent != null)
 			{
-				resetEvnet();
+				resetEvent();
 			}
 		}
 		public static void SaveDirty()

@@ -101,7 +101,7 @@ namespace GARLETOR.App {
                     string oldConfig = Convert.ToString(Config.GARLETORSettingsBase["config"]);
                     // 如果更改配置文件的时候窗体有应该保存的脏数据，那么，先保存它，否则会把当前的脏数据丢失。
                     Config.SaveDirty();
-                    Config.resetEvnet.Invoke();
+                    Config.resetEvent.Invoke();
                     Config.GARLETORSettingsBase["dirty"] = false;
                     // The new profile name is saved before the file copy. A failed copy puts the
                     // old name back below, so "config" always matches GARLETOR.exe.config.

@@ -86,7 +86,7 @@ namespace GARLETOR.Tests
             settings["alwaysShowDirty"] = false;
             settings["fileName"] = "GARLETOR";
             bool reset = false;
-            Config.resetEvnet += delegate { reset = true; };
+            Config.resetEvent += delegate { reset = true; };
             string exeConfig = Path.Combine(Application.StartupPath, "GARLETOR.exe.config");
             File.WriteAllText(exeConfig, "old");
             using (var form = new ConfigForm())

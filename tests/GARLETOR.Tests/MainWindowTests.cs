@@ -92,7 +92,7 @@ namespace GARLETOR.Tests
             // The program's own tray handler, for the window it made, in an 04 edition.
             Type program = typeof(frmMainUser).Assembly.GetType("GARLETOR.Program");
             program.GetField("mainFormuser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, form);
-            Config.systemtrayEvnet = (Config.SystemTrayEvent)Delegate.CreateDelegate(typeof(Config.SystemTrayEvent), program.GetMethod("SystemTray", BindingFlags.Static | BindingFlags.NonPublic));
+            Config.systemTrayEvent = (Config.SystemTrayEvent)Delegate.CreateDelegate(typeof(Config.SystemTrayEvent), program.GetMethod("SystemTray", BindingFlags.Static | BindingFlags.NonPublic));
             Config.GARLETORSettingsBase["config"] = "SDLE04";
             ((Button)form.Controls.Find("nNetForm2", true)[0]).PerformClick();
             NetForm net = Application.OpenForms.OfType<NetForm>().Single();
