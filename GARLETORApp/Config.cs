@@ -40,9 +40,8 @@ namespace GARLETOR.App
 		}
 		public static string ParseIP(string ip)
 		{
-			string outString;
-			outString = ip.Split(':')[0];
-			string[] segments = outString.Split('.');
+			string host = ip.Split(':')[0];
+			string[] segments = host.Split('.');
 			if(segments.Length != 4)
 			{
 				return "0";
@@ -60,7 +59,7 @@ namespace GARLETOR.App
 				}
 			}
 			// A missing ":port" part throws here, since Split then yields a single element.
-			return buffer.ToString() + String.Format("{0:00000}",Int32.Parse(ip.Split(':')[1]));
+			return buffer + String.Format("{0:00000}",Int32.Parse(ip.Split(':')[1]));
 		}
 		/// <summary>
 		/// Bit i of value marks day i, and only the low 7 bits are read, so 5 gives days 0 and 2.
@@ -78,9 +77,7 @@ namespace GARLETOR.App
 		}
 		private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
 		{
-			if(MessageBox.Show(Properties.Resources.msgExp + System.Environment.NewLine + System.Environment.NewLine + e.Exception.Message, Properties.Resources.strTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.Yes)
-			{    
-			}
+			MessageBox.Show(Properties.Resources.msgExp + System.Environment.NewLine + System.Environment.NewLine + e.Exception.Message, Properties.Resources.strTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Error);
 		}
 		public static void SystemTray()
 		{
@@ -184,18 +181,17 @@ namespace GARLETOR.App
 		{
 			try
 			{
-				int ilength;
-				string[] versions = item.Split(',');
+				string[] parts = item.Split(',');
 
-				ilength = Int32.Parse(versions[0]);
+				int mantissa = Int32.Parse(parts[0]);
 	
-				if(versions.Length == 1)
+				if(parts.Length == 1)
 				{
-					return Convert.ToDecimal(ilength);
+					return Convert.ToDecimal(mantissa);
 				}
 
-				int exp = Int32.Parse(versions[1]);
-				decimal val = Convert.ToDecimal(ilength);
+				int exp = Int32.Parse(parts[1]);
+				decimal val = Convert.ToDecimal(mantissa);
 				for(int i=0; i<exp; i++)
 				{
 					val = val / 10;
