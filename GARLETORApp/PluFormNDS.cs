@@ -256,15 +256,15 @@ namespace GARLETOR.App
         {
             if (e.BindingCompleteContext == BindingCompleteContext.DataSourceUpdate)
             {
-                BindingSource obj = sender as BindingSource;
+                BindingSource source = sender as BindingSource;
                 try
                 {
-                    obj.EndEdit();
+                    source.EndEdit();
                 }
                 catch (Exception x)
                 {
                     MessageBox.Show(this, Properties.Resources.msgFail + Environment.NewLine + Environment.NewLine + x.Message, Properties.Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    obj.CancelEdit();
+                    source.CancelEdit();
                 }
             }
         }
@@ -273,15 +273,15 @@ namespace GARLETOR.App
         {
             if (e.BindingCompleteContext == BindingCompleteContext.DataSourceUpdate)
             {
-                BindingSource obj = sender as BindingSource;
+                BindingSource source = sender as BindingSource;
                 try
                 {
-                    obj.EndEdit();
+                    source.EndEdit();
                 }
                 catch (Exception x)
                 {
                     MessageBox.Show(this, Properties.Resources.msgFail + Environment.NewLine + Environment.NewLine + x.Message, Properties.Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    obj.CancelEdit();
+                    source.CancelEdit();
                 }
             }
         }
