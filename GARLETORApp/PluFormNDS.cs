@@ -590,11 +590,11 @@ namespace GARLETOR.App
                     break;
                 case "1":
                     punit = 1;
-                    int row = unitBindingSource.Find(@"UnitID", unitIDComboBox.SelectedValue);
-                    if (row >= 0)
+                    int index = unitBindingSource.Find(@"UnitID", unitIDComboBox.SelectedValue);
+                    if (index >= 0)
                     {
-                        DataRowView v = (DataRowView)unitBindingSource[row];
-                        punit = System.Convert.ToInt32(v[@"punit"]);
+                        DataRowView unit = (DataRowView)unitBindingSource[index];
+                        punit = System.Convert.ToInt32(unit[@"punit"]);
                     }
                     break;
                 case "2":
@@ -640,11 +640,11 @@ namespace GARLETOR.App
                     break;
                 case "1":
                     int punit = 1;
-                    int row = unitBindingSource.Find(@"UnitID", ((DataRowView)(pLUBindingSource.Current)).Row["UnitID"]);
-                    if (row >= 0)
+                    int index = unitBindingSource.Find(@"UnitID", ((DataRowView)(pLUBindingSource.Current)).Row["UnitID"]);
+                    if (index >= 0)
                     {
-                        DataRowView v = (DataRowView)unitBindingSource[row];
-                        punit = Convert.ToInt32(v[@"punit"]);
+                        DataRowView unit = (DataRowView)unitBindingSource[index];
+                        punit = Convert.ToInt32(unit[@"punit"]);
                     }
                     break;
                 case "2":
@@ -790,8 +790,8 @@ namespace GARLETOR.App
                     // Any existing PLUX row with the new PLUID is deleted before a blank one is
                     // added, so each PLUID keeps one PLUX row. The PLUX position then moves to
                     // that row.
-                    int row = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
-                    if (row >= 0) ((DataRowView)pluxBindingSource[row]).Row.Delete();
+                    int index = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
+                    if (index >= 0) ((DataRowView)pluxBindingSource[index]).Row.Delete();
                     // The new row is ended itself: Mono's BindingSource does not make it current.
                     newRow.EndEdit();
                     PLUXAddNewRow((int)newRow.Row.ItemArray[0]);
