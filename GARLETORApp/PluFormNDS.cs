@@ -719,14 +719,14 @@ namespace GARLETOR.App
         {
             Save();
 
-            ExcelForm from = new ExcelForm();
+            ExcelForm form = new ExcelForm();
 
-            from.TopMost = true;
-            from.ShowDialog();
+            form.TopMost = true;
+            form.ShowDialog();
             LoadData();
-            from.Focus();
-            from.TopMost = false;
-            from.Dispose();
+            form.Focus();
+            form.TopMost = false;
+            form.Dispose();
         }
 
         private void tSBUSB_Click(object sender, EventArgs e)
@@ -763,7 +763,7 @@ namespace GARLETOR.App
         /// </summary>
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
-            int Position = -1;
+            int pluxPosition = -1;
             DataRowView newRow;
             if (pLUBindingSource.Count == 0)
             {
@@ -796,7 +796,7 @@ namespace GARLETOR.App
                     newRow.EndEdit();
                     PLUXAddNewRow((int)newRow.Row.ItemArray[0]);
                     pluxBindingSource.EndEdit();
-                    Position = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
+                    pluxPosition = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
                 }
             }
             // Mono's grid lists a committed new row twice until it is redrawn from the list.
@@ -805,9 +805,9 @@ namespace GARLETOR.App
             // added.
             try
             {
-                if (Position >= 0)
+                if (pluxPosition >= 0)
                 {
-                    pluxBindingSource.Position = Position;
+                    pluxBindingSource.Position = pluxPosition;
                 }
             }
             catch { }
