@@ -631,10 +631,10 @@ namespace GARLETOR.App
         }
         private void pLUBindingSource_PositionChanged(object sender, EventArgs e)
         {
-            string punitPLU = string.Empty;
+            string packtype = string.Empty;
             // Mono's BindingSource throws from Current, rather than giving null, when no row is current.
             if (pLUBindingSource.Position < 0 || pLUBindingSource.Position >= pLUBindingSource.Count || pLUBindingSource.Current == null) return;
-            switch (punitPLU)
+            switch (packtype)
 			{
                 case "0":
                     break;
@@ -651,7 +651,7 @@ namespace GARLETOR.App
                     break;
             }
 
-            punitPLU = ((DataRowView)(pLUBindingSource.Current)).Row["Packtype"].ToString();
+            packtype = ((DataRowView)(pLUBindingSource.Current)).Row["Packtype"].ToString();
 
         }
 
