@@ -215,9 +215,6 @@ namespace GARLETOR.App
                 {
                     e.Row.RejectChanges();
                 }
-                else
-                {
-                }
             }
         }
 		
@@ -238,10 +235,6 @@ namespace GARLETOR.App
                     else if (e.Row.PLUID < Convert.ToInt32(GARLETOR.App.Config.GARLETORSettingsBase["minUserPLUID"]) && GARLETOR.App.Config.right == GARLETOR.App.Config.Right.User)
                     {
                         e.Row.RejectChanges();
-                    }
-                    else
-                    {
-
                     }
                 }
             
