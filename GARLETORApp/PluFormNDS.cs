@@ -215,9 +215,6 @@ namespace GARLETOR.App
                 {
                     e.Row.RejectChanges();
                 }
-                else
-                {
-                }
             }
         }
 		
@@ -239,10 +236,6 @@ namespace GARLETOR.App
                     {
                         e.Row.RejectChanges();
                     }
-                    else
-                    {
-
-                    }
                 }
             
         }
@@ -256,15 +249,15 @@ namespace GARLETOR.App
         {
             if (e.BindingCompleteContext == BindingCompleteContext.DataSourceUpdate)
             {
-                BindingSource obj = sender as BindingSource;
+                BindingSource source = sender as BindingSource;
                 try
                 {
-                    obj.EndEdit();
+                    source.EndEdit();
                 }
                 catch (Exception x)
                 {
                     MessageBox.Show(this, Properties.Resources.msgFail + Environment.NewLine + Environment.NewLine + x.Message, Properties.Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    obj.CancelEdit();
+                    source.CancelEdit();
                 }
             }
         }
@@ -273,15 +266,15 @@ namespace GARLETOR.App
         {
             if (e.BindingCompleteContext == BindingCompleteContext.DataSourceUpdate)
             {
-                BindingSource obj = sender as BindingSource;
+                BindingSource source = sender as BindingSource;
                 try
                 {
-                    obj.EndEdit();
+                    source.EndEdit();
                 }
                 catch (Exception x)
                 {
                     MessageBox.Show(this, Properties.Resources.msgFail + Environment.NewLine + Environment.NewLine + x.Message, Properties.Resources.strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    obj.CancelEdit();
+                    source.CancelEdit();
                 }
             }
         }
@@ -590,11 +583,11 @@ namespace GARLETOR.App
                     break;
                 case "1":
                     punit = 1;
-                    int row = unitBindingSource.Find(@"UnitID", unitIDComboBox.SelectedValue);
-                    if (row >= 0)
+                    int index = unitBindingSource.Find(@"UnitID", unitIDComboBox.SelectedValue);
+                    if (index >= 0)
                     {
-                        DataRowView v = (DataRowView)unitBindingSource[row];
-                        punit = System.Convert.ToInt32(v[@"punit"]);
+                        DataRowView unit = (DataRowView)unitBindingSource[index];
+                        punit = System.Convert.ToInt32(unit[@"punit"]);
                     }
                     break;
                 case "2":
@@ -631,27 +624,27 @@ namespace GARLETOR.App
         }
         private void pLUBindingSource_PositionChanged(object sender, EventArgs e)
         {
-            string punitPLU = string.Empty;
+            string packtype = string.Empty;
             // Mono's BindingSource throws from Current, rather than giving null, when no row is current.
             if (pLUBindingSource.Position < 0 || pLUBindingSource.Position >= pLUBindingSource.Count || pLUBindingSource.Current == null) return;
-            switch (punitPLU)
+            switch (packtype)
 			{
                 case "0":
                     break;
                 case "1":
                     int punit = 1;
-                    int row = unitBindingSource.Find(@"UnitID", ((DataRowView)(pLUBindingSource.Current)).Row["UnitID"]);
-                    if (row >= 0)
+                    int index = unitBindingSource.Find(@"UnitID", ((DataRowView)(pLUBindingSource.Current)).Row["UnitID"]);
+                    if (index >= 0)
                     {
-                        DataRowView v = (DataRowView)unitBindingSource[row];
-                        punit = Convert.ToInt32(v[@"punit"]);
+                        DataRowView unit = (DataRowView)unitBindingSource[index];
+                        punit = Convert.ToInt32(unit[@"punit"]);
                     }
                     break;
                 case "2":
                     break;
             }
 
-            punitPLU = ((DataRowView)(pLUBindingSource.Current)).Row["Packtype"].ToString();
+            packtype = ((DataRowView)(pLUBindingSource.Current)).Row["Packtype"].ToString();
 
         }
 
@@ -719,14 +712,14 @@ namespace GARLETOR.App
         {
             Save();
 
-            ExcelForm from = new ExcelForm();
+            ExcelForm form = new ExcelForm();
 
-            from.TopMost = true;
-            from.ShowDialog();
+            form.TopMost = true;
+            form.ShowDialog();
             LoadData();
-            from.Focus();
-            from.TopMost = false;
-            from.Dispose();
+            form.Focus();
+            form.TopMost = false;
+            form.Dispose();
         }
 
         private void tSBUSB_Click(object sender, EventArgs e)
@@ -763,7 +756,7 @@ namespace GARLETOR.App
         /// </summary>
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
-            int Position = -1;
+            int pluxPosition = -1;
             DataRowView newRow;
             if (pLUBindingSource.Count == 0)
             {
@@ -790,13 +783,13 @@ namespace GARLETOR.App
                     // Any existing PLUX row with the new PLUID is deleted before a blank one is
                     // added, so each PLUID keeps one PLUX row. The PLUX position then moves to
                     // that row.
-                    int row = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
-                    if (row >= 0) ((DataRowView)pluxBindingSource[row]).Row.Delete();
+                    int index = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
+                    if (index >= 0) ((DataRowView)pluxBindingSource[index]).Row.Delete();
                     // The new row is ended itself: Mono's BindingSource does not make it current.
                     newRow.EndEdit();
                     PLUXAddNewRow((int)newRow.Row.ItemArray[0]);
                     pluxBindingSource.EndEdit();
-                    Position = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
+                    pluxPosition = pluxBindingSource.Find(@"PLUID", (int)newRow.Row.ItemArray[0]);
                 }
             }
             // Mono's grid lists a committed new row twice until it is redrawn from the list.
@@ -805,9 +798,9 @@ namespace GARLETOR.App
             // added.
             try
             {
-                if (Position >= 0)
+                if (pluxPosition >= 0)
                 {
-                    pluxBindingSource.Position = Position;
+                    pluxBindingSource.Position = pluxPosition;
                 }
             }
             catch { }
