@@ -506,12 +506,12 @@ namespace GARLETOR.App
             garleTorDataSet.EnforceConstraints = false;
             garleTorDataSet.ADImage.ADImageRowChanged -= new GARLETORDataSet.ADImageRowChangeEventHandler(this.Image_ImageRowChanged);
             garleTorDataSet.Unit.Clear();
-            string xmlFile = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
+            string xmlFolder = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
             string xmlFileName = Config.GARLETORSettingsBase["config"].ToString() + ".xml";
             garleTorDataSet.ADImage.Clear();
-            if (File.Exists(xmlFile + xmlFileName))
+            if (File.Exists(xmlFolder + xmlFileName))
             {
-                garleTorDataSet.ADImage.ReadXml(xmlFile + xmlFileName);
+                garleTorDataSet.ADImage.ReadXml(xmlFolder + xmlFileName);
             }
             //补足2001-2004
             //以后的10025
@@ -606,9 +606,9 @@ namespace GARLETOR.App
             {
                 try
                 {
-                    string xmlFile = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
+                    string xmlFolder = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
                     string xmlFileName = Config.GARLETORSettingsBase["config"].ToString() + ".xml";
-                    garleTorDataSet.ADImage.WriteXml(xmlFile + xmlFileName);
+                    garleTorDataSet.ADImage.WriteXml(xmlFolder + xmlFileName);
                 }
                 catch (Exception exp)
                 {
@@ -630,23 +630,23 @@ namespace GARLETOR.App
                 {
                     // 480x272 is the starting output size. It is replaced by 800x480 when
                     // radioButton2 is checked.
-                    int x = 480;
-                    int y = 272;
+                    int outWidth = 480;
+                    int outHeight = 272;
                     if (radioButton1.Checked)
                     {
-                        x = 480;
-                        y = 272;
+                        outWidth = 480;
+                        outHeight = 272;
                     }
                     if (radioButton2.Checked)
                     {
-                        x = 800;
-                        y = 480;
+                        outWidth = 800;
+                        outHeight = 480;
                     }
 
                     // The cropped file is written next to the original with a "C" prefix. The
                     // frame values are in panel pixels, and the last two arguments give the output
                     // size.
-                    new Common().GetCutImage(realPath + realName, realPath + "C" + realName, row.X, row.Y, row.Width, row.Height, x, y);
+                    new Common().GetCutImage(realPath + realName, realPath + "C" + realName, row.X, row.Y, row.Width, row.Height, outWidth, outHeight);
                 }
                 row.Edit = false;
             }
@@ -671,9 +671,9 @@ namespace GARLETOR.App
             {
                 try
                 {
-                    string xmlFile = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
+                    string xmlFolder = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
                     string xmlFileName = Config.GARLETORSettingsBase["config"].ToString() + ".xml";
-                    garleTorDataSet.ADImage.WriteXml(xmlFile + xmlFileName);
+                    garleTorDataSet.ADImage.WriteXml(xmlFolder + xmlFileName);
                 }
                 catch (Exception exp)
                 {
@@ -730,20 +730,20 @@ namespace GARLETOR.App
             {
                 string path = dialog.FileName;
 
-                string filePath = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
+                string folderPath = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
                 // A GUID file name keeps imports from overwriting each other, even when two source
                 // files have the same name. The extension is kept.
                 string fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(path);
-                if (!Directory.Exists(filePath))
+                if (!Directory.Exists(folderPath))
                 {
-                    Directory.CreateDirectory(filePath);
+                    Directory.CreateDirectory(folderPath);
                 }
 
-                File.Copy(path, filePath + fileName, true);
+                File.Copy(path, folderPath + fileName, true);
 
                 // The 90x90 thumbnail goes into the same folder with a "T" prefix, which
                 // CellFormatting and Delete look for.
-                new Common().GetThumbnail(path, filePath + "T" + fileName, 90, 90);
+                new Common().GetThumbnail(path, folderPath + "T" + fileName, 90, 90);
 
                 BindingSource bs = this.AdimageBindingSource;
                 DataRowView rw = (DataRowView)bs.Current;
@@ -765,10 +765,10 @@ namespace GARLETOR.App
                 rw.EndEdit();
                 bs.EndEdit();
                 subPanel.Invalidate();
-                if (File.Exists(filePath + "T" + fileName))
+                if (File.Exists(folderPath + "T" + fileName))
                 {
                     // The row at the binding position: Mono's grid has no current row until one is clicked.
-                    this.ADImageDataGridView.Rows[bs.Position].Cells["ImagePic"].Value = new Common().getImage(filePath + "T" + fileName);
+                    this.ADImageDataGridView.Rows[bs.Position].Cells["ImagePic"].Value = new Common().getImage(folderPath + "T" + fileName);
                 }
                 // Save builds the cropped file and writes the XML at once.
                 Save();
@@ -839,8 +839,8 @@ namespace GARLETOR.App
         //发行到设备
         private void tSBInternet_Click(object sender, EventArgs e)
         {
-            NetFormSap netFormsap = new NetFormSap("AdCheckBox");
-            netFormsap.ShowDialog();
+            NetFormSap netFormSap = new NetFormSap("AdCheckBox");
+            netFormSap.ShowDialog();
         }
 
         private void imageDataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -980,8 +980,8 @@ namespace GARLETOR.App
             // panel. In edit mode it shows the whole picture with the frame drawn over it.
             if (!rw.Edit)
             {
-                Image image2 = new Bitmap(subPanel.Width, subPanel.Height);
-                Graphics graphics = Graphics.FromImage(image2);
+                Image buffer = new Bitmap(subPanel.Width, subPanel.Height);
+                Graphics graphics = Graphics.FromImage(buffer);
                 graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 graphics.SmoothingMode = SmoothingMode.HighQuality;
                 graphics.Clear(Color.White);
@@ -995,20 +995,20 @@ namespace GARLETOR.App
                 int height = (int)(image.Height * 1.0 / subPanel.Height * rw.Height);
                 Rectangle shape = new Rectangle(x, y, width, height);
                 graphics.DrawImage(image, new Rectangle(0, 0, sw, sh), shape, GraphicsUnit.Pixel);
-                g.DrawImage(image2, 0, 0);
+                g.DrawImage(buffer, 0, 0);
                 graphics.Dispose();
-                image2.Dispose();
+                buffer.Dispose();
             }
             else
             {
-                Image image2 = new Bitmap(subPanel.Width, subPanel.Height);
-                Graphics graphics = Graphics.FromImage(image2);
+                Image buffer = new Bitmap(subPanel.Width, subPanel.Height);
+                Graphics graphics = Graphics.FromImage(buffer);
                 graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 graphics.SmoothingMode = SmoothingMode.HighQuality;
                 graphics.Clear(Color.White);
 
                 graphics.DrawImage(image, new Rectangle(0, 0, sw, sh), new Rectangle(0, 0, image.Width, image.Height), GraphicsUnit.Pixel);
-                g.DrawImage(image2, 0, 0);
+                g.DrawImage(buffer, 0, 0);
 
                 // The four 5x5 handles are placed just outside the frame's corners. MouseDown and
                 // MouseMove hit-test against these same fields, so they always match the last
@@ -1024,9 +1024,9 @@ namespace GARLETOR.App
                 {
                     g.FillRectangle(shade, 0, 0, subPanel.Width, subPanel.Height);
                 }
-                g.DrawImage(image2, rcCur, rcCur, GraphicsUnit.Pixel);
+                g.DrawImage(buffer, rcCur, rcCur, GraphicsUnit.Pixel);
                 graphics.Dispose();
-                image2.Dispose();
+                buffer.Dispose();
                 g.FillRectangle(Brushes.Red, rcLeftTop);
                 g.FillRectangle(Brushes.Red, rcLeftBottom);
                 g.FillRectangle(Brushes.Red, rcRightTop);
@@ -1224,20 +1224,20 @@ namespace GARLETOR.App
 
             // 480x272 is the starting output size. It is replaced by 800x480 when radioButton2 is
             // checked.
-            int x = 480;
-            int y = 272;
+            int outWidth = 480;
+            int outHeight = 272;
             if (radioButton1.Checked)
             {
-                x = 480;
-                y = 272;
+                outWidth = 480;
+                outHeight = 272;
             }
             if (radioButton2.Checked)
             {
-                x = 800;
-                y = 480;
+                outWidth = 800;
+                outHeight = 480;
             }
 
-            new Common().GetCutImage(realPath + realName, realPath + "C" + realName, rw.X, rw.Y, rw.Width, rw.Height, x, y);
+            new Common().GetCutImage(realPath + realName, realPath + "C" + realName, rw.X, rw.Y, rw.Width, rw.Height, outWidth, outHeight);
 
         }
 
