@@ -951,8 +951,7 @@ namespace GARLETOR.App
             // values.
             ADImageDataGridView.EndEdit();
             System.Data.DataRowView rw = (System.Data.DataRowView)AdimageBindingSource.Current;
-            GARLETORDataSet.ADImageRow aTempRow = (GARLETOR.App.GARLETORDataSet.ADImageRow)rw.Row;
-            return aTempRow;
+            return (GARLETOR.App.GARLETORDataSet.ADImageRow)rw.Row;
         }
 
         private void subPanel_Paint(object sender, PaintEventArgs e)
@@ -1033,8 +1032,7 @@ namespace GARLETOR.App
                 g.FillRectangle(Brushes.Red, rcRightBottom);
                 using (Pen pen = new Pen(Color.Red, 2))
                 {
-                    float[] dash = new float[2] { 2f, 3 };
-                    pen.DashPattern = dash;
+                    pen.DashPattern = new float[2] { 2f, 3 };
                     g.DrawRectangle(pen, rcCur);
                 }
                 g.ResetTransform();
