@@ -761,10 +761,10 @@ namespace GARLETOR.App
 			{
 				// Find returns -1 when no PLUID matches, and the current position is then left as
 				// it is, as it is for text that is not a number.
-				int num = this.pLUBindingSource.Find("PLUID", id);
-				if (num != -1)
+				int index = this.pLUBindingSource.Find("PLUID", id);
+				if (index != -1)
 				{
-					this.pLUBindingSource.Position = num;
+					this.pLUBindingSource.Position = index;
 				}
 			}
 		}
@@ -858,9 +858,9 @@ namespace GARLETOR.App
 				{
 					this.pLUTableAdapter.Update(this.garletorDataSet.PLU);
 				}
-				catch (System.Exception ex2)
+				catch (System.Exception ex)
 				{
-					System.Windows.Forms.MessageBox.Show(this, Properties.Resources.msgFail + System.Environment.NewLine + System.Environment.NewLine + ex2.Message, Properties.Resources.strTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+					System.Windows.Forms.MessageBox.Show(this, Properties.Resources.msgFail + System.Environment.NewLine + System.Environment.NewLine + ex.Message, Properties.Resources.strTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				}
 			}
 			// Edits made after the batch are saved per row again.
@@ -900,8 +900,8 @@ namespace GARLETOR.App
 			}
 			// Combo lists are read from a per-config XML file under Include. An exception from
 			// ReadXml here stops the rest of the load.
-			string text = System.Windows.Forms.Application.StartupPath + "\\Include\\" + System.Convert.ToString(Config.GARLETORSettingsBase["config"]) + "\\Combo.xml";
-			this.uIDataSet.ReadXml(text);
+			string comboFile = System.Windows.Forms.Application.StartupPath + "\\Include\\" + System.Convert.ToString(Config.GARLETORSettingsBase["config"]) + "\\Combo.xml";
+			this.uIDataSet.ReadXml(comboFile);
 			this.barcodeTableAdapter.Fill(this.garletorDataSet.Barcode);
 			this.labelTableAdapter.Fill(this.garletorDataSet.Label);
 
@@ -921,24 +921,24 @@ namespace GARLETOR.App
 		{
 			// Any config not listed leaves the confirmation text empty, but the dialog still
 			// appears.
-			string text = "";
+			string message = "";
 			switch (Config.GARLETORSettingsBase["config"].ToString())
 			{
 			case "GARLETOR901":
 			case "GARLETOR902":
 			case "GARLETOR903":
 			case "GARLETOR905":
-				text = "单价采用“库存加权平均法”，即{累计入库金额/入库数＝库存平加权平反潜机单价}，确认[覆盖之前的PLU单价设置]";
+				message = "单价采用“库存加权平均法”，即{累计入库金额/入库数＝库存平加权平反潜机单价}，确认[覆盖之前的PLU单价设置]";
 				break;
 			case "SDLE01":
 			case "SDLE02":
 			case "SDLE03":
 			case "SDLE05":
-				text = "Unit price of the inventory weighted average method \"namely {total storage amount / storage number = inventory weighted average vindicated latent machine price}, confirm [cover before the PLU price set]\"";
+				message = "Unit price of the inventory weighted average method \"namely {total storage amount / storage number = inventory weighted average vindicated latent machine price}, confirm [cover before the PLU price set]\"";
 				break;
 			}
 			System.Windows.Forms.DialogResult dialogResult;
-			using (AskMessageForm askMessageForm = new AskMessageForm(text))
+			using (AskMessageForm askMessageForm = new AskMessageForm(message))
 			{
 				dialogResult = askMessageForm.ShowDialog();
 			}
@@ -952,12 +952,12 @@ namespace GARLETOR.App
 				{
 					// A PLU with no receipt row gets a cost of 0. Every PLU's cost is overwritten
 					// either way.
-					int num = this.v_STCostPirceBindingSource.Find("PLU", pluRow.PLUID);
-					if (num >= 0)
+					int index = this.v_STCostPirceBindingSource.Find("PLU", pluRow.PLUID);
+					if (index >= 0)
 					{
 						// The value goes through ToString and Convert.ToDecimal, so it is parsed
 						// with the current culture.
-						pluRow.Cost = System.Convert.ToDecimal(((System.Data.DataRowView)this.v_STCostPirceBindingSource[num])["costprice"].ToString());
+						pluRow.Cost = System.Convert.ToDecimal(((System.Data.DataRowView)this.v_STCostPirceBindingSource[index])["costprice"].ToString());
 					}
 					else
 					{
@@ -972,41 +972,41 @@ namespace GARLETOR.App
 		{
 			// "1=1" lets every optional clause start with "and", including when no box is filled
 			// in.
-			string text = " 1=1 ";
-			string text2 = this.tbplu.Text;
-			int num = 0;
+			string filter = " 1=1 ";
+			string pluText = this.tbplu.Text;
+			int pluId = 0;
 			// PLU text is appended only if it parses as an integer, so "12a" adds no clause and
 			// the filter expression stays valid.
-			if (int.TryParse(text2, out num))
+			if (int.TryParse(pluText, out pluId))
 			{
-				text = text + " and PLUID =" + text2;
+				filter = filter + " and PLUID =" + pluText;
 			}
-			string text3 = this.tbpluname.Text;
-			if (text3.Trim() != "")
+			string nameText = this.tbpluname.Text;
+			if (nameText.Trim() != "")
 			{
-				text = text + " and name like '%" + EscapeLikeValue(text3) + "%'";
+				filter = filter + " and name like '%" + EscapeLikeValue(nameText) + "%'";
 			}
-            string text4 = this.tbindex.Text;
-            if (text4.Trim() != "")
+            string indexText = this.tbindex.Text;
+            if (indexText.Trim() != "")
             {
-                text = text + " and Index like '%" + EscapeLikeValue(text4) + "%'";
+                filter = filter + " and Index like '%" + EscapeLikeValue(indexText) + "%'";
             }
 
-			string text5 = this.tbRemark.Text;
+			string remarkText = this.tbRemark.Text;
 			
-			int num2 = 0;
+			int remarkNumber = 0;
 			// Remark is likewise used only when it is an integer and is compared with =, not LIKE.
-			if (int.TryParse(text5, out num2))
+			if (int.TryParse(remarkText, out remarkNumber))
 			{
-                text = text + " and Remark =" + text5 + "";
+                filter = filter + " and Remark =" + remarkText + "";
 			}
 
 			// This replaces any filter, so the PLUID lower bound for users is added again.
 			if (Config.right == Config.Right.User)
 			{
-				text = text + " and PLUID >= " + System.Convert.ToInt32(Config.GARLETORSettingsBase["minUserPLUID"]);
+				filter = filter + " and PLUID >= " + System.Convert.ToInt32(Config.GARLETORSettingsBase["minUserPLUID"]);
 			}
-			this.pLUBindingSource.Filter = text;
+			this.pLUBindingSource.Filter = filter;
 		}
 
 		private static string EscapeLikeValue(string value)
