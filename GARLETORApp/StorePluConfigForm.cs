@@ -998,7 +998,7 @@ namespace GARLETOR.App
 			// Remark is likewise used only when it is an integer and is compared with =, not LIKE.
 			if (int.TryParse(remarkText, out remarkNumber))
 			{
-                filter = filter + " and Remark =" + remarkText + "";
+                filter = filter + " and Remark =" + remarkText;
 			}
 
 			// This replaces any filter, so the PLUID lower bound for users is added again.
