@@ -42,15 +42,15 @@ namespace GARLETOR.App
 
         private string GetDisplay(int id)
         {
-            int row;
+            int index;
 
-            row = stringInfoBindingSource.Find("StringID", id);
+            index = stringInfoBindingSource.Find("StringID", id);
 
             // Returns an empty display text when the ID is not in the XML description.
-            if ( row == -1 )
+            if ( index == -1 )
                 return string.Empty;
 
-            DataRowView drw = (DataRowView)stringInfoBindingSource[row];
+            DataRowView drw = (DataRowView)stringInfoBindingSource[index];
             UIDataSet.String_InfoRow rw = (UIDataSet.String_InfoRow)drw.Row;
 
             return rw.Display;
@@ -63,14 +63,14 @@ namespace GARLETOR.App
 
         private UIDataSet.String_InfoRow GetInfoRow(int stringID)
         {
-            int row;
+            int index;
 
-            row = stringInfoBindingSource.Find("StringID", stringID);
+            index = stringInfoBindingSource.Find("StringID", stringID);
 
             // Returns null when the ID is not found, so callers must check for it.
-            if ( row > -1 )
+            if ( index > -1 )
             {
-                DataRowView drw = (DataRowView)stringInfoBindingSource[row];
+                DataRowView drw = (DataRowView)stringInfoBindingSource[index];
                 UIDataSet.String_InfoRow rw = (UIDataSet.String_InfoRow)drw.Row;
                 return rw;
             }
@@ -85,14 +85,14 @@ namespace GARLETOR.App
 
         private bool GetVisible(int id)
         {
-            int row;
+            int index;
 
-            row = stringInfoBindingSource.Find("StringID", id);
+            index = stringInfoBindingSource.Find("StringID", id);
 
-            if (row == -1)
+            if (index == -1)
                 return false;
 
-            DataRowView drw = (DataRowView)stringInfoBindingSource[row];
+            DataRowView drw = (DataRowView)stringInfoBindingSource[index];
             UIDataSet.String_InfoRow rw = (UIDataSet.String_InfoRow)drw.Row;
 
             return rw.Visible;
@@ -259,13 +259,13 @@ namespace GARLETOR.App
             // The button acts as a toggle: each click flips its checked state and applies the new
             // value to every row in the binding source, which holds only rows passing its
             // "Visible" filter.
-            bool b = !this.validToolStripButton.Checked;
-            this.validToolStripButton.Checked = b;
+            bool valid = !this.validToolStripButton.Checked;
+            this.validToolStripButton.Checked = valid;
 
             foreach (DataRowView drw in stringBindingSource)
             {
                 GARLETORDataSet.StringRow row = (GARLETORDataSet.StringRow)drw.Row;
-                row.Valid = b;
+                row.Valid = valid;
             }
 
             try
@@ -303,9 +303,9 @@ namespace GARLETOR.App
         {
             Save();
 
-            NetFormSap sf = new NetFormSap("stringCheckBox");
-            sf.ShowDialog();
-            sf.Dispose();
+            NetFormSap nf = new NetFormSap("stringCheckBox");
+            nf.ShowDialog();
+            nf.Dispose();
             LoadData();
         }
 
