@@ -316,7 +316,7 @@ namespace GARLETOR.App
             // GARLETOR.mdb.
             ChangeFilename(fileName);
             DialogResult = System.Windows.Forms.DialogResult.OK;
-            INIFile iniFile = new INIFile(Application.StartupPath.ToString() + "\\user.ini");
+            INIFile iniFile = new INIFile(Application.StartupPath + "\\user.ini");
             DialogResult = DialogResult.OK;
         }
 

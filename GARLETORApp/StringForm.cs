@@ -71,8 +71,7 @@ namespace GARLETOR.App
             if ( index > -1 )
             {
                 DataRowView drw = (DataRowView)stringInfoBindingSource[index];
-                UIDataSet.String_InfoRow rw = (UIDataSet.String_InfoRow)drw.Row;
-                return rw;
+                return (UIDataSet.String_InfoRow)drw.Row;
             }
 
             return null;
