@@ -184,29 +184,29 @@ namespace GARLETOR.App
             if (filename.Length != 0)
             {
                 Config.GARLETORSettingsBase.Save();
-                string bfile = Application.StartupPath + "\\GARLETOR.mdb";
-                string afile = string.Format("{0}\\Include\\{1}\\{2}.mdb",
+                string workingFile = Application.StartupPath + "\\GARLETOR.mdb";
+                string currentFile = string.Format("{0}\\Include\\{1}\\{2}.mdb",
                     Application.StartupPath, Convert.ToString(Config.GARLETORSettingsBase["config"]), Convert.ToString(Config.GARLETORSettingsBase["fileName"]));
                 // The saved file is deleted only when the working copy is there to replace it,
                 // so an absent GARLETOR.mdb makes the copy below throw with the saved file intact.
-                if (System.IO.File.Exists(afile) && System.IO.File.Exists(bfile))
+                if (System.IO.File.Exists(currentFile) && System.IO.File.Exists(workingFile))
                 {
-                    System.IO.File.Delete(afile);
+                    System.IO.File.Delete(currentFile);
                 }
-                System.IO.File.Copy(bfile, afile, true);
+                System.IO.File.Copy(workingFile, currentFile, true);
 
                 Config.GARLETORSettingsBase["fileName"] = filename;
                 Config.GARLETORSettingsBase.Save();
 
-                string file_name = string.Format("{0}\\Include\\{1}\\{2}.mdb",
+                string chosenFile = string.Format("{0}\\Include\\{1}\\{2}.mdb",
                     Application.StartupPath, Convert.ToString(Config.GARLETORSettingsBase["config"]), Convert.ToString(Config.GARLETORSettingsBase["fileName"]));
                 string file_path = Application.StartupPath + "\\GARLETOR.mdb";
 
                 // If the chosen file is missing, the working copy keeps the previous contents
                 // while the setting names the new file.
-                if (System.IO.File.Exists(file_name))
+                if (System.IO.File.Exists(chosenFile))
                 {
-                    System.IO.File.Copy(file_name, file_path, true);
+                    System.IO.File.Copy(chosenFile, file_path, true);
                 }
             }
         }
