@@ -27,18 +27,18 @@ namespace GARLETOR.App
         }
 
         //以数据表初始化自身
-        public FilterForm(DataGridView girdView)
+        public FilterForm(DataGridView gridView)
         {
             InitializeComponent();
-            if (girdView != null)
+            if (gridView != null)
             {
                 fieldComboBox.BeginUpdate();
-                foreach (DataGridViewColumn dc in girdView.Columns)
+                foreach (DataGridViewColumn dc in gridView.Columns)
                 {
                     // Mono leaves ValueType empty on bound columns; .NET takes it from the bound field.
-                    if (dc.ValueType == null && girdView.DataSource is ITypedList)
+                    if (dc.ValueType == null && gridView.DataSource is ITypedList)
                     {
-                        PropertyDescriptor field = ((ITypedList)girdView.DataSource).GetItemProperties(null).Find(dc.DataPropertyName, true);
+                        PropertyDescriptor field = ((ITypedList)gridView.DataSource).GetItemProperties(null).Find(dc.DataPropertyName, true);
                         if (field != null) dc.ValueType = field.PropertyType;
                     }
                     fieldComboBox.Items.Add(dc);
