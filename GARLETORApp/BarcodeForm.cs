@@ -545,8 +545,8 @@ namespace GARLETOR.App
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            BarcodeHelpForm bar = new BarcodeHelpForm();
-            bar.Show();
+            BarcodeHelpForm helpForm = new BarcodeHelpForm();
+            helpForm.Show();
         }
 
 
@@ -557,13 +557,13 @@ namespace GARLETOR.App
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            DataChange Data = new DataChange();
-            if (Data.ShowDialog() == DialogResult.OK)
+            DataChange dataChange = new DataChange();
+            if (dataChange.ShowDialog() == DialogResult.OK)
             {
                 // The data is reloaded only when the dialog returns OK.
                 LoadData();
             }
-            Data.Dispose();
+            dataChange.Dispose();
         }
 
     }
