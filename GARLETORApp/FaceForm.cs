@@ -472,10 +472,10 @@ namespace GARLETOR.App
         private void ClearFacePLU(int row, int col, int block)
         {
             int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow row2 = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
-            if (row2 != null)
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
+            if (faceRow != null)
             {
-                row2.Delete();
+                faceRow.Delete();
             }
         }
 
@@ -495,9 +495,9 @@ namespace GARLETOR.App
                     format.Alignment = StringAlignment.Center;
                     format.LineAlignment = StringAlignment.Center;
 
-                    StringFormat format2 = new StringFormat();
-                    format2.Alignment = StringAlignment.Near;
-                    format2.LineAlignment = StringAlignment.Far;
+                    StringFormat idFormat = new StringFormat();
+                    idFormat.Alignment = StringAlignment.Near;
+                    idFormat.LineAlignment = StringAlignment.Far;
 
                     // First block: key text is centred in its cell, 10 px in from the template's
                     // top-left offset. FaceType 1 shows a salesperson's name and anything else
@@ -531,17 +531,17 @@ namespace GARLETOR.App
                     {
                         for (int m = 0; m < this.col2; m++)
                         {
-                            int num3 = this.GetFacePLU(k, m, 1);
-                            if (num3 != -1)
+                            int facePLU = this.GetFacePLU(k, m, 1);
+                            if (facePLU != -1)
                             {
                                 string s;
                                 if (this.GetFaceType(k, m, 1) == 1)
                                 {
-                                    s = this.GetSalesmanName(num3);
+                                    s = this.GetSalesmanName(facePLU);
                                 }
                                 else
                                 {
-                                    s = this.GetPLUName(num3);
+                                    s = this.GetPLUName(facePLU);
                                 }
                                 graphics.DrawString(s, this._font, Brushes.Black, new RectangleF(((((this.left + 10) + (this.col1 * (this.marginw + this.rectw))) - this.marginw) + this.dist + (m * (this.marginw + this.rectw))) - this.outside, (float)((this.top + (k * (this.marginh + this.recth))) + this.head), (float)(this.rectw + (2 * this.outside)), (float)(this.recth - this.head)), format);
                             }
@@ -579,9 +579,9 @@ namespace GARLETOR.App
                     format.Alignment = StringAlignment.Center;
                     format.LineAlignment = StringAlignment.Center;
 
-                    StringFormat format2 = new StringFormat();
-                    format2.Alignment = StringAlignment.Near;
-                    format2.LineAlignment = StringAlignment.Far;
+                    StringFormat idFormat = new StringFormat();
+                    idFormat.Alignment = StringAlignment.Near;
+                    idFormat.LineAlignment = StringAlignment.Far;
 
                     for (int i = 0; i < this.row1; i++)
                     {
@@ -602,8 +602,8 @@ namespace GARLETOR.App
                                 }
                                 // If the next page also uses this key, this page's text moves into
                                 // the upper half (recth / 2 high) so the two texts don't overlap.
-                                int facePLU1 = this.GetFacePLU(i, j, 0, this._face + 1);
-                                if (facePLU1 != -1)
+                                int pairedPLU = this.GetFacePLU(i, j, 0, this._face + 1);
+                                if (pairedPLU != -1)
                                 {
                                     graphics.DrawString(s, this._font, Brushes.Black, new RectangleF((float)(this.left + 10 + (j * (this.marginw + this.rectw))) - this.outside, (float)((this.top + 18 + (i * (this.marginh + this.recth))) + this.head), (float)(this.rectw + (2 * this.outside)), (float)(this.recth / 2 - this.head)), format);
                                 }
@@ -615,26 +615,26 @@ namespace GARLETOR.App
 
                             // Looks up the same cell index on the next page, whose own type names
                             // the ID; the pair is laid out in one cell.
-                            int facePLU2 = this.GetFacePLU(i, j, 0,this._face+1);
-                            if (facePLU2 != -1)
+                            int nextFacePLU = this.GetFacePLU(i, j, 0,this._face+1);
+                            if (nextFacePLU != -1)
                             {
-                                Pen pen1 = new Pen(Color.Black, 2);
-                                graphics.DrawLine(pen1, new PointF((float)(this.left + 10 +20+ (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head), new PointF((float)(this.left - 10 + this.rectw + (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head));
-                                pen1.Dispose();
+                                Pen pen = new Pen(Color.Black, 2);
+                                graphics.DrawLine(pen, new PointF((float)(this.left + 10 +20+ (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head), new PointF((float)(this.left - 10 + this.rectw + (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head));
+                                pen.Dispose();
                                 string s;
 
                                 if (this.garletorDataSet.Face.FindByFaceIDFace(this.MakeIndex(i, j, 0), this._face + 1).FaceType == 1)
                                 {
-                                    s = this.GetSalesmanName(facePLU2);
+                                    s = this.GetSalesmanName(nextFacePLU);
                                 }
                                 else
                                 {
-                                    s = this.GetPLUName(facePLU2);
+                                    s = this.GetPLUName(nextFacePLU);
                                 }
                                 // If this page also holds this key, the next page's text takes the
                                 // lower half. Otherwise it is centred in the whole cell.
-                                int facePLU3 = this.GetFacePLU(i, j, 0, this._face);
-                                if (facePLU3 != -1)
+                                int pairedPLU = this.GetFacePLU(i, j, 0, this._face);
+                                if (pairedPLU != -1)
                                 {
                                     graphics.DrawString(s, this._font, Brushes.Black, new RectangleF((float)(this.left + (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head, (float)(this.rectw + (2 * this.outside)), (float)(this.recth / 2 - this.head)), format);
                                     if (this.idCheckBox.Checked)
@@ -642,7 +642,7 @@ namespace GARLETOR.App
                                         // The ID is pushed left by about 10 px per digit, so
                                         // longer numbers still end near the right edge of the
                                         // cell.
-                                        graphics.DrawString(facePLU2.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + this.rectw - 25 - facePLU2.ToString().Length * 10 + (j * (this.marginw + this.rectw))), (float)(this.top - 20 + (i * (this.marginh + this.recth)) + this.recth / 2 + this.recth / 3 + 10), (float)this.rectw, (float)(this.recth / 4)), format2);
+                                        graphics.DrawString(nextFacePLU.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + this.rectw - 25 - nextFacePLU.ToString().Length * 10 + (j * (this.marginw + this.rectw))), (float)(this.top - 20 + (i * (this.marginh + this.recth)) + this.recth / 2 + this.recth / 3 + 10), (float)this.rectw, (float)(this.recth / 4)), idFormat);
                                     }
 
                                 }
@@ -651,7 +651,7 @@ namespace GARLETOR.App
                                     graphics.DrawString(s, this._font, Brushes.Black, new RectangleF((float)(this.left + 10 + (j * (this.marginw + this.rectw))) - this.outside, (float)((this.top + 10 + (i * (this.marginh + this.recth))) + this.head), (float)(this.rectw + (2 * this.outside)), (float)(this.recth - this.head)), format);
                                     if (this.idCheckBox.Checked)
                                     {
-                                        graphics.DrawString(facePLU2.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + 10 + (j * (this.marginw + this.rectw))), (float)(this.top - 10 + (i * (this.marginh + this.recth)) + this.recth * 3 / 4 + 10), (float)this.rectw, (float)(this.recth / 4)), format2);
+                                        graphics.DrawString(nextFacePLU.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + 10 + (j * (this.marginw + this.rectw))), (float)(this.top - 10 + (i * (this.marginh + this.recth)) + this.recth * 3 / 4 + 10), (float)this.rectw, (float)(this.recth / 4)), idFormat);
                                     }
                                 }
 
@@ -665,22 +665,22 @@ namespace GARLETOR.App
                     {
                         for (int m = 0; m < this.col2; m++)
                         {
-                            int num3 = this.GetFacePLU(k, m, 1);
-                            if (num3 != -1)
+                            int facePLU = this.GetFacePLU(k, m, 1);
+                            if (facePLU != -1)
                             {
                                 string s;
                                 if (this.GetFaceType(k, m, 1) == 1)
                                 {
-                                    s = this.GetSalesmanName(num3);
+                                    s = this.GetSalesmanName(facePLU);
                                 }
                                 else
                                 {
-                                    s = this.GetPLUName(num3);
+                                    s = this.GetPLUName(facePLU);
                                 }
                                 graphics.DrawString(s, this._font, Brushes.Black, new RectangleF(((((this.left + 10) + (this.col1 * (this.marginw + this.rectw))) - this.marginw) + this.dist + (m * (this.marginw + this.rectw))) - this.outside, (float)((this.top + (k * (this.marginh + this.recth))) + this.head), (float)(this.rectw + (2 * this.outside)), (float)(this.recth - this.head)), format);
                                 if (this.idCheckBox.Checked)
                                 {
-                                    graphics.DrawString(num3.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + (this.col1 * (this.marginw + this.rectw)) - this.marginw + this.dist + (m * (this.marginw + this.rectw))), (float)(this.top - 10 + (k * (this.marginh + this.recth)) + this.recth * 3 / 4 + 10), (float)this.rectw, (float)(this.recth / 4)), format2);
+                                    graphics.DrawString(facePLU.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + (this.col1 * (this.marginw + this.rectw)) - this.marginw + this.dist + (m * (this.marginw + this.rectw))), (float)(this.top - 10 + (k * (this.marginh + this.recth)) + this.recth * 3 / 4 + 10), (float)this.rectw, (float)(this.recth / 4)), idFormat);
                                 }
 
                             }
@@ -999,12 +999,12 @@ namespace GARLETOR.App
         private int GetFacePLU(int row, int col, int block)
         {
             int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow row2 = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
-            if (row2 == null)
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
+            if (faceRow == null)
             {
                 return -1;
             }
-            return row2.PLUID;
+            return faceRow.PLUID;
         }
 
         /// <summary>
@@ -1013,12 +1013,12 @@ namespace GARLETOR.App
         private int GetFaceType(int row, int col, int block)
         {
             int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow row2 = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
-            if (row2 == null)
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
+            if (faceRow == null)
             {
                 return 0;
             }
-            return row2.FaceType;
+            return faceRow.FaceType;
 
         }
 
@@ -1029,12 +1029,12 @@ namespace GARLETOR.App
         private int GetFacePLU(int row, int col, int block,int face)
         {
             int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow row2 = this.garletorDataSet.Face.FindByFaceIDFace(index, face);
-            if (row2 == null)
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, face);
+            if (faceRow == null)
             {
                 return -1;
             }
-            return row2.PLUID;
+            return faceRow.PLUID;
         }
 
         /// <summary>
