@@ -1140,7 +1140,7 @@ namespace GARLETOR.App
             }
             else
             {
-                Rectangle rect = new Rectangle();
+                Rectangle rectangle = new Rectangle();
                 // Maps the panel point back into template pixels, the inverse of the panel scaling
                 // in ChangeFace.
                 Point point = new Point((int)(e.X * this._dpiB / this._dpiG), (int)(e.Y * this._dpiB / this._dpiG));
@@ -1148,13 +1148,13 @@ namespace GARLETOR.App
                 {
                     for (int j = 0; j < this.col1; j++)
                     {
-                        rect = new Rectangle(this.left + (j * (this.marginw + this.rectw)), this.top + (i * (this.marginh + this.recth)), this.rectw, this.recth);
-                        if (rect.Contains(point))
+                        rectangle = new Rectangle(this.left + (j * (this.marginw + this.rectw)), this.top + (i * (this.marginh + this.recth)), this.rectw, this.recth);
+                        if (rectangle.Contains(point))
                         {
-                            int pLUID = this.GetFacePLU(i, j, 0);
+                            int facePLU = this.GetFacePLU(i, j, 0);
                             using (SelForm form = new SelForm())
                             {
-                                form.PLU = pLUID;
+                                form.PLU = facePLU;
                                 form.IsSalesman = false;
 
                                 if (this.GetFaceType(i, j, 0) == 1)
@@ -1167,7 +1167,7 @@ namespace GARLETOR.App
                                 // empties it.
                                 if (form.ShowDialog(this) == DialogResult.OK)
                                 {
-                                    this.UpdateFacePLU(i, j, 0, form.PLU, this._face, form.IsSalesman == true ? 1 : 0);
+                                    this.UpdateFacePLU(i, j, 0, form.PLU, this._face, form.IsSalesman ? 1 : 0);
                                 }
                                 else
                                 {
@@ -1185,23 +1185,23 @@ namespace GARLETOR.App
                 {
                     for (int m = 0; m < this.col2; m++)
                     {
-                        rect = new Rectangle(((this.left + (this.col1 * (this.marginw + this.rectw))) - this.marginw) + this.dist + (m * (this.marginw + this.rectw)), this.top + (k * (this.marginh + this.recth)), this.rectw, this.recth);
-                        if (rect.Contains(point))
+                        rectangle = new Rectangle(((this.left + (this.col1 * (this.marginw + this.rectw))) - this.marginw) + this.dist + (m * (this.marginw + this.rectw)), this.top + (k * (this.marginh + this.recth)), this.rectw, this.recth);
+                        if (rectangle.Contains(point))
                         {
-                            int num4 = this.GetFacePLU(k, m, 1);
-                            using (SelForm form2 = new SelForm())
+                            int facePLU = this.GetFacePLU(k, m, 1);
+                            using (SelForm form = new SelForm())
                             {
-                                form2.PLU = num4;
-                                form2.IsSalesman = false;
+                                form.PLU = facePLU;
+                                form.IsSalesman = false;
 
 
                                 if (this.GetFaceType(k, m, 1) == 1)
                                 {
-                                    form2.IsSalesman = true;
+                                    form.IsSalesman = true;
                                 }
-                                if (form2.ShowDialog(this) == DialogResult.OK)
+                                if (form.ShowDialog(this) == DialogResult.OK)
                                 {
-                                    this.UpdateFacePLU(k, m, 1, form2.PLU, this._face,form2.IsSalesman==true?1:0);
+                                    this.UpdateFacePLU(k, m, 1, form.PLU, this._face,form.IsSalesman?1:0);
                                 }
                                 else
                                 {
