@@ -15,7 +15,7 @@ namespace GARLETOR.App
         private Font _font;
         private Font _idFont;
         private System.Drawing.Printing.PrintDocument docToPrint = new System.Drawing.Printing.PrintDocument();
-        private object obj = new object();
+        private object printLock = new object();
         /// <summary>
         /// Starts with the ID check box cleared and hidden, so key numbers are not drawn even
         /// though the designer sets it to checked.
@@ -1338,12 +1338,12 @@ namespace GARLETOR.App
             docToPrint.DefaultPageSettings.PaperSize = size;
             docToPrint.DefaultPageSettings.Landscape = false;
 
-            PrintPreviewDialog DG = new PrintPreviewDialog();
-            DG.Document = docToPrint;
-            DG.WindowState = FormWindowState.Maximized;//设置预览窗口的最大化
-            DG.TopMost = true;//设置只能有这一个窗口
-            DG.ShowDialog();
-            DG.Dispose();
+            PrintPreviewDialog preview = new PrintPreviewDialog();
+            preview.Document = docToPrint;
+            preview.WindowState = FormWindowState.Maximized;//设置预览窗口的最大化
+            preview.TopMost = true;//设置只能有这一个窗口
+            preview.ShowDialog();
+            preview.Dispose();
         }
 
         /// <summary>
@@ -1354,17 +1354,17 @@ namespace GARLETOR.App
         {
             if (e.PrintAction == System.Drawing.Printing.PrintAction.PrintToPrinter)
             {
-                lock (obj)
+                lock (printLock)
                 {
 
-                    System.Windows.Forms.PrintDialog pdlg = new System.Windows.Forms.PrintDialog();
-                    pdlg.ShowHelp = true;
-                    pdlg.Document = docToPrint;
-                    if (pdlg.ShowDialog() != DialogResult.OK)
+                    System.Windows.Forms.PrintDialog dialog = new System.Windows.Forms.PrintDialog();
+                    dialog.ShowHelp = true;
+                    dialog.Document = docToPrint;
+                    if (dialog.ShowDialog() != DialogResult.OK)
                     {
                         e.Cancel = true;
                     }
-                    pdlg.Dispose();
+                    dialog.Dispose();
                 }
             }
         }
@@ -1423,18 +1423,18 @@ namespace GARLETOR.App
         private void butusb_Click(object sender, EventArgs e)
         {
             Save();
-            GARLETOR.App.SaveFormSap DG=new GARLETOR.App.SaveFormSap("faceCheckBox");
-            DG.ShowDialog();
-            DG.Dispose();
+            GARLETOR.App.SaveFormSap dialog=new GARLETOR.App.SaveFormSap("faceCheckBox");
+            dialog.ShowDialog();
+            dialog.Dispose();
             LoadData();
         }
 
         private void butnet_Click(object sender, EventArgs e)
         {
             Save();
-            GARLETOR.App.NetFormSap DG = new GARLETOR.App.NetFormSap("faceCheckBox");
-            DG.ShowDialog();
-            DG.Dispose();
+            GARLETOR.App.NetFormSap dialog = new GARLETOR.App.NetFormSap("faceCheckBox");
+            dialog.ShowDialog();
+            dialog.Dispose();
             LoadData();
         }
 
@@ -1443,12 +1443,12 @@ namespace GARLETOR.App
             // The keys are saved first, into the file they were made in. The data is reloaded only
             // when the dialog returns OK.
             Save();
-            GARLETOR.App.DataChange Search = new GARLETOR.App.DataChange();
-            if (Search.ShowDialog() == System.Windows.Forms.DialogResult.OK)//"DialogResult.OK"是当单击对话框的时执行的操作
+            GARLETOR.App.DataChange dialog = new GARLETOR.App.DataChange();
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)//"DialogResult.OK"是当单击对话框的时执行的操作
             { //重画
                 this.LoadData();
             }
-            Search.Dispose();
+            dialog.Dispose();
         }
     }
 }
