@@ -36,50 +36,50 @@ namespace GARLETOR.App
         /// </summary>
         private void ChangeFace(string face)
         {
-            string s = string.Empty;
+            string key = string.Empty;
 
-            s = face;
+            key = face;
             if (Config.useExpros)
             {
                 if (face == "SCP-打印型")
                 {
-                    s = "SCP-Print";
+                    key = "SCP-Print";
                 }
                 if (face == "SCP-收银型")
                 {
-                    s = "SCP-Price";
+                    key = "SCP-Price";
                 }
                 if (face == "SCP-MDX")
                 {
-                    s = "SCP-MDX";
+                    key = "SCP-MDX";
                 }
                 if (face == "CL-3000D")
                 {
-                    s = "MDS-108A";
+                    key = "MDS-108A";
                 }
                 if (face == "POSCALE")
                 {
-                    s = "ADS-49B";
+                    key = "ADS-49B";
                 }
                 if (face == "POSCALE-P")
                 {
-                    s = "AES-99A";
+                    key = "AES-99A";
                 }
                 if (face == "POSCALE-PLUS")
                 {
-                    s = "ADS-42A";
+                    key = "ADS-42A";
                 }
                 if (face == "CL-501")
                 {
-                    s = "ADS-302";
+                    key = "ADS-302";
                 }
                 if (face == "CL-3000D-88")
                 {
-                    s = "MDS-88A";
+                    key = "MDS-88A";
                 }
                 if (face == "CL-3000-77")
                 {
-                    s = "MDS-77H";
+                    key = "MDS-77H";
                 }
             }
 
@@ -87,29 +87,29 @@ namespace GARLETOR.App
             {
                 if (face == "CDS-B")
                 {
-                    s = "MDS-81B";
+                    key = "MDS-81B";
                 }
                 if (face == "CDS-A+")
                 {
-                    s = "MDS-108A";
+                    key = "MDS-108A";
                 }
                 if (face == "CDS-P")
                 {
-                    s = "ADS-302";
+                    key = "ADS-302";
                 }
 
                 if (face == "CDS-88A")
                 {
-                    s = "MDS-88A";
+                    key = "MDS-88A";
                 }
 
                 if (face == "CDS-77H")
                 {
-                    s = "MDS-77H";
+                    key = "MDS-77H";
                 }
                 if (face == "CDS-A++")
                 {
-                    s = "AES-99A";
+                    key = "AES-99A";
                 }
             }
 
@@ -117,29 +117,29 @@ namespace GARLETOR.App
             {
                 if (face == "CDS-B")
                 {
-                    s = "MDS-81B";
+                    key = "MDS-81B";
                 }
                 if (face == "CDS-A+")
                 {
-                    s = "MDS-108A";
+                    key = "MDS-108A";
                 }
                 if (face == "CDS-P")
                 {
-                    s = "ADS-302";
+                    key = "ADS-302";
                 }
 
                 if (face == "CDS-88A")
                 {
-                    s = "MDS-88A";
+                    key = "MDS-88A";
                 }
 
                 if (face == "CDS-77H")
                 {
-                    s = "MDS-77H";
+                    key = "MDS-77H";
                 }
                 if (face == "CDS-A++")
                 {
-                    s = "AES-99A";
+                    key = "AES-99A";
                 }
             }
 
@@ -147,27 +147,27 @@ namespace GARLETOR.App
             // model's template.
             if (face == "MDS-AI")
             {
-                s = "MDS-88A";
+                key = "MDS-88A";
             }
             if (face == "ADS-C7+")
             {
-                s = "ADS-48C";
+                key = "ADS-48C";
             }
             // The template must exist as Include\PLU\<key>.jpg under the startup folder. Opening
             // it throws if the file is missing. It is read into memory, because Mono's
             // Bitmap(string) does not take the backslash path, and so the file is not held open.
             // The template it replaces is disposed.
-            string filename = System.Windows.Forms.Application.StartupPath + @"\Include\PLU\" + s + ".jpg";
-            Bitmap bitmap = this._bitmap;
+            string filename = System.Windows.Forms.Application.StartupPath + @"\Include\PLU\" + key + ".jpg";
+            Bitmap oldBitmap = this._bitmap;
             this._bitmap = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(filename)));
-            if (bitmap != null)
+            if (oldBitmap != null)
             {
-                bitmap.Dispose();
+                oldBitmap.Dispose();
             }
             // The grid values below are in template pixels. The pitch between keys is rectw +
             // marginw, and col2/row2 = 0 means there is no second block. A key with no case here
             // keeps the grid of the layout chosen before it.
-            switch (s)
+            switch (key)
             {
                 case "ADS-301":
                     top = 4;
