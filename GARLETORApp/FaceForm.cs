@@ -806,11 +806,11 @@ namespace GARLETOR.App
 
             // Each config code and its three prefixed variants share one model list. A code not
             // listed leaves the list empty.
-            string str = Config.GARLETORSettingsBase["config"].ToString();
+            string config = Config.GARLETORSettingsBase["config"].ToString();
 
-            if (str != null)
+            if (config != null)
             {
-                switch (str)
+                switch (config)
                 {
                     case "GARLETOR901":
                     case "SDLE01":
@@ -892,11 +892,11 @@ namespace GARLETOR.App
             {
                 this.layoutComboBox.Items.Clear();
 
-                str = Config.GARLETORSettingsBase["config"].ToString();
+                config = Config.GARLETORSettingsBase["config"].ToString();
 
-                if (str != null)
+                if (config != null)
                 {
-                    switch (str)
+                    switch (config)
                     {
                         case "GARLETOR901":
                         case "SDLE01":
@@ -1070,11 +1070,11 @@ namespace GARLETOR.App
 
         private void layoutComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string str = this.layoutComboBox.Text;
+            string layout = this.layoutComboBox.Text;
 
-            if ((str != null))
+            if (layout != null)
             {
-                this.ChangeFace(str);
+                this.ChangeFace(layout);
             }
         }
 
@@ -1286,10 +1286,10 @@ namespace GARLETOR.App
         /// Auto-fill overload: it always stores type 0, so a key filled this way becomes an item
         /// even if it held a salesperson before.
         /// </summary>
-        private void UpdateFacePLU(int row, int col, int block, int PLUID, int pate)
+        private void UpdateFacePLU(int row, int col, int block, int PLUID, int face)
         {
            int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, pate);
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, face);
             if (faceRow != null)
             {
                 faceRow.PLUID = PLUID;
@@ -1298,18 +1298,18 @@ namespace GARLETOR.App
             }
             else
             {
-                this.garletorDataSet.Face.AddFaceRow(index, pate, PLUID, 0);
+                this.garletorDataSet.Face.AddFaceRow(index, face, PLUID, 0);
             }
         }
 
         /// <summary>
-        /// Upserts the key on page pate: an existing row is changed in place, otherwise a new row
+        /// Upserts the key on page face: an existing row is changed in place, otherwise a new row
         /// is added. Nothing reaches the database until Save.
         /// </summary>
-        private void UpdateFacePLU(int row, int col, int block, int PLUID, int pate,int faceType)
+        private void UpdateFacePLU(int row, int col, int block, int PLUID, int face,int faceType)
         {
             int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, pate);
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, face);
             if (faceRow != null)
             {
                 faceRow.PLUID = PLUID;
@@ -1318,7 +1318,7 @@ namespace GARLETOR.App
             }
             else
             {
-                this.garletorDataSet.Face.AddFaceRow(index, pate, PLUID, faceType);
+                this.garletorDataSet.Face.AddFaceRow(index, face, PLUID, faceType);
             }
         }
 
@@ -1403,8 +1403,8 @@ namespace GARLETOR.App
 
                         if (this.garletorDataSet.PLU.Count > i* (this.row1 * this.col1) + ((row * this.col1) + col))
                         {
-                            GARLETORDataSet.PLURow pLURow = this.garletorDataSet.PLU[i * (this.row1 * this.col1)+(row * this.col1) + col];
-                            this.UpdateFacePLU(row, col, 0, pLURow.PLUID, i);
+                            GARLETORDataSet.PLURow pluRow = this.garletorDataSet.PLU[i * (this.row1 * this.col1)+(row * this.col1) + col];
+                            this.UpdateFacePLU(row, col, 0, pluRow.PLUID, i);
                         }
                     }
                 }
