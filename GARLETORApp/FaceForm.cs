@@ -1334,7 +1334,7 @@ namespace GARLETOR.App
             docToPrint.DocumentName = "PLU";
             // PaperSize is given in hundredths of an inch. RawKind 9 is the Windows code for A4.
             System.Drawing.Printing.PaperSize size = new System.Drawing.Printing.PaperSize("A4", 827, 1169);
-            size.RawKind = 9;
+            size.RawKind = (int)System.Drawing.Printing.PaperKind.A4;
             docToPrint.DefaultPageSettings.PaperSize = size;
             docToPrint.DefaultPageSettings.Landscape = false;
 
