@@ -281,19 +281,19 @@ namespace GARLETOR.App
             InitializeComponent();
         }
 
-        public BarItemBox(string a0, string a1, string a2, string a3, string a4, string a5, string a6, string a7)
+        public BarItemBox(string c2Text, string c3Text, string n2Text, string n3Text, string n4Text, string s2Text, string sourceText, string t2Text)
         {
             InitializeComponent();
             NumericBoxes.Map(this);
 
-            C2_Label.Text = a0;
-            C3_Label.Text = a1;
-            N2_Label.Text = a2;
-            N3_Label.Text = a3;
-            N4_Label.Text = a4;
-            S2_Label.Text = a5;
-            Source_Label.Text = a6;
-            T2_Label.Text = a7;
+            C2_Label.Text = c2Text;
+            C3_Label.Text = c3Text;
+            N2_Label.Text = n2Text;
+            N3_Label.Text = n3Text;
+            N4_Label.Text = n4Text;
+            S2_Label.Text = s2Text;
+            Source_Label.Text = sourceText;
+            T2_Label.Text = t2Text;
 
             Source_ComboBox.SelectedValue = 0;
             N2_NumericUpDown.Value = 0;
@@ -309,18 +309,18 @@ namespace GARLETOR.App
             // ValueDisplay alternates value and display text, e.g. "0|Name|1|Code" gives two
             // entries. An odd trailing item is dropped by the integer halving, and a non-numeric
             // value makes Int32.Parse throw.
-            string ctSC1 = this.uIDataSet.SimCombo.FindByName("All Text").ValueDisplay;
-            string[] ctSC2 = ctSC1.Split('|');
-            SimComboVD_No[] ctSC3 = new SimComboVD_No[ctSC2.Length / 2];
-            for (int i = 0; i < ctSC2.Length / 2; i++)
+            string valueDisplay = this.uIDataSet.SimCombo.FindByName("All Text").ValueDisplay;
+            string[] parts = valueDisplay.Split('|');
+            SimComboVD_No[] items = new SimComboVD_No[parts.Length / 2];
+            for (int i = 0; i < parts.Length / 2; i++)
             {
-                ctSC3[i] = new SimComboVD_No();
-                ctSC3[i].Value = Int32.Parse(ctSC2[i * 2]);
-                ctSC3[i].Display = ctSC2[i * 2 + 1];
+                items[i] = new SimComboVD_No();
+                items[i].Value = Int32.Parse(parts[i * 2]);
+                items[i].Display = parts[i * 2 + 1];
             }
             C2_ComboBox.ValueMember = "Value";
             C2_ComboBox.DisplayMember = "Display";
-            C2_ComboBox.DataSource = ctSC3;
+            C2_ComboBox.DataSource = items;
         }
 
         #endregion
@@ -345,41 +345,41 @@ namespace GARLETOR.App
 
         private void C2_ComboBox_SelectedIndexChanged()
         {
-            string ctSC1;
+            string valueDisplay;
             // The previous C3 position is kept when the new list is long enough; otherwise the
             // first entry is selected.
             int ori_index = C3_ComboBox.SelectedIndex;
 
             if (C2_ComboBox.SelectedIndex == 0)
             {
-                ctSC1 = this.uIDataSet.SimCombo.FindByName("PLU Text").ValueDisplay;
+                valueDisplay = this.uIDataSet.SimCombo.FindByName("PLU Text").ValueDisplay;
             }
             else if (C2_ComboBox.SelectedIndex == 1)
             {
-                ctSC1 = this.uIDataSet.SimCombo.FindByName("Global Text").ValueDisplay;
+                valueDisplay = this.uIDataSet.SimCombo.FindByName("Global Text").ValueDisplay;
             }
             else if (C2_ComboBox.SelectedIndex == 2)
             {
-                ctSC1 = this.uIDataSet.SimCombo.FindByName("Print Format Text").ValueDisplay;
+                valueDisplay = this.uIDataSet.SimCombo.FindByName("Print Format Text").ValueDisplay;
             }
             else if (C2_ComboBox.SelectedIndex == 3)
             {
-                ctSC1 = this.uIDataSet.SimCombo.FindByName("BOther Text").ValueDisplay;
+                valueDisplay = this.uIDataSet.SimCombo.FindByName("BOther Text").ValueDisplay;
             }
             else
             {
                 // An empty string splits into one element, so 1 / 2 = 0 entries and the C3 list
                 // becomes empty.
-                ctSC1 = "";
+                valueDisplay = "";
             }
 
-            string[] ctSC2 = ctSC1.Split('|');
-            ctC3 = new SimComboVD_No[ctSC2.Length / 2];
-            for (int i = 0; i < ctSC2.Length / 2; i++)
+            string[] parts = valueDisplay.Split('|');
+            ctC3 = new SimComboVD_No[parts.Length / 2];
+            for (int i = 0; i < parts.Length / 2; i++)
             {
                 ctC3[i] = new SimComboVD_No();
-                ctC3[i].Value = Int32.Parse(ctSC2[i * 2]);
-                ctC3[i].Display = ctSC2[i * 2 + 1];
+                ctC3[i].Value = Int32.Parse(parts[i * 2]);
+                ctC3[i].Display = parts[i * 2 + 1];
             }
 
             C3_ComboBox.ValueMember = "Value";
