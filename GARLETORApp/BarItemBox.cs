@@ -418,7 +418,7 @@ namespace GARLETOR.App
         {
             // True for Direct Text (-3) and for codes of 26 and above, which need two or more
             // letters (26 encodes as "BA").
-            return (ctSource > -3) && (ctSource < 26) ? false : true;
+            return !((ctSource > -3) && (ctSource < 26));
         }
 
         /// <summary>
@@ -550,7 +550,7 @@ namespace GARLETOR.App
 
             // Sin is left unchanged on failure, because StringIn_Ori only reassigns it on success
             // paths.
-            if (ret == false)
+            if (!ret)
             {
                 Source_ComboBox.SelectedValue = 0;
                 N2_NumericUpDown.Value = 0;
@@ -575,12 +575,12 @@ namespace GARLETOR.App
             {
                 // Character 11 ends the text, so the text itself cannot contain it. For example,
                 // ">ABC" + (char)11 + "rest" sets T2 to "ABC" and leaves "rest".
-                int ind = Sin.IndexOf((char)11);
-                if (ind != -1)
+                int end = Sin.IndexOf((char)11);
+                if (end != -1)
                 {
                     Source_ComboBox.SelectedValue = -3;
-                    T2_TextBox.Text = Sin.Substring(1, ind - 1);
-                    Sin = Sin.Substring(ind + 1);
+                    T2_TextBox.Text = Sin.Substring(1, end - 1);
+                    Sin = Sin.Substring(end + 1);
                     return true;
                 }
                 else
@@ -628,15 +628,15 @@ namespace GARLETOR.App
             }
 
             // Other
-            int ind1 = 0;
+            int letterCount = 0;
             int sourceCode = 0;
             // Reads the letters as a base-26 number with A = 0, e.g. "BB" = 1 * 26 + 1 = 27.
-            while (ind1 < ca.Length && ca[ind1] >= 'A' && ca[ind1] <= 'Z')
+            while (letterCount < ca.Length && ca[letterCount] >= 'A' && ca[letterCount] <= 'Z')
             {
-                sourceCode = sourceCode * 26 + (ca[ind1] - 'A');
-                ind1 += 1;
+                sourceCode = sourceCode * 26 + (ca[letterCount] - 'A');
+                letterCount += 1;
             }
-            if (ind1 == 0)
+            if (letterCount == 0)
             {
                 return false;
             }
@@ -645,9 +645,9 @@ namespace GARLETOR.App
             {
                 // Exactly three single digits follow the letters, e.g. "BB123" gives N2 = 1, N3 =
                 // 2 and N4 value 3, and consumes five characters.
-                N2_NumericUpDown.Value = Convert.ToInt32(Sin.Substring(ind1, 1));
-                N3_NumericUpDown.Value = Convert.ToInt32(Sin.Substring(ind1 + 1, 1));
-                N4_ComboBox.SelectedValue = Convert.ToInt32(Sin.Substring(ind1 + 2, 1));
+                N2_NumericUpDown.Value = Convert.ToInt32(Sin.Substring(letterCount, 1));
+                N3_NumericUpDown.Value = Convert.ToInt32(Sin.Substring(letterCount + 1, 1));
+                N4_ComboBox.SelectedValue = Convert.ToInt32(Sin.Substring(letterCount + 2, 1));
             }
             catch (Exception)
             {
@@ -655,7 +655,7 @@ namespace GARLETOR.App
             }
 
             Source_ComboBox.SelectedValue = sourceCode;
-            Sin = Sin.Substring(ind1 + 3);
+            Sin = Sin.Substring(letterCount + 3);
             return true;
         }
 
