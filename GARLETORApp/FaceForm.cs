@@ -15,7 +15,7 @@ namespace GARLETOR.App
         private Font _font;
         private Font _idFont;
         private System.Drawing.Printing.PrintDocument docToPrint = new System.Drawing.Printing.PrintDocument();
-        private object obj = new object();
+        private object printLock = new object();
         /// <summary>
         /// Starts with the ID check box cleared and hidden, so key numbers are not drawn even
         /// though the designer sets it to checked.
@@ -36,50 +36,50 @@ namespace GARLETOR.App
         /// </summary>
         private void ChangeFace(string face)
         {
-            string s = string.Empty;
+            string key = string.Empty;
 
-            s = face;
+            key = face;
             if (Config.useExpros)
             {
                 if (face == "SCP-打印型")
                 {
-                    s = "SCP-Print";
+                    key = "SCP-Print";
                 }
                 if (face == "SCP-收银型")
                 {
-                    s = "SCP-Price";
+                    key = "SCP-Price";
                 }
                 if (face == "SCP-MDX")
                 {
-                    s = "SCP-MDX";
+                    key = "SCP-MDX";
                 }
                 if (face == "CL-3000D")
                 {
-                    s = "MDS-108A";
+                    key = "MDS-108A";
                 }
                 if (face == "POSCALE")
                 {
-                    s = "ADS-49B";
+                    key = "ADS-49B";
                 }
                 if (face == "POSCALE-P")
                 {
-                    s = "AES-99A";
+                    key = "AES-99A";
                 }
                 if (face == "POSCALE-PLUS")
                 {
-                    s = "ADS-42A";
+                    key = "ADS-42A";
                 }
                 if (face == "CL-501")
                 {
-                    s = "ADS-302";
+                    key = "ADS-302";
                 }
                 if (face == "CL-3000D-88")
                 {
-                    s = "MDS-88A";
+                    key = "MDS-88A";
                 }
                 if (face == "CL-3000-77")
                 {
-                    s = "MDS-77H";
+                    key = "MDS-77H";
                 }
             }
 
@@ -87,29 +87,29 @@ namespace GARLETOR.App
             {
                 if (face == "CDS-B")
                 {
-                    s = "MDS-81B";
+                    key = "MDS-81B";
                 }
                 if (face == "CDS-A+")
                 {
-                    s = "MDS-108A";
+                    key = "MDS-108A";
                 }
                 if (face == "CDS-P")
                 {
-                    s = "ADS-302";
+                    key = "ADS-302";
                 }
 
                 if (face == "CDS-88A")
                 {
-                    s = "MDS-88A";
+                    key = "MDS-88A";
                 }
 
                 if (face == "CDS-77H")
                 {
-                    s = "MDS-77H";
+                    key = "MDS-77H";
                 }
                 if (face == "CDS-A++")
                 {
-                    s = "AES-99A";
+                    key = "AES-99A";
                 }
             }
 
@@ -117,29 +117,29 @@ namespace GARLETOR.App
             {
                 if (face == "CDS-B")
                 {
-                    s = "MDS-81B";
+                    key = "MDS-81B";
                 }
                 if (face == "CDS-A+")
                 {
-                    s = "MDS-108A";
+                    key = "MDS-108A";
                 }
                 if (face == "CDS-P")
                 {
-                    s = "ADS-302";
+                    key = "ADS-302";
                 }
 
                 if (face == "CDS-88A")
                 {
-                    s = "MDS-88A";
+                    key = "MDS-88A";
                 }
 
                 if (face == "CDS-77H")
                 {
-                    s = "MDS-77H";
+                    key = "MDS-77H";
                 }
                 if (face == "CDS-A++")
                 {
-                    s = "AES-99A";
+                    key = "AES-99A";
                 }
             }
 
@@ -147,27 +147,27 @@ namespace GARLETOR.App
             // model's template.
             if (face == "MDS-AI")
             {
-                s = "MDS-88A";
+                key = "MDS-88A";
             }
             if (face == "ADS-C7+")
             {
-                s = "ADS-48C";
+                key = "ADS-48C";
             }
             // The template must exist as Include\PLU\<key>.jpg under the startup folder. Opening
             // it throws if the file is missing. It is read into memory, because Mono's
             // Bitmap(string) does not take the backslash path, and so the file is not held open.
             // The template it replaces is disposed.
-            string filename = System.Windows.Forms.Application.StartupPath + @"\Include\PLU\" + s + ".jpg";
-            Bitmap bitmap = this._bitmap;
+            string filename = System.Windows.Forms.Application.StartupPath + @"\Include\PLU\" + key + ".jpg";
+            Bitmap oldBitmap = this._bitmap;
             this._bitmap = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(filename)));
-            if (bitmap != null)
+            if (oldBitmap != null)
             {
-                bitmap.Dispose();
+                oldBitmap.Dispose();
             }
             // The grid values below are in template pixels. The pitch between keys is rectw +
             // marginw, and col2/row2 = 0 means there is no second block. A key with no case here
             // keeps the grid of the layout chosen before it.
-            switch (s)
+            switch (key)
             {
                 case "ADS-301":
                     top = 4;
@@ -472,10 +472,10 @@ namespace GARLETOR.App
         private void ClearFacePLU(int row, int col, int block)
         {
             int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow row2 = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
-            if (row2 != null)
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
+            if (faceRow != null)
             {
-                row2.Delete();
+                faceRow.Delete();
             }
         }
 
@@ -495,9 +495,9 @@ namespace GARLETOR.App
                     format.Alignment = StringAlignment.Center;
                     format.LineAlignment = StringAlignment.Center;
 
-                    StringFormat format2 = new StringFormat();
-                    format2.Alignment = StringAlignment.Near;
-                    format2.LineAlignment = StringAlignment.Far;
+                    StringFormat idFormat = new StringFormat();
+                    idFormat.Alignment = StringAlignment.Near;
+                    idFormat.LineAlignment = StringAlignment.Far;
 
                     // First block: key text is centred in its cell, 10 px in from the template's
                     // top-left offset. FaceType 1 shows a salesperson's name and anything else
@@ -531,17 +531,17 @@ namespace GARLETOR.App
                     {
                         for (int m = 0; m < this.col2; m++)
                         {
-                            int num3 = this.GetFacePLU(k, m, 1);
-                            if (num3 != -1)
+                            int facePLU = this.GetFacePLU(k, m, 1);
+                            if (facePLU != -1)
                             {
                                 string s;
                                 if (this.GetFaceType(k, m, 1) == 1)
                                 {
-                                    s = this.GetSalesmanName(num3);
+                                    s = this.GetSalesmanName(facePLU);
                                 }
                                 else
                                 {
-                                    s = this.GetPLUName(num3);
+                                    s = this.GetPLUName(facePLU);
                                 }
                                 graphics.DrawString(s, this._font, Brushes.Black, new RectangleF(((((this.left + 10) + (this.col1 * (this.marginw + this.rectw))) - this.marginw) + this.dist + (m * (this.marginw + this.rectw))) - this.outside, (float)((this.top + (k * (this.marginh + this.recth))) + this.head), (float)(this.rectw + (2 * this.outside)), (float)(this.recth - this.head)), format);
                             }
@@ -579,9 +579,9 @@ namespace GARLETOR.App
                     format.Alignment = StringAlignment.Center;
                     format.LineAlignment = StringAlignment.Center;
 
-                    StringFormat format2 = new StringFormat();
-                    format2.Alignment = StringAlignment.Near;
-                    format2.LineAlignment = StringAlignment.Far;
+                    StringFormat idFormat = new StringFormat();
+                    idFormat.Alignment = StringAlignment.Near;
+                    idFormat.LineAlignment = StringAlignment.Far;
 
                     for (int i = 0; i < this.row1; i++)
                     {
@@ -602,8 +602,8 @@ namespace GARLETOR.App
                                 }
                                 // If the next page also uses this key, this page's text moves into
                                 // the upper half (recth / 2 high) so the two texts don't overlap.
-                                int facePLU1 = this.GetFacePLU(i, j, 0, this._face + 1);
-                                if (facePLU1 != -1)
+                                int pairedPLU = this.GetFacePLU(i, j, 0, this._face + 1);
+                                if (pairedPLU != -1)
                                 {
                                     graphics.DrawString(s, this._font, Brushes.Black, new RectangleF((float)(this.left + 10 + (j * (this.marginw + this.rectw))) - this.outside, (float)((this.top + 18 + (i * (this.marginh + this.recth))) + this.head), (float)(this.rectw + (2 * this.outside)), (float)(this.recth / 2 - this.head)), format);
                                 }
@@ -615,26 +615,26 @@ namespace GARLETOR.App
 
                             // Looks up the same cell index on the next page, whose own type names
                             // the ID; the pair is laid out in one cell.
-                            int facePLU2 = this.GetFacePLU(i, j, 0,this._face+1);
-                            if (facePLU2 != -1)
+                            int nextFacePLU = this.GetFacePLU(i, j, 0,this._face+1);
+                            if (nextFacePLU != -1)
                             {
-                                Pen pen1 = new Pen(Color.Black, 2);
-                                graphics.DrawLine(pen1, new PointF((float)(this.left + 10 +20+ (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head), new PointF((float)(this.left - 10 + this.rectw + (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head));
-                                pen1.Dispose();
+                                Pen pen = new Pen(Color.Black, 2);
+                                graphics.DrawLine(pen, new PointF((float)(this.left + 10 +20+ (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head), new PointF((float)(this.left - 10 + this.rectw + (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head));
+                                pen.Dispose();
                                 string s;
 
                                 if (this.garletorDataSet.Face.FindByFaceIDFace(this.MakeIndex(i, j, 0), this._face + 1).FaceType == 1)
                                 {
-                                    s = this.GetSalesmanName(facePLU2);
+                                    s = this.GetSalesmanName(nextFacePLU);
                                 }
                                 else
                                 {
-                                    s = this.GetPLUName(facePLU2);
+                                    s = this.GetPLUName(nextFacePLU);
                                 }
                                 // If this page also holds this key, the next page's text takes the
                                 // lower half. Otherwise it is centred in the whole cell.
-                                int facePLU3 = this.GetFacePLU(i, j, 0, this._face);
-                                if (facePLU3 != -1)
+                                int pairedPLU = this.GetFacePLU(i, j, 0, this._face);
+                                if (pairedPLU != -1)
                                 {
                                     graphics.DrawString(s, this._font, Brushes.Black, new RectangleF((float)(this.left + (j * (this.marginw + this.rectw))) - this.outside, (float)(this.top + (i * (this.marginh + this.recth))) + this.recth / 2 + this.head, (float)(this.rectw + (2 * this.outside)), (float)(this.recth / 2 - this.head)), format);
                                     if (this.idCheckBox.Checked)
@@ -642,7 +642,7 @@ namespace GARLETOR.App
                                         // The ID is pushed left by about 10 px per digit, so
                                         // longer numbers still end near the right edge of the
                                         // cell.
-                                        graphics.DrawString(facePLU2.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + this.rectw - 25 - facePLU2.ToString().Length * 10 + (j * (this.marginw + this.rectw))), (float)(this.top - 20 + (i * (this.marginh + this.recth)) + this.recth / 2 + this.recth / 3 + 10), (float)this.rectw, (float)(this.recth / 4)), format2);
+                                        graphics.DrawString(nextFacePLU.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + this.rectw - 25 - nextFacePLU.ToString().Length * 10 + (j * (this.marginw + this.rectw))), (float)(this.top - 20 + (i * (this.marginh + this.recth)) + this.recth / 2 + this.recth / 3 + 10), (float)this.rectw, (float)(this.recth / 4)), idFormat);
                                     }
 
                                 }
@@ -651,7 +651,7 @@ namespace GARLETOR.App
                                     graphics.DrawString(s, this._font, Brushes.Black, new RectangleF((float)(this.left + 10 + (j * (this.marginw + this.rectw))) - this.outside, (float)((this.top + 10 + (i * (this.marginh + this.recth))) + this.head), (float)(this.rectw + (2 * this.outside)), (float)(this.recth - this.head)), format);
                                     if (this.idCheckBox.Checked)
                                     {
-                                        graphics.DrawString(facePLU2.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + 10 + (j * (this.marginw + this.rectw))), (float)(this.top - 10 + (i * (this.marginh + this.recth)) + this.recth * 3 / 4 + 10), (float)this.rectw, (float)(this.recth / 4)), format2);
+                                        graphics.DrawString(nextFacePLU.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + 10 + (j * (this.marginw + this.rectw))), (float)(this.top - 10 + (i * (this.marginh + this.recth)) + this.recth * 3 / 4 + 10), (float)this.rectw, (float)(this.recth / 4)), idFormat);
                                     }
                                 }
 
@@ -665,22 +665,22 @@ namespace GARLETOR.App
                     {
                         for (int m = 0; m < this.col2; m++)
                         {
-                            int num3 = this.GetFacePLU(k, m, 1);
-                            if (num3 != -1)
+                            int facePLU = this.GetFacePLU(k, m, 1);
+                            if (facePLU != -1)
                             {
                                 string s;
                                 if (this.GetFaceType(k, m, 1) == 1)
                                 {
-                                    s = this.GetSalesmanName(num3);
+                                    s = this.GetSalesmanName(facePLU);
                                 }
                                 else
                                 {
-                                    s = this.GetPLUName(num3);
+                                    s = this.GetPLUName(facePLU);
                                 }
                                 graphics.DrawString(s, this._font, Brushes.Black, new RectangleF(((((this.left + 10) + (this.col1 * (this.marginw + this.rectw))) - this.marginw) + this.dist + (m * (this.marginw + this.rectw))) - this.outside, (float)((this.top + (k * (this.marginh + this.recth))) + this.head), (float)(this.rectw + (2 * this.outside)), (float)(this.recth - this.head)), format);
                                 if (this.idCheckBox.Checked)
                                 {
-                                    graphics.DrawString(num3.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + (this.col1 * (this.marginw + this.rectw)) - this.marginw + this.dist + (m * (this.marginw + this.rectw))), (float)(this.top - 10 + (k * (this.marginh + this.recth)) + this.recth * 3 / 4 + 10), (float)this.rectw, (float)(this.recth / 4)), format2);
+                                    graphics.DrawString(facePLU.ToString(), this._idFont, Brushes.Black, new RectangleF((float)(this.left + 10 + (this.col1 * (this.marginw + this.rectw)) - this.marginw + this.dist + (m * (this.marginw + this.rectw))), (float)(this.top - 10 + (k * (this.marginh + this.recth)) + this.recth * 3 / 4 + 10), (float)this.rectw, (float)(this.recth / 4)), idFormat);
                                 }
 
                             }
@@ -806,11 +806,11 @@ namespace GARLETOR.App
 
             // Each config code and its three prefixed variants share one model list. A code not
             // listed leaves the list empty.
-            string str = Config.GARLETORSettingsBase["config"].ToString();
+            string config = Config.GARLETORSettingsBase["config"].ToString();
 
-            if (str != null)
+            if (config != null)
             {
-                switch (str)
+                switch (config)
                 {
                     case "GARLETOR901":
                     case "SDLE01":
@@ -892,11 +892,11 @@ namespace GARLETOR.App
             {
                 this.layoutComboBox.Items.Clear();
 
-                str = Config.GARLETORSettingsBase["config"].ToString();
+                config = Config.GARLETORSettingsBase["config"].ToString();
 
-                if (str != null)
+                if (config != null)
                 {
-                    switch (str)
+                    switch (config)
                     {
                         case "GARLETOR901":
                         case "SDLE01":
@@ -999,12 +999,12 @@ namespace GARLETOR.App
         private int GetFacePLU(int row, int col, int block)
         {
             int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow row2 = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
-            if (row2 == null)
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
+            if (faceRow == null)
             {
                 return -1;
             }
-            return row2.PLUID;
+            return faceRow.PLUID;
         }
 
         /// <summary>
@@ -1013,12 +1013,12 @@ namespace GARLETOR.App
         private int GetFaceType(int row, int col, int block)
         {
             int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow row2 = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
-            if (row2 == null)
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, _face);
+            if (faceRow == null)
             {
                 return 0;
             }
-            return row2.FaceType;
+            return faceRow.FaceType;
 
         }
 
@@ -1029,12 +1029,12 @@ namespace GARLETOR.App
         private int GetFacePLU(int row, int col, int block,int face)
         {
             int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow row2 = this.garletorDataSet.Face.FindByFaceIDFace(index, face);
-            if (row2 == null)
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, face);
+            if (faceRow == null)
             {
                 return -1;
             }
-            return row2.PLUID;
+            return faceRow.PLUID;
         }
 
         /// <summary>
@@ -1070,11 +1070,11 @@ namespace GARLETOR.App
 
         private void layoutComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string str = this.layoutComboBox.Text;
+            string layout = this.layoutComboBox.Text;
 
-            if ((str != null))
+            if (layout != null)
             {
-                this.ChangeFace(str);
+                this.ChangeFace(layout);
             }
         }
 
@@ -1140,7 +1140,7 @@ namespace GARLETOR.App
             }
             else
             {
-                Rectangle rect = new Rectangle();
+                Rectangle rectangle = new Rectangle();
                 // Maps the panel point back into template pixels, the inverse of the panel scaling
                 // in ChangeFace.
                 Point point = new Point((int)(e.X * this._dpiB / this._dpiG), (int)(e.Y * this._dpiB / this._dpiG));
@@ -1148,13 +1148,13 @@ namespace GARLETOR.App
                 {
                     for (int j = 0; j < this.col1; j++)
                     {
-                        rect = new Rectangle(this.left + (j * (this.marginw + this.rectw)), this.top + (i * (this.marginh + this.recth)), this.rectw, this.recth);
-                        if (rect.Contains(point))
+                        rectangle = new Rectangle(this.left + (j * (this.marginw + this.rectw)), this.top + (i * (this.marginh + this.recth)), this.rectw, this.recth);
+                        if (rectangle.Contains(point))
                         {
-                            int pLUID = this.GetFacePLU(i, j, 0);
+                            int facePLU = this.GetFacePLU(i, j, 0);
                             using (SelForm form = new SelForm())
                             {
-                                form.PLU = pLUID;
+                                form.PLU = facePLU;
                                 form.IsSalesman = false;
 
                                 if (this.GetFaceType(i, j, 0) == 1)
@@ -1167,7 +1167,7 @@ namespace GARLETOR.App
                                 // empties it.
                                 if (form.ShowDialog(this) == DialogResult.OK)
                                 {
-                                    this.UpdateFacePLU(i, j, 0, form.PLU, this._face, form.IsSalesman == true ? 1 : 0);
+                                    this.UpdateFacePLU(i, j, 0, form.PLU, this._face, form.IsSalesman ? 1 : 0);
                                 }
                                 else
                                 {
@@ -1185,23 +1185,23 @@ namespace GARLETOR.App
                 {
                     for (int m = 0; m < this.col2; m++)
                     {
-                        rect = new Rectangle(((this.left + (this.col1 * (this.marginw + this.rectw))) - this.marginw) + this.dist + (m * (this.marginw + this.rectw)), this.top + (k * (this.marginh + this.recth)), this.rectw, this.recth);
-                        if (rect.Contains(point))
+                        rectangle = new Rectangle(((this.left + (this.col1 * (this.marginw + this.rectw))) - this.marginw) + this.dist + (m * (this.marginw + this.rectw)), this.top + (k * (this.marginh + this.recth)), this.rectw, this.recth);
+                        if (rectangle.Contains(point))
                         {
-                            int num4 = this.GetFacePLU(k, m, 1);
-                            using (SelForm form2 = new SelForm())
+                            int facePLU = this.GetFacePLU(k, m, 1);
+                            using (SelForm form = new SelForm())
                             {
-                                form2.PLU = num4;
-                                form2.IsSalesman = false;
+                                form.PLU = facePLU;
+                                form.IsSalesman = false;
 
 
                                 if (this.GetFaceType(k, m, 1) == 1)
                                 {
-                                    form2.IsSalesman = true;
+                                    form.IsSalesman = true;
                                 }
-                                if (form2.ShowDialog(this) == DialogResult.OK)
+                                if (form.ShowDialog(this) == DialogResult.OK)
                                 {
-                                    this.UpdateFacePLU(k, m, 1, form2.PLU, this._face,form2.IsSalesman==true?1:0);
+                                    this.UpdateFacePLU(k, m, 1, form.PLU, this._face,form.IsSalesman?1:0);
                                 }
                                 else
                                 {
@@ -1286,10 +1286,10 @@ namespace GARLETOR.App
         /// Auto-fill overload: it always stores type 0, so a key filled this way becomes an item
         /// even if it held a salesperson before.
         /// </summary>
-        private void UpdateFacePLU(int row, int col, int block, int PLUID, int pate)
+        private void UpdateFacePLU(int row, int col, int block, int PLUID, int face)
         {
            int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, pate);
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, face);
             if (faceRow != null)
             {
                 faceRow.PLUID = PLUID;
@@ -1298,18 +1298,18 @@ namespace GARLETOR.App
             }
             else
             {
-                this.garletorDataSet.Face.AddFaceRow(index, pate, PLUID, 0);
+                this.garletorDataSet.Face.AddFaceRow(index, face, PLUID, 0);
             }
         }
 
         /// <summary>
-        /// Upserts the key on page pate: an existing row is changed in place, otherwise a new row
+        /// Upserts the key on page face: an existing row is changed in place, otherwise a new row
         /// is added. Nothing reaches the database until Save.
         /// </summary>
-        private void UpdateFacePLU(int row, int col, int block, int PLUID, int pate,int faceType)
+        private void UpdateFacePLU(int row, int col, int block, int PLUID, int face,int faceType)
         {
             int index = this.MakeIndex(row, col, block);
-            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, pate);
+            GARLETORDataSet.FaceRow faceRow = this.garletorDataSet.Face.FindByFaceIDFace(index, face);
             if (faceRow != null)
             {
                 faceRow.PLUID = PLUID;
@@ -1318,7 +1318,7 @@ namespace GARLETOR.App
             }
             else
             {
-                this.garletorDataSet.Face.AddFaceRow(index, pate, PLUID, faceType);
+                this.garletorDataSet.Face.AddFaceRow(index, face, PLUID, faceType);
             }
         }
 
@@ -1334,16 +1334,16 @@ namespace GARLETOR.App
             docToPrint.DocumentName = "PLU";
             // PaperSize is given in hundredths of an inch. RawKind 9 is the Windows code for A4.
             System.Drawing.Printing.PaperSize size = new System.Drawing.Printing.PaperSize("A4", 827, 1169);
-            size.RawKind = 9;
+            size.RawKind = (int)System.Drawing.Printing.PaperKind.A4;
             docToPrint.DefaultPageSettings.PaperSize = size;
             docToPrint.DefaultPageSettings.Landscape = false;
 
-            PrintPreviewDialog DG = new PrintPreviewDialog();
-            DG.Document = docToPrint;
-            DG.WindowState = FormWindowState.Maximized;//设置预览窗口的最大化
-            DG.TopMost = true;//设置只能有这一个窗口
-            DG.ShowDialog();
-            DG.Dispose();
+            PrintPreviewDialog preview = new PrintPreviewDialog();
+            preview.Document = docToPrint;
+            preview.WindowState = FormWindowState.Maximized;//设置预览窗口的最大化
+            preview.TopMost = true;//设置只能有这一个窗口
+            preview.ShowDialog();
+            preview.Dispose();
         }
 
         /// <summary>
@@ -1354,17 +1354,17 @@ namespace GARLETOR.App
         {
             if (e.PrintAction == System.Drawing.Printing.PrintAction.PrintToPrinter)
             {
-                lock (obj)
+                lock (printLock)
                 {
 
-                    System.Windows.Forms.PrintDialog pdlg = new System.Windows.Forms.PrintDialog();
-                    pdlg.ShowHelp = true;
-                    pdlg.Document = docToPrint;
-                    if (pdlg.ShowDialog() != DialogResult.OK)
+                    System.Windows.Forms.PrintDialog dialog = new System.Windows.Forms.PrintDialog();
+                    dialog.ShowHelp = true;
+                    dialog.Document = docToPrint;
+                    if (dialog.ShowDialog() != DialogResult.OK)
                     {
                         e.Cancel = true;
                     }
-                    pdlg.Dispose();
+                    dialog.Dispose();
                 }
             }
         }
@@ -1403,8 +1403,8 @@ namespace GARLETOR.App
 
                         if (this.garletorDataSet.PLU.Count > i* (this.row1 * this.col1) + ((row * this.col1) + col))
                         {
-                            GARLETORDataSet.PLURow pLURow = this.garletorDataSet.PLU[i * (this.row1 * this.col1)+(row * this.col1) + col];
-                            this.UpdateFacePLU(row, col, 0, pLURow.PLUID, i);
+                            GARLETORDataSet.PLURow pluRow = this.garletorDataSet.PLU[i * (this.row1 * this.col1)+(row * this.col1) + col];
+                            this.UpdateFacePLU(row, col, 0, pluRow.PLUID, i);
                         }
                     }
                 }
@@ -1423,18 +1423,18 @@ namespace GARLETOR.App
         private void butusb_Click(object sender, EventArgs e)
         {
             Save();
-            GARLETOR.App.SaveFormSap DG=new GARLETOR.App.SaveFormSap("faceCheckBox");
-            DG.ShowDialog();
-            DG.Dispose();
+            GARLETOR.App.SaveFormSap dialog=new GARLETOR.App.SaveFormSap("faceCheckBox");
+            dialog.ShowDialog();
+            dialog.Dispose();
             LoadData();
         }
 
         private void butnet_Click(object sender, EventArgs e)
         {
             Save();
-            GARLETOR.App.NetFormSap DG = new GARLETOR.App.NetFormSap("faceCheckBox");
-            DG.ShowDialog();
-            DG.Dispose();
+            GARLETOR.App.NetFormSap dialog = new GARLETOR.App.NetFormSap("faceCheckBox");
+            dialog.ShowDialog();
+            dialog.Dispose();
             LoadData();
         }
 
@@ -1443,12 +1443,12 @@ namespace GARLETOR.App
             // The keys are saved first, into the file they were made in. The data is reloaded only
             // when the dialog returns OK.
             Save();
-            GARLETOR.App.DataChange Search = new GARLETOR.App.DataChange();
-            if (Search.ShowDialog() == System.Windows.Forms.DialogResult.OK)//"DialogResult.OK"是当单击对话框的时执行的操作
+            GARLETOR.App.DataChange dialog = new GARLETOR.App.DataChange();
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)//"DialogResult.OK"是当单击对话框的时执行的操作
             { //重画
                 this.LoadData();
             }
-            Search.Dispose();
+            dialog.Dispose();
         }
     }
 }
