@@ -72,7 +72,7 @@ namespace GARLETOR.App
             }
 
             // 保存自动配置
-            if (this.uiDataSet.HasChanges() == true)
+            if (this.uiDataSet.HasChanges())
             {
                 // Only the task table is saved, and only when something changed. The lookup tables
                 // are reloaded on each open.
@@ -111,7 +111,7 @@ namespace GARLETOR.App
             filePath = System.Windows.Forms.Application.StartupPath + "\\AutoTask.xml";
 
             // Without the file the task list simply starts empty.
-            if (System.IO.File.Exists(filePath) == true)
+            if (System.IO.File.Exists(filePath))
             {
                 this.uiDataSet.Network_Auto.ReadXml(filePath);
             }
@@ -205,7 +205,7 @@ namespace GARLETOR.App
 
             // 更新重复任务相关控件
             this.secondNumericUpDown.Enabled = this.minuteNumericUpDown.Enabled = this.hourNumericUpDown.Enabled = this.dayNumericUpDown.Enabled =
-                (this.repeatCheckBox.Checked == true);
+                this.repeatCheckBox.Checked;
 
             // 更新下载相关控件
             int taskValue = 0;
@@ -218,7 +218,7 @@ namespace GARLETOR.App
             // Only task values 8 and 9 use the address group. The task list filters out value 2,
             // so a row holding 2 shows no selection and counts as 0 here.
             this.uriGroupBox.Enabled = (taskValue == 8 || taskValue == 9);
-            this.usernameTextBox.Enabled = this.passwordTextBox.Enabled = (this.logCheckBox.Checked == true);
+            this.usernameTextBox.Enabled = this.passwordTextBox.Enabled = this.logCheckBox.Checked;
         }
     }
 }
