@@ -34,17 +34,17 @@ namespace GARLETOR.App
 
         private void flag1ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int index1 = flag1ComboBox.SelectedIndex;
-            int index2 = flag2ComboBox.SelectedIndex;
+            int flag1Index = flag1ComboBox.SelectedIndex;
+            int flag2Index = flag2ComboBox.SelectedIndex;
             // Here positions are compared, while the Load handler compares flag1 values, so the
             // two agree only when a row's value equals its position.
-            flag3ComboBox.Visible = index1 == 1 || index1 == 5;
-            textBox.Visible = index1 == 3;
+            flag3ComboBox.Visible = flag1Index == 1 || flag1Index == 5;
+            textBox.Visible = flag1Index == 3;
             // The bounds check stops a position past 31 or an empty selection of -1 from indexing
             // the array.
-            if (index1 == 3 && index2 >= 0 && index2 < 32)
+            if (flag1Index == 3 && flag2Index >= 0 && flag2Index < 32)
             {
-                textBox.Text = text[index2];
+                textBox.Text = text[flag2Index];
             }
         }
 
@@ -80,11 +80,11 @@ namespace GARLETOR.App
 
         private void textBox_TextChanged(object sender, EventArgs e)
         {
-            int index1 = flag1ComboBox.SelectedIndex;
-            int index2 = flag2ComboBox.SelectedIndex;
-            if (index1 == 3 && index2 >= 0 && index2 < 32)
+            int flag1Index = flag1ComboBox.SelectedIndex;
+            int flag2Index = flag2ComboBox.SelectedIndex;
+            if (flag1Index == 3 && flag2Index >= 0 && flag2Index < 32)
             {
-                text[index2] = textBox.Text;
+                text[flag2Index] = textBox.Text;
             }
         }
     }
