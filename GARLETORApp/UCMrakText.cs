@@ -89,28 +89,28 @@ namespace GARLETOR.App
         {
             add
             {
-                IniDate inidate;
-                IniDate inidate2 = this._even;
+                IniDate expected;
+                IniDate current = this._even;
                 do
                 {
-                    inidate = inidate2;
-                    IniDate value2 = (IniDate)Delegate.Combine(inidate, value);
-                    inidate2 = Interlocked.CompareExchange<IniDate>(ref this._even, value2, inidate);
+                    expected = current;
+                    IniDate combined = (IniDate)Delegate.Combine(expected, value);
+                    current = Interlocked.CompareExchange<IniDate>(ref this._even, combined, expected);
                 }
-                while (inidate2 != inidate);
+                while (current != expected);
             }
             // Same compare-and-retry loop as add, using Delegate.Remove. Removing a handler that
             // was never added leaves the list as it is.
             remove
             {
-                IniDate inidate;
-                IniDate inidate2 = this._even;
+                IniDate expected;
+                IniDate current = this._even;
                 do
                 {
-                    inidate = inidate2;
-                    IniDate value2 = (IniDate)Delegate.Remove(inidate, value);
-                    inidate2 = Interlocked.CompareExchange<IniDate>(ref this._even, value2, inidate);
-                } while (inidate2 != inidate);
+                    expected = current;
+                    IniDate remaining = (IniDate)Delegate.Remove(expected, value);
+                    current = Interlocked.CompareExchange<IniDate>(ref this._even, remaining, expected);
+                } while (current != expected);
             }
         }
 
@@ -118,9 +118,9 @@ namespace GARLETOR.App
         /// Modes 0 to 3 pick the editor layout. Any other number leaves the current layout
         /// untouched. Mode 2 shows the hour and minute pair; the others share the single editor.
         /// </summary>
-        public void SetModel(int ModerNo)
+        public void SetModel(int mode)
         {
-            switch (ModerNo)
+            switch (mode)
             {
                 case 0://後綴數字
                     this.dA_UpNumericUpDown.DecimalPlaces = 0;
