@@ -15,8 +15,8 @@ namespace GARLETOR.App
         /// Signature of the change notification. It carries no arguments, so listeners read Value
         /// themselves.
         /// </summary>
-        public delegate void IniDate();
-        private IniDate _even;
+        public delegate void ValueChangedHandler();
+        private ValueChangedHandler _valueChanged;
         private decimal _Value = 0;
 
         private Label dA_UpLabelFo1;
@@ -32,14 +32,14 @@ namespace GARLETOR.App
             this.ImeMode = ImeMode.Off;
             // Subscribes the control's own resync, so every Value assignment, from code or from an
             // editor, refreshes the editors.
-            this.even += new IniDate(UCMrakText_even);
+            this.ValueChanged += new ValueChangedHandler(UCMrakText_ValueChanged);
         }
 
         /// <summary>
         /// Pushes _Value back into all three editors, so whichever mode is shown always matches
         /// Value.
         /// </summary>
-        private void UCMrakText_even()
+        private void UCMrakText_ValueChanged()
         {
             // The ValueChanged handlers are detached while the editors are written. Otherwise each
             // write would call the Value setter, which raises this handler again and recurses.
@@ -75,9 +75,9 @@ namespace GARLETOR.App
             {
                 // Listeners are raised on every assignment, even when the value is unchanged.
                 this._Value = value;
-                if (_even != null)
+                if (_valueChanged != null)
                 {
-                    _even();
+                    _valueChanged();
                 }
             }
         }
@@ -85,17 +85,17 @@ namespace GARLETOR.App
         /// Lock-free add: combine with the current list and swap it in only if no other thread
         /// replaced it meanwhile. Otherwise retry with the newer list.
         /// </summary>
-        public event IniDate even
+        public event ValueChangedHandler ValueChanged
         {
             add
             {
-                IniDate expected;
-                IniDate current = this._even;
+                ValueChangedHandler expected;
+                ValueChangedHandler current = this._valueChanged;
                 do
                 {
                     expected = current;
-                    IniDate combined = (IniDate)Delegate.Combine(expected, value);
-                    current = Interlocked.CompareExchange<IniDate>(ref this._even, combined, expected);
+                    ValueChangedHandler combined = (ValueChangedHandler)Delegate.Combine(expected, value);
+                    current = Interlocked.CompareExchange<ValueChangedHandler>(ref this._valueChanged, combined, expected);
                 }
                 while (current != expected);
             }
@@ -103,13 +103,13 @@ namespace GARLETOR.App
             // was never added leaves the list as it is.
             remove
             {
-                IniDate expected;
-                IniDate current = this._even;
+                ValueChangedHandler expected;
+                ValueChangedHandler current = this._valueChanged;
                 do
                 {
                     expected = current;
-                    IniDate remaining = (IniDate)Delegate.Remove(expected, value);
-                    current = Interlocked.CompareExchange<IniDate>(ref this._even, remaining, expected);
+                    ValueChangedHandler remaining = (ValueChangedHandler)Delegate.Remove(expected, value);
+                    current = Interlocked.CompareExchange<ValueChangedHandler>(ref this._valueChanged, remaining, expected);
                 } while (current != expected);
             }
         }
