@@ -34,21 +34,21 @@ namespace GARLETOR.App
             //加载配置文件
             string file = Application.StartupPath + @"\Include\" + Convert.ToString(Config.GARLETORSettingsBase["config"]) + "\\LabelItem.xml";
             uIDataSet.ReadXml(file);
-            ToolStrip ts = new ToolStrip();
+            ToolStrip toolStrip = new ToolStrip();
             foreach (UIDataSet.LabelItem_Flag1Row item in uIDataSet.LabelItem_Flag1)
             {
-                ToolStripButton but = new ToolStripButton(item.Display);
-                but.Tag = item.Flag1;
-                but.Click += new EventHandler(but_Click);
-                ts.Items.Add(but);
+                ToolStripButton button = new ToolStripButton(item.Display);
+                button.Tag = item.Flag1;
+                button.Click += new EventHandler(button_Click);
+                toolStrip.Items.Add(button);
             }
             // Each call to ini adds another toolbar; nothing here removes an earlier one.
-            Controls.Add(ts);
+            Controls.Add(toolStrip);
         }
         #endregion
 
         #region 事件
-        private void but_Click(object sender, EventArgs e)
+        private void button_Click(object sender, EventArgs e)
         {
             // Clicked is null when no handler is attached.
             if (Clicked!=null)
