@@ -63,7 +63,7 @@ namespace GARLETOR.App
             {
                 // When Config.useTr is set, 4001 replaces the stored port. The setting itself is
                 // not changed here.
-                portNumericUpDown.Value = Convert.ToDecimal(4001);
+                portNumericUpDown.Value = 4001;
             }
         }
 
