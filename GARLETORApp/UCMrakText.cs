@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace GARLETOR.App
@@ -16,7 +15,6 @@ namespace GARLETOR.App
         /// themselves.
         /// </summary>
         public delegate void ValueChangedHandler();
-        private ValueChangedHandler _valueChanged;
         private decimal _Value = 0;
 
         private Label dA_UpLabelFo1;
@@ -75,50 +73,19 @@ namespace GARLETOR.App
             {
                 // Listeners are raised on every assignment, even when the value is unchanged.
                 this._Value = value;
-                if (_valueChanged != null)
+                if (ValueChanged != null)
                 {
-                    _valueChanged();
+                    ValueChanged();
                 }
             }
         }
-        /// <summary>
-        /// Lock-free add: combine with the current list and swap it in only if no other thread
-        /// replaced it meanwhile. Otherwise retry with the newer list.
-        /// </summary>
-        public event ValueChangedHandler ValueChanged
-        {
-            add
-            {
-                ValueChangedHandler expected;
-                ValueChangedHandler current = this._valueChanged;
-                do
-                {
-                    expected = current;
-                    ValueChangedHandler combined = (ValueChangedHandler)Delegate.Combine(expected, value);
-                    current = Interlocked.CompareExchange<ValueChangedHandler>(ref this._valueChanged, combined, expected);
-                }
-                while (current != expected);
-            }
-            // Same compare-and-retry loop as add, using Delegate.Remove. Removing a handler that
-            // was never added leaves the list as it is.
-            remove
-            {
-                ValueChangedHandler expected;
-                ValueChangedHandler current = this._valueChanged;
-                do
-                {
-                    expected = current;
-                    ValueChangedHandler remaining = (ValueChangedHandler)Delegate.Remove(expected, value);
-                    current = Interlocked.CompareExchange<ValueChangedHandler>(ref this._valueChanged, remaining, expected);
-                } while (current != expected);
-            }
-        }
+        public event ValueChangedHandler ValueChanged;
 
         /// <summary>
         /// Modes 0 to 3 pick the editor layout. Any other number leaves the current layout
         /// untouched. Mode 2 shows the hour and minute pair; the others share the single editor.
         /// </summary>
-        public void SetModel(int mode)
+        public void SetMode(int mode)
         {
             switch (mode)
             {

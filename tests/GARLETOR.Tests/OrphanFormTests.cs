@@ -226,15 +226,15 @@ namespace GARLETOR.Tests
                 NumericUpDown hours = Find<NumericUpDown>(control, "dA_UpNumericUpDownFo1");
                 NumericUpDown minutes = Find<NumericUpDown>(control, "dA_UpNumericUpDownFo2");
 
-                control.SetModel(0);
+                control.SetMode(0);
                 single.Value = 42;
                 Assert.Equal(42m, control.Value);
 
-                control.SetModel(1);
+                control.SetMode(1);
                 single.Value = 12.345m;
                 Assert.Equal(12.345m, control.Value);
 
-                control.SetModel(2);
+                control.SetMode(2);
                 hours.Value = 14;
                 minutes.Value = 30;
                 Assert.Equal(1430m, control.Value);
