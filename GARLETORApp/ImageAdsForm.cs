@@ -35,7 +35,7 @@ namespace GARLETOR.App
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ImageAdsForm));
             this.AdiMgBindingNavigator = new System.Windows.Forms.BindingNavigator(this.components);
             this.AdimageBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.garleTorDataSet = new GARLETOR.App.GARLETORDataSet();
+            this.garletorDataSet = new GARLETOR.App.GARLETORDataSet();
             this.bindingNavigatorCountItem = new System.Windows.Forms.ToolStripLabel();
             this.bindingNavigatorMoveFirstItem = new System.Windows.Forms.ToolStripButton();
             this.bindingNavigatorMovePreviousItem = new System.Windows.Forms.ToolStripButton();
@@ -79,7 +79,7 @@ namespace GARLETOR.App
             ((System.ComponentModel.ISupportInitialize)(this.AdiMgBindingNavigator)).BeginInit();
             this.AdiMgBindingNavigator.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.AdimageBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.garleTorDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.garletorDataSet)).BeginInit();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ADImageDataGridView)).BeginInit();
             this.groupBox2.SuspendLayout();
@@ -123,14 +123,14 @@ namespace GARLETOR.App
             // AdimageBindingSource
             // 
             this.AdimageBindingSource.DataMember = "ADImage";
-            this.AdimageBindingSource.DataSource = this.garleTorDataSet;
+            this.AdimageBindingSource.DataSource = this.garletorDataSet;
             this.AdimageBindingSource.BindingComplete += new System.Windows.Forms.BindingCompleteEventHandler(this.imageBindingSource_BindingComplete);
             this.AdimageBindingSource.PositionChanged += new System.EventHandler(this.imageBindingSource_PositionChanged);
             // 
-            // garleTorDataSet
+            // garletorDataSet
             // 
-            this.garleTorDataSet.DataSetName = "GARLETORDataSet";
-            this.garleTorDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.garletorDataSet.DataSetName = "GARLETORDataSet";
+            this.garletorDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // bindingNavigatorCountItem
             // 
@@ -424,7 +424,7 @@ namespace GARLETOR.App
             this.AdiMgBindingNavigator.ResumeLayout(false);
             this.AdiMgBindingNavigator.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.AdimageBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.garleTorDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.garletorDataSet)).EndInit();
             this.groupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ADImageDataGridView)).EndInit();
             this.groupBox2.ResumeLayout(false);
@@ -458,7 +458,7 @@ namespace GARLETOR.App
         private ToolStripButton tSBInternet;
         private GroupBox groupBox1;
         private GroupBox groupBox2;
-        private GARLETORDataSet garleTorDataSet;
+        private GARLETORDataSet garletorDataSet;
         private BindingSource AdimageBindingSource;
         private DataGridView ADImageDataGridView;
         private TextBox textBox1;
@@ -503,15 +503,15 @@ namespace GARLETOR.App
             // Constraints are turned off and the row-changed handler is removed while the table is
             // refilled. This stops every added slot row from rewriting the XML file, and stops
             // constraint checks while loading half-finished rows.
-            garleTorDataSet.EnforceConstraints = false;
-            garleTorDataSet.ADImage.ADImageRowChanged -= new GARLETORDataSet.ADImageRowChangeEventHandler(this.Image_ImageRowChanged);
-            garleTorDataSet.Unit.Clear();
+            garletorDataSet.EnforceConstraints = false;
+            garletorDataSet.ADImage.ADImageRowChanged -= new GARLETORDataSet.ADImageRowChangeEventHandler(this.Image_ImageRowChanged);
+            garletorDataSet.Unit.Clear();
             string xmlFolder = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
             string xmlFileName = Config.GARLETORSettingsBase["config"].ToString() + ".xml";
-            garleTorDataSet.ADImage.Clear();
+            garletorDataSet.ADImage.Clear();
             if (File.Exists(xmlFolder + xmlFileName))
             {
-                garleTorDataSet.ADImage.ReadXml(xmlFolder + xmlFileName);
+                garletorDataSet.ADImage.ReadXml(xmlFolder + xmlFileName);
             }
             //补足2001-2004
             //以后的10025
@@ -531,11 +531,11 @@ namespace GARLETOR.App
                     // the XML, so a saved slot is never added a second time.
                     for (int i = 2001; i <= 2004; i++)
                     {
-                        if (garleTorDataSet.ADImage.FindByIMGID(i) == null)
+                        if (garletorDataSet.ADImage.FindByIMGID(i) == null)
                         {
-                            GARLETORDataSet.ADImageRow myADImageRow = garleTorDataSet.ADImage.NewADImageRow();
+                            GARLETORDataSet.ADImageRow myADImageRow = garletorDataSet.ADImage.NewADImageRow();
                             myADImageRow.IMGID = i;
-                            garleTorDataSet.ADImage.AddADImageRow(myADImageRow);
+                            garletorDataSet.ADImage.AddADImageRow(myADImageRow);
                         }
                     }
                     break;
@@ -546,11 +546,11 @@ namespace GARLETOR.App
                     // This model group uses slots 10001-10025 and shows no screen-size choice.
                     for (int i = 10001; i <= 10025; i++)
                     {
-                        if (garleTorDataSet.ADImage.FindByIMGID(i) == null)
+                        if (garletorDataSet.ADImage.FindByIMGID(i) == null)
                         {
-                            GARLETORDataSet.ADImageRow myADImageRow = garleTorDataSet.ADImage.NewADImageRow();
+                            GARLETORDataSet.ADImageRow myADImageRow = garletorDataSet.ADImage.NewADImageRow();
                             myADImageRow.IMGID = i;
-                            garleTorDataSet.ADImage.AddADImageRow(myADImageRow);
+                            garletorDataSet.ADImage.AddADImageRow(myADImageRow);
                         }
                     }
                     label3.Visible = false;
@@ -564,19 +564,19 @@ namespace GARLETOR.App
                     // All other models get slots 2001-2025 and can choose the screen size.
                     for (int i = 2001; i <= 2025; i++)
                     {
-                        if (garleTorDataSet.ADImage.FindByIMGID(i) == null)
+                        if (garletorDataSet.ADImage.FindByIMGID(i) == null)
                         {
-                            GARLETORDataSet.ADImageRow myADImageRow = garleTorDataSet.ADImage.NewADImageRow();
+                            GARLETORDataSet.ADImageRow myADImageRow = garletorDataSet.ADImage.NewADImageRow();
                             myADImageRow.IMGID = i;
-                            garleTorDataSet.ADImage.AddADImageRow(myADImageRow);
+                            garletorDataSet.ADImage.AddADImageRow(myADImageRow);
                         }
                     }
                     break;
             }
             // The handler is attached again only after filling is done, so XML writes start from
             // the loaded state.
-            garleTorDataSet.ADImage.ADImageRowChanged += new GARLETORDataSet.ADImageRowChangeEventHandler(this.Image_ImageRowChanged);
-            garleTorDataSet.EnforceConstraints = true;
+            garletorDataSet.ADImage.ADImageRowChanged += new GARLETORDataSet.ADImageRowChangeEventHandler(this.Image_ImageRowChanged);
+            garletorDataSet.EnforceConstraints = true;
             switch (Config.GARLETORSettingsBase["config"].ToString())
             {
                 case "GARLETOR906":
@@ -608,7 +608,7 @@ namespace GARLETOR.App
                 {
                     string xmlFolder = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
                     string xmlFileName = Config.GARLETORSettingsBase["config"].ToString() + ".xml";
-                    garleTorDataSet.ADImage.WriteXml(xmlFolder + xmlFileName);
+                    garletorDataSet.ADImage.WriteXml(xmlFolder + xmlFileName);
                 }
                 catch (Exception exp)
                 {
@@ -621,7 +621,7 @@ namespace GARLETOR.App
         //修改广告展示图片选择框是否选择时生成XML
         public void Save()
         {
-            foreach (GARLETORDataSet.ADImageRow row in garleTorDataSet.ADImage.Rows)
+            foreach (GARLETORDataSet.ADImageRow row in garletorDataSet.ADImage.Rows)
             {
                 string realPath = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
                 string realName = row["FileName"].ToString();
@@ -652,7 +652,7 @@ namespace GARLETOR.App
             }
             // The handler is removed so that the EndEdit calls below do not each write the XML. A
             // single write follows only when HasChanges reports edits.
-            garleTorDataSet.ADImage.ADImageRowChanged -= new GARLETORDataSet.ADImageRowChangeEventHandler(this.Image_ImageRowChanged);
+            garletorDataSet.ADImage.ADImageRowChanged -= new GARLETORDataSet.ADImageRowChangeEventHandler(this.Image_ImageRowChanged);
             Select(true, true);
             Validate();
             ADImageDataGridView.EndEdit();
@@ -667,13 +667,13 @@ namespace GARLETOR.App
                 AdimageBindingSource.CancelEdit();
             }
 
-            if (garleTorDataSet.HasChanges())
+            if (garletorDataSet.HasChanges())
             {
                 try
                 {
                     string xmlFolder = Application.StartupPath + "\\" + Config.GARLETORSettingsBase["config"].ToString() + "\\";
                     string xmlFileName = Config.GARLETORSettingsBase["config"].ToString() + ".xml";
-                    garleTorDataSet.ADImage.WriteXml(xmlFolder + xmlFileName);
+                    garletorDataSet.ADImage.WriteXml(xmlFolder + xmlFileName);
                 }
                 catch (Exception exp)
                 {
@@ -682,7 +682,7 @@ namespace GARLETOR.App
                 }
             }
             // The handler is attached again so that later edits save straight away.
-            garleTorDataSet.ADImage.ADImageRowChanged += new GARLETORDataSet.ADImageRowChangeEventHandler(this.Image_ImageRowChanged);
+            garletorDataSet.ADImage.ADImageRowChanged += new GARLETORDataSet.ADImageRowChangeEventHandler(this.Image_ImageRowChanged);
 
         }
 

@@ -23,7 +23,7 @@ namespace GARLETOR.Tests
             using (ImageAdsForm form = new ImageAdsForm())
             {
                 form.Show();
-                GARLETORDataSet ds = FormData.Field<GARLETORDataSet>(form, "garleTorDataSet");
+                GARLETORDataSet ds = FormData.Field<GARLETORDataSet>(form, "garletorDataSet");
                 Assert.Equal(Enumerable.Range(2001, 25), ds.ADImage.Select().Select(r => (int)r["IMGID"]));
                 Assert.True(FormData.Field<RadioButton>(form, "radioButton1").Visible);
             }
@@ -31,7 +31,7 @@ namespace GARLETOR.Tests
             using (ImageAdsForm form = new ImageAdsForm())
             {
                 form.Show();
-                GARLETORDataSet ds = FormData.Field<GARLETORDataSet>(form, "garleTorDataSet");
+                GARLETORDataSet ds = FormData.Field<GARLETORDataSet>(form, "garletorDataSet");
                 Assert.Equal(Enumerable.Range(2001, 4), ds.ADImage.Select().Select(r => (int)r["IMGID"]));
             }
         }
